@@ -82,28 +82,28 @@ namespace Lorrotor
 		public unsafe bool SetPen()
 		{
 			// When not given, color and opacity are sent as -1, style as 0, width as -1,
-			// anti-aliasing as LorrotorImagingState.Default and cap as 0. The constant 0 converts
+			// anti-aliasing as LorrotorImagingState.LorrotorImagingStateDefault and cap as 0. The constant 0 converts
 			// to LorrotorImagingPen and LorrotorImagingDash without a cast.
-			return LorrotorImagingSetPen((CCoreImaging*) m_pCoreImaging, -1, -1, 0, -1, LorrotorImagingState.Default, 0);
+			return LorrotorImagingSetPen((CCoreImaging*) m_pCoreImaging, -1, -1, 0, -1, LorrotorImagingState.LorrotorImagingStateDefault, 0);
 		}
 		public unsafe bool SetPen(int nPenColor)
 		{
 			// Pen color is an int so that -1 can mean "not given". A color whose bits are
 			// 0xFFFFFFFF becomes unchecked((int)0xFFFFFFFF) == -1, so it reaches the engine
 			// exactly as it does from SetPen() and cannot be told apart from the default.
-			return LorrotorImagingSetPen((CCoreImaging*) m_pCoreImaging, nPenColor, -1, 0, -1, LorrotorImagingState.Default, 0);
+			return LorrotorImagingSetPen((CCoreImaging*) m_pCoreImaging, nPenColor, -1, 0, -1, LorrotorImagingState.LorrotorImagingStateDefault, 0);
 		}
 		public unsafe bool SetPen(int nPenColor, int nPenOpacity)
 		{
-			return LorrotorImagingSetPen((CCoreImaging*) m_pCoreImaging, nPenColor, nPenOpacity, 0, -1, LorrotorImagingState.Default, 0);
+			return LorrotorImagingSetPen((CCoreImaging*) m_pCoreImaging, nPenColor, nPenOpacity, 0, -1, LorrotorImagingState.LorrotorImagingStateDefault, 0);
 		}
 		public unsafe bool SetPen(int nPenColor, int nPenOpacity, LorrotorImagingPen nPenStyle)
 		{
-			return LorrotorImagingSetPen((CCoreImaging*) m_pCoreImaging, nPenColor, nPenOpacity, nPenStyle, -1, LorrotorImagingState.Default, 0);
+			return LorrotorImagingSetPen((CCoreImaging*) m_pCoreImaging, nPenColor, nPenOpacity, nPenStyle, -1, LorrotorImagingState.LorrotorImagingStateDefault, 0);
 		}
 		public unsafe bool SetPen(int nPenColor, int nPenOpacity, LorrotorImagingPen nPenStyle, int nPenWidth)
 		{
-			return LorrotorImagingSetPen((CCoreImaging*) m_pCoreImaging, nPenColor, nPenOpacity, nPenStyle, nPenWidth, LorrotorImagingState.Default, 0);
+			return LorrotorImagingSetPen((CCoreImaging*) m_pCoreImaging, nPenColor, nPenOpacity, nPenStyle, nPenWidth, LorrotorImagingState.LorrotorImagingStateDefault, 0);
 		}
 		public unsafe bool SetPen(int nPenColor, int nPenOpacity, LorrotorImagingPen nPenStyle, int nPenWidth, LorrotorImagingState bPenAntiAliasing)
 		{
@@ -1025,10 +1025,10 @@ namespace Lorrotor
 		/// </summary>
 		public unsafe bool Rotate(float nDegrees)
 		{
-			// The default method is Method2, not the enum's zero value, so Rotate(d) equals
-			// Rotate(d, LorrotorImagingRotation.Method2). No overload sets the last argument, so
-			// it is always -1.
-			return LorrotorImagingRotate((CCoreImaging*) m_pCoreImaging, nDegrees, LorrotorImagingRotation.Method2, -1, -1);
+			// The default method is Expand (2), not the enum's zero value, so Rotate(d) equals
+			// Rotate(d, LorrotorImagingRotation.LorrotorImagingRotationExpand). No overload sets
+			// the last argument, so it is always -1.
+			return LorrotorImagingRotate((CCoreImaging*) m_pCoreImaging, nDegrees, LorrotorImagingRotation.LorrotorImagingRotationExpand, -1, -1);
 		}
 		public unsafe bool Rotate(float nDegrees, LorrotorImagingRotation nRotation)
 		{

@@ -296,6 +296,17 @@ namespace Lorrotor
         }
 
         /// <summary>
+        /// Has the engine allocate and construct its instance; Dispose or the finalizer destroys
+        /// and frees it.
+        /// </summary>
+        unsafe public LorrotorImaging()
+        {
+            CCoreImaging* pCoreImaging = (CCoreImaging*)NativeMethods.newNoThrow((ulong)sizeof(CCoreImaging));
+            NativeMethods.CoreImaging_Construct(pCoreImaging);
+            this.m_pCoreImaging = pCoreImaging;
+        }
+
+        /// <summary>
         /// Release path used by the finalizer. It does nothing when the pointer is null.
         /// </summary>
         private unsafe void ImplDispose()
