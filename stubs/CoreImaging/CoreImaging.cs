@@ -3,6 +3,7 @@
 // work is done on a System.Drawing.Bitmap (32 bpp ARGB, GDI+ through libgdiplus on Linux).
 using System;
 using System.Drawing;
+using System.Linq;
 using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
 using System.Runtime.InteropServices;
@@ -247,6 +248,26 @@ namespace Lorrotor
                     }
                 return Argb(bAlpha ? a / nDivisor : A(p), red / nDivisor + nOffset, green / nDivisor + nOffset, blue / nDivisor + nOffset);
             });
+        }
+
+        /// <summary>
+        /// A Gaussian blur of the region with the given radii (0 leaves that direction as it is),
+        /// as two passes of Convolve; alpha too when bAlpha.
+        /// </summary>
+        public static void Blur(CoreImagingEngine e, Rectangle r, uint nRadiusX, uint nRadiusY, bool bAlpha = false)
+        {
+            Func<uint, bool, double[,]> kernel = (nRadius, bVertical) =>
+            {
+                double[,] k = bVertical ? new double[2 * nRadius + 1, 1] : new double[1, 2 * nRadius + 1];
+                for (int i = -(int)nRadius; i <= nRadius; i++)
+                    k[bVertical ? i + nRadius : 0, bVertical ? 0 : i + nRadius] = Math.Exp(-i * i / (2.0 * Math.Max(1, nRadius / 2.0) * Math.Max(1, nRadius / 2.0)));
+                return k;
+            };
+            double[,] kx = kernel(nRadiusX, false), ky = kernel(nRadiusY, true);
+            if (nRadiusX > 0)
+                Convolve(e, r, kx, kx.Cast<double>().Sum(), 0, bAlpha);
+            if (nRadiusY > 0)
+                Convolve(e, r, ky, ky.Cast<double>().Sum(), 0, bAlpha);
         }
 
         /// <summary>
