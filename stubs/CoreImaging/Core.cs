@@ -1,6 +1,7 @@
 // Stand-in for the native imaging engine: core entry points.
 using System;
 using System.Drawing;
+using System.Drawing.Imaging;
 using System.Runtime.InteropServices;
 using static Lorrotor.CoreImaging;
 
@@ -219,8 +220,10 @@ namespace Lorrotor
 
     internal static unsafe partial class NativeMethods
     {
-        internal static IntPtr LorrotorImaging_SaveToImage(CCoreImaging* pCoreImaging, uint nLeft, uint nTop, uint nWidth, uint nHeight, uint nReserved)
-        { return IntPtr.Zero; }
+        internal static IntPtr LorrotorImaging_SaveToImage(CCoreImaging* pCoreImaging, uint nLeft, uint nTop, uint nWidth, uint nHeight, int nReserved)
+        {
+            return EvnoNo.SaveToHBitmap(pCoreImaging, nLeft, nTop, nWidth, nHeight);
+        }
 
         internal static void* newNoThrow(ulong nSize)
         {
@@ -466,7 +469,12 @@ namespace Lorrotor
         { return false; }
 
         internal static IntPtr SaveToHBitmap(CCoreImaging* pCoreImaging, uint nLeft = 0, uint nTop = 0, uint nWidth = 0, uint nHeight = 0)
-        { return IntPtr.Zero; }
+        {
+            if (!Region(pCoreImaging, nLeft, nTop, nWidth, nHeight, out CoreImagingEngine e, out Rectangle r))
+                return IntPtr.Zero;
+            using (Bitmap region = e.Image.Clone(r, PixelFormat.Format32bppArgb))
+                return region.GetHbitmap();
+        }
 
         internal static IntPtr SaveToHBitmapPreMultiplied(CCoreImaging* pCoreImaging, uint nLeft = 0, uint nTop = 0, uint nWidth = 0, uint nHeight = 0)
         { return IntPtr.Zero; }
