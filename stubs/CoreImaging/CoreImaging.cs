@@ -26,10 +26,12 @@ namespace Lorrotor
     {
         public Bitmap Image;
         public CoreImagingFormat Format = CoreImagingFormat.Default;
+        public CoreImagingFormat FormatOriginal = CoreImagingFormat.Default;
         public CoreImagingFormat FormatDefault = CoreImagingFormat.PNG;
         public uint BackgroundColor = 0xFFFFFF;
         public uint BackgroundOpacity = 100;
         public bool Transparency;
+        public int TransparencyMask = -1;
         public uint JPEGQuality = 80;
         public bool JPEGProgressive;
         public bool WebFilter;
