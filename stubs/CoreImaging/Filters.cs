@@ -83,9 +83,8 @@ namespace Lorrotor
         internal static bool yf(CCoreImaging* pCoreImaging, CoreImagingColorType nColorType, uint nLeft, uint nTop, uint nWidth, uint nHeight)
         {
             double[,] laplacian = { { -1, -1, -1 }, { -1, 8, -1 }, { -1, -1, -1 } };
-            return nColorType == CoreImagingColorType.Black ? Kernel(pCoreImaging, nLeft, nTop, nWidth, nHeight, laplacian)
-                : nColorType == CoreImagingColorType.Gray ? Kernel(pCoreImaging, nLeft, nTop, nWidth, nHeight, laplacian, 1, 128)
-                : Kernel(pCoreImaging, nLeft, nTop, nWidth, nHeight, laplacian, -1, 255);
+            (double nDivisor, double nOffset) = nColorType == CoreImagingColorType.Black ? (1, 0) : nColorType == CoreImagingColorType.Gray ? (1, 128) : (-1, 255);
+            return Kernel(pCoreImaging, nLeft, nTop, nWidth, nHeight, laplacian, nDivisor, nOffset);
         }
 
         /// <summary>FilterEmboss: relief on gray, the slopes facing a light from nAngle degrees (0 from the right, counter-clockwise) bright.</summary>
