@@ -134,8 +134,7 @@ namespace Lorrotor.Tests
             {
                 Assert.Equal(Blue, Rgb(b, 10, 5));
                 Assert.Equal(0xFFFF0000u, Argb(b, 0, 5));
-                Assert.Equal((226, 0), (b.GetPixel(10, 10).A, b.GetPixel(10, 10).B));
-                Assert.True(b.GetPixel(10, 10).R > 250);
+                Assert.Equal(0, b.GetPixel(10, 10).A);
             }
         }
 

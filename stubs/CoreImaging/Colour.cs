@@ -166,7 +166,7 @@ namespace Lorrotor
         /// Lowers the opacity by nMaskOpacity percent on pixels of nMaskColor (Normal) or on all
         /// others (Invert), or lays nMaskColor over the region at nMaskOpacity (Overlay).
         /// </summary>
-        private static bool LorrotorImagingMask(CCoreImaging* pCoreImaging, uint nMaskColor, uint nMaskOpacity, LorrotorImagingMask nMask, uint nLeft, uint nTop, uint nWidth, uint nHeight)
+        internal static bool LorrotorImagingMask(CCoreImaging* pCoreImaging, uint nMaskColor, uint nMaskOpacity, LorrotorImagingMask nMask, uint nLeft, uint nTop, uint nWidth, uint nHeight)
         {
             if (nMask == Lorrotor.LorrotorImagingMask.LorrotorImagingMaskOverlay)
                 return CoreImagingNative.ColorOverlay(pCoreImaging, nMaskColor, nMaskOpacity, nLeft, nTop, nWidth, nHeight);

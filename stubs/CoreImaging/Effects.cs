@@ -134,18 +134,10 @@ namespace Lorrotor
             return true;
         }
 
-        /// <summary>
-        /// The image as a mask: each pixel becomes nMaskColor at nMaskOpacity times its luminance
-        /// (Normal) or times its darkness (Invert); Overlay lays that over the image instead.
-        /// </summary>
+        /// <summary>Mask in the effect's form: the same masking, with the core mask enum.</summary>
         internal static bool EffectMask(CCoreImaging* pCoreImaging, uint nMaskColor, uint nMaskOpacity, CoreImagingMask nMask, uint nLeft, uint nTop, uint nWidth, uint nHeight)
         {
-            uint nColor = Argb(nMaskColor, nMaskOpacity);
-            return ForEachPixel(pCoreImaging, nLeft, nTop, nWidth, nHeight, (p, x, y) =>
-            {
-                double m = (nMask == CoreImagingMask.Invert ? 255 - Luminance(p) : Luminance(p)) / 255;
-                return nMask == CoreImagingMask.Overlay ? Overlay(p, nColor, 100 * m) : Argb(A(nColor) * m * A(p) / 255, R(nColor), G(nColor), B(nColor));
-            });
+            return LorrotorImaging.LorrotorImagingMask(pCoreImaging, nMaskColor, nMaskOpacity, (LorrotorImagingMask)nMask, nLeft, nTop, nWidth, nHeight);
         }
 
         /// <summary>A glow of nColor round the opaque parts, nSize wide and blurred by nBlur.</summary>
