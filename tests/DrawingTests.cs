@@ -45,6 +45,8 @@ namespace Lorrotor.Tests
             image.DrawLine(10, 30, 20, 30, -1, -1, Solid);
             Assert.Equal(0x0000FFu, image.GetPixelColor(21, 30));
             Assert.Equal(0xFFFFFFu, image.GetPixelColor(23, 30));
+            Assert.True(image.DrawRectangleFilled(30, 30, 4, 4, unchecked((uint)-1)));
+            Assert.Equal(0x0000FFu, image.GetPixelColor(32, 32));
         }
 
         [Fact]

@@ -29,16 +29,19 @@ namespace Lorrotor
             };
         }
 
-        /// <summary>The fill for every shape: a colour at an opacity.</summary>
-        public static Func<RectangleF, Brush> FillBuilder(uint nFillColor, uint nFillOpacity)
+        /// <summary>
+        /// The fill for every shape: a colour at an opacity, -1 (0xFFFFFFFF) in either taking the
+        /// primary colour or opacity, the current pen's.
+        /// </summary>
+        public static Func<CoreImagingEngine, RectangleF, Brush> FillBuilder(uint nFillColor, uint nFillOpacity)
         {
-            return r => new SolidBrush(ToColor(Argb(nFillColor, nFillOpacity)));
+            return (e, r) => new SolidBrush(ToColor(Argb(nFillColor == uint.MaxValue ? e.PenColor : nFillColor, nFillOpacity == uint.MaxValue ? e.PenOpacity : nFillOpacity)));
         }
 
         /// <summary>A fill running from colour A to colour B across the shape's bounds.</summary>
-        public static Func<RectangleF, Brush> GradientBuilder(uint nColorA, uint nOpacityA, uint nColorB, uint nOpacityB, CoreImagingGradient nGradient)
+        public static Func<CoreImagingEngine, RectangleF, Brush> GradientBuilder(uint nColorA, uint nOpacityA, uint nColorB, uint nOpacityB, CoreImagingGradient nGradient)
         {
-            return r => MakeGradient(r, nColorA, nOpacityA, nColorB, nOpacityB, nGradient);
+            return (e, r) => MakeGradient(r, nColorA, nOpacityA, nColorB, nOpacityB, nGradient);
         }
 
         /// <summary>A figure that nAdd puts into a path within the bounds it is given.</summary>
@@ -116,13 +119,13 @@ namespace Lorrotor
         /// image or bounds wholly outside it. Bounds are pixel edges while libgdiplus strokes through
         /// pixel centres, hence the outline's half-pixel shift.
         /// </summary>
-        public static bool DrawShape(CCoreImaging* pCoreImaging, int nLeft, int nTop, uint nWidth, uint nHeight, Func<RectangleF, GraphicsPath> nFigure, Func<RectangleF, Brush> nFill, Func<CoreImagingEngine, Pen> nPen, CoreImagingState bAntiAliasing)
+        public static bool DrawShape(CCoreImaging* pCoreImaging, int nLeft, int nTop, uint nWidth, uint nHeight, Func<RectangleF, GraphicsPath> nFigure, Func<CoreImagingEngine, RectangleF, Brush> nFill, Func<CoreImagingEngine, Pen> nPen, CoreImagingState bAntiAliasing)
         {
             if (!Region(pCoreImaging, nLeft, nTop, nWidth, nHeight, out CoreImagingEngine e, out _))
                 return false;
             RectangleF r = new RectangleF(nLeft, nTop, nWidth == 0 ? e.Image.Width - nLeft : nWidth, nHeight == 0 ? e.Image.Height - nTop : nHeight);
             using Graphics g = Draw(e, AntiAliasing(e, bAntiAliasing));
-            using Brush brush = nFill?.Invoke(r);
+            using Brush brush = nFill?.Invoke(e, r);
             using GraphicsPath fill = nFigure(r);
             if (brush != null)
                 FillFigure(g, brush, fill);
