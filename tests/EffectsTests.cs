@@ -75,7 +75,7 @@ namespace Lorrotor.Tests
                 using var before = Snap(image);
                 Assert.True(distort(image));
                 using var after = Snap(image);
-                Assert.True(Enumerable.Range(0, 24 * 24).Any(n => Argb(before, n % 24, n / 24) != Argb(after, n % 24, n / 24)));
+                Assert.Contains(Enumerable.Range(0, 24 * 24), n => Argb(before, n % 24, n / 24) != Argb(after, n % 24, n / 24));
             }
         }
 

@@ -43,20 +43,26 @@ namespace Lorrotor
         public int PenCap;
         public int CursorX;
         public int CursorY;
-        public string FontFace = "Arial";
-        public uint FontSize = 12;
-        public uint FontColor;
-        public uint FontOpacity = 100;
-        public bool FontBold;
-        public bool FontItalic;
-        public bool FontUnderline;
-        public bool FontStrikeout;
-        public bool FontAntiAliasing = true;
-        public CoreImagingAlignment FontAlignment = CoreImagingAlignment.Default;
-        public uint FontRotation;
+        public CoreImagingFont Font = new CoreImagingFont();
         public string FilePath = "";
         public IntPtr WideString;
         public IntPtr AnsiString;
+    }
+
+    /// <summary>The engine's font settings; a new one holds the default font.</summary>
+    internal sealed class CoreImagingFont
+    {
+        public string Face = "Arial";
+        public uint Size = 12;
+        public uint Color;
+        public uint Opacity = 100;
+        public bool Bold;
+        public bool Italic;
+        public bool Underline;
+        public bool Strikeout;
+        public bool AntiAliasing = true;
+        public CoreImagingAlignment Alignment = CoreImagingAlignment.Default;
+        public uint Rotation;
     }
 
     /// <summary>

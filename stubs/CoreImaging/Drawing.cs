@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Drawing2D;
-using System.Reflection;
 using static Lorrotor.CoreImaging;
 using static Lorrotor.CoreImagingDraw;
 
@@ -253,14 +252,7 @@ namespace Lorrotor
 
         private static void CoreImagingResetFont(CCoreImaging* pCoreImaging)
         {
-            // Every Font* setting back to a new engine's.
-            CoreImagingEngine d = new CoreImagingEngine();
-            ChangeSetting(pCoreImaging, e =>
-            {
-                foreach (FieldInfo f in typeof(CoreImagingEngine).GetFields())
-                    if (f.Name.StartsWith("Font"))
-                        f.SetValue(e, f.GetValue(d));
-            });
+            ChangeSetting(pCoreImaging, e => e.Font = new CoreImagingFont());
         }
 
         private static bool CoreImagingSetFont(CCoreImaging* pCoreImaging, uint nSize, int nColor, int nOpacity, int nRotation, CoreImagingState bBold, CoreImagingState bItalic, CoreImagingState bUnderline, CoreImagingState bStrikeout, CoreImagingState bAntiAliasing, CoreImagingAlignment nAlignment, int nFace)
@@ -269,61 +261,61 @@ namespace Lorrotor
             // the engine's (FontFace is read-only), whatever nFace says.
             ChangeSetting(pCoreImaging, e =>
             {
-                e.FontSize = nSize == 0 ? e.FontSize : nSize;
-                e.FontColor = nColor == -1 ? e.FontColor : (uint)nColor;
-                e.FontOpacity = nOpacity == -1 ? e.FontOpacity : (uint)nOpacity;
-                e.FontRotation = nRotation == -1 ? e.FontRotation : (uint)nRotation;
-                e.FontBold = KeepState(e.FontBold, bBold);
-                e.FontItalic = KeepState(e.FontItalic, bItalic);
-                e.FontUnderline = KeepState(e.FontUnderline, bUnderline);
-                e.FontStrikeout = KeepState(e.FontStrikeout, bStrikeout);
-                e.FontAntiAliasing = KeepState(e.FontAntiAliasing, bAntiAliasing);
-                e.FontAlignment = nAlignment == CoreImagingAlignment.Default ? e.FontAlignment : nAlignment;
+                e.Font.Size = nSize == 0 ? e.Font.Size : nSize;
+                e.Font.Color = nColor == -1 ? e.Font.Color : (uint)nColor;
+                e.Font.Opacity = nOpacity == -1 ? e.Font.Opacity : (uint)nOpacity;
+                e.Font.Rotation = nRotation == -1 ? e.Font.Rotation : (uint)nRotation;
+                e.Font.Bold = KeepState(e.Font.Bold, bBold);
+                e.Font.Italic = KeepState(e.Font.Italic, bItalic);
+                e.Font.Underline = KeepState(e.Font.Underline, bUnderline);
+                e.Font.Strikeout = KeepState(e.Font.Strikeout, bStrikeout);
+                e.Font.AntiAliasing = KeepState(e.Font.AntiAliasing, bAntiAliasing);
+                e.Font.Alignment = nAlignment == CoreImagingAlignment.Default ? e.Font.Alignment : nAlignment;
             });
             return Engine(pCoreImaging) != null;
         }
 
-        private static CoreImagingAlignment CoreImagingFontAlignmentGet(CCoreImaging* pCoreImaging) => Engine(pCoreImaging)?.FontAlignment ?? 0;
+        private static CoreImagingAlignment CoreImagingFontAlignmentGet(CCoreImaging* pCoreImaging) => Engine(pCoreImaging)?.Font.Alignment ?? 0;
 
-        private static void CoreImagingFontAlignmentSet(CCoreImaging* pCoreImaging, CoreImagingAlignment value) => ChangeSetting(pCoreImaging, e => e.FontAlignment = value);
+        private static void CoreImagingFontAlignmentSet(CCoreImaging* pCoreImaging, CoreImagingAlignment value) => ChangeSetting(pCoreImaging, e => e.Font.Alignment = value);
 
-        private static bool CoreImagingFontAntiAliasingGet(CCoreImaging* pCoreImaging) => Engine(pCoreImaging)?.FontAntiAliasing ?? false;
+        private static bool CoreImagingFontAntiAliasingGet(CCoreImaging* pCoreImaging) => Engine(pCoreImaging)?.Font.AntiAliasing ?? false;
 
-        private static void CoreImagingFontAntiAliasingSet(CCoreImaging* pCoreImaging, bool value) => ChangeSetting(pCoreImaging, e => e.FontAntiAliasing = value);
+        private static void CoreImagingFontAntiAliasingSet(CCoreImaging* pCoreImaging, bool value) => ChangeSetting(pCoreImaging, e => e.Font.AntiAliasing = value);
 
-        private static bool CoreImagingFontBoldGet(CCoreImaging* pCoreImaging) => Engine(pCoreImaging)?.FontBold ?? false;
+        private static bool CoreImagingFontBoldGet(CCoreImaging* pCoreImaging) => Engine(pCoreImaging)?.Font.Bold ?? false;
 
-        private static void CoreImagingFontBoldSet(CCoreImaging* pCoreImaging, bool value) => ChangeSetting(pCoreImaging, e => e.FontBold = value);
+        private static void CoreImagingFontBoldSet(CCoreImaging* pCoreImaging, bool value) => ChangeSetting(pCoreImaging, e => e.Font.Bold = value);
 
-        private static uint CoreImagingFontColorGet(CCoreImaging* pCoreImaging) => Engine(pCoreImaging)?.FontColor ?? 0;
+        private static uint CoreImagingFontColorGet(CCoreImaging* pCoreImaging) => Engine(pCoreImaging)?.Font.Color ?? 0;
 
-        private static void CoreImagingFontColorSet(CCoreImaging* pCoreImaging, uint value) => ChangeSetting(pCoreImaging, e => e.FontColor = value);
+        private static void CoreImagingFontColorSet(CCoreImaging* pCoreImaging, uint value) => ChangeSetting(pCoreImaging, e => e.Font.Color = value);
 
-        private static char* CoreImagingFontFaceGet(CCoreImaging* pCoreImaging) => WideString(pCoreImaging, Engine(pCoreImaging)?.FontFace);
+        private static char* CoreImagingFontFaceGet(CCoreImaging* pCoreImaging) => WideString(pCoreImaging, Engine(pCoreImaging)?.Font.Face);
 
-        private static bool CoreImagingFontItalicGet(CCoreImaging* pCoreImaging) => Engine(pCoreImaging)?.FontItalic ?? false;
+        private static bool CoreImagingFontItalicGet(CCoreImaging* pCoreImaging) => Engine(pCoreImaging)?.Font.Italic ?? false;
 
-        private static void CoreImagingFontItalicSet(CCoreImaging* pCoreImaging, bool value) => ChangeSetting(pCoreImaging, e => e.FontItalic = value);
+        private static void CoreImagingFontItalicSet(CCoreImaging* pCoreImaging, bool value) => ChangeSetting(pCoreImaging, e => e.Font.Italic = value);
 
-        private static uint CoreImagingFontOpacityGet(CCoreImaging* pCoreImaging) => Engine(pCoreImaging)?.FontOpacity ?? 0;
+        private static uint CoreImagingFontOpacityGet(CCoreImaging* pCoreImaging) => Engine(pCoreImaging)?.Font.Opacity ?? 0;
 
-        private static void CoreImagingFontOpacitySet(CCoreImaging* pCoreImaging, uint value) => ChangeSetting(pCoreImaging, e => e.FontOpacity = value);
+        private static void CoreImagingFontOpacitySet(CCoreImaging* pCoreImaging, uint value) => ChangeSetting(pCoreImaging, e => e.Font.Opacity = value);
 
-        private static uint CoreImagingFontRotationGet(CCoreImaging* pCoreImaging) => Engine(pCoreImaging)?.FontRotation ?? 0;
+        private static uint CoreImagingFontRotationGet(CCoreImaging* pCoreImaging) => Engine(pCoreImaging)?.Font.Rotation ?? 0;
 
-        private static void CoreImagingFontRotationSet(CCoreImaging* pCoreImaging, uint value) => ChangeSetting(pCoreImaging, e => e.FontRotation = value);
+        private static void CoreImagingFontRotationSet(CCoreImaging* pCoreImaging, uint value) => ChangeSetting(pCoreImaging, e => e.Font.Rotation = value);
 
-        private static uint CoreImagingFontSizeGet(CCoreImaging* pCoreImaging) => Engine(pCoreImaging)?.FontSize ?? 0;
+        private static uint CoreImagingFontSizeGet(CCoreImaging* pCoreImaging) => Engine(pCoreImaging)?.Font.Size ?? 0;
 
-        private static void CoreImagingFontSizeSet(CCoreImaging* pCoreImaging, uint value) => ChangeSetting(pCoreImaging, e => e.FontSize = value);
+        private static void CoreImagingFontSizeSet(CCoreImaging* pCoreImaging, uint value) => ChangeSetting(pCoreImaging, e => e.Font.Size = value);
 
-        private static bool CoreImagingFontStrikeoutGet(CCoreImaging* pCoreImaging) => Engine(pCoreImaging)?.FontStrikeout ?? false;
+        private static bool CoreImagingFontStrikeoutGet(CCoreImaging* pCoreImaging) => Engine(pCoreImaging)?.Font.Strikeout ?? false;
 
-        private static void CoreImagingFontStrikeoutSet(CCoreImaging* pCoreImaging, bool value) => ChangeSetting(pCoreImaging, e => e.FontStrikeout = value);
+        private static void CoreImagingFontStrikeoutSet(CCoreImaging* pCoreImaging, bool value) => ChangeSetting(pCoreImaging, e => e.Font.Strikeout = value);
 
-        private static bool CoreImagingFontUnderlineGet(CCoreImaging* pCoreImaging) => Engine(pCoreImaging)?.FontUnderline ?? false;
+        private static bool CoreImagingFontUnderlineGet(CCoreImaging* pCoreImaging) => Engine(pCoreImaging)?.Font.Underline ?? false;
 
-        private static void CoreImagingFontUnderlineSet(CCoreImaging* pCoreImaging, bool value) => ChangeSetting(pCoreImaging, e => e.FontUnderline = value);
+        private static void CoreImagingFontUnderlineSet(CCoreImaging* pCoreImaging, bool value) => ChangeSetting(pCoreImaging, e => e.Font.Underline = value);
 
         private static bool LorrotorImagingSetPen(CCoreImaging* pCoreImaging, int nPenColor, int nPenOpacity, LorrotorImagingPen nPenStyle, int nPenWidth, LorrotorImagingState bPenAntiAliasing, LorrotorImagingDash nPenCap)
         {
