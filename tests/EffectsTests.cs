@@ -191,5 +191,15 @@ namespace Lorrotor.Tests
             Assert.Equal(0xFFFF0000u, Argb(b, 0, 0));
             Assert.Equal(0u, Argb(b, 9, 0) >> 24);
         }
+
+        [Fact]
+        public void ABorderOnALargeImageGetsItsCorners()
+        {
+            using var image = Square(1500, 1500, White, White, 0, 0, 0);
+            Assert.True(image.EffectBorder(40, true, (int)Blue, 100, LorrotorImagingPen.LorrotorImagingPenSolid, 2, LorrotorImagingState.LorrotorImagingStateFalse, (int)Red, 100));
+            Assert.Equal(Red, image.GetPixelColor(0, 0));
+            Assert.Equal(Blue, image.GetPixelColor(750, 0));
+            Assert.Equal(White, image.GetPixelColor(750, 750));
+        }
     }
 }

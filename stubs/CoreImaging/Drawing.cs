@@ -131,8 +131,9 @@ namespace Lorrotor
             using Pen pen = nPen?.Invoke(e);
             if (pen == null)
                 return true;
+            // GDI+ refuses an arc in bounds of no size, so a shape no wider than the pen keeps a sliver.
             float nInset = Math.Min(pen.Width, Math.Min(r.Width, r.Height)) / 2;
-            using GraphicsPath outline = nFigure(new RectangleF(r.X + nInset - 0.5f, r.Y + nInset - 0.5f, r.Width - 2 * nInset, r.Height - 2 * nInset));
+            using GraphicsPath outline = nFigure(new RectangleF(r.X + nInset - 0.5f, r.Y + nInset - 0.5f, Math.Max(0.01f, r.Width - 2 * nInset), Math.Max(0.01f, r.Height - 2 * nInset)));
             g.DrawPath(pen, outline);
             return true;
         }

@@ -63,24 +63,15 @@ namespace Lorrotor
             int nGrow = (int)Math.Ceiling(pen.Width);
             if (!bKeepSize)
                 Grow(e, nGrow, nGrow, nGrow, nGrow, nBackground);
-            float nInset = pen.Width / 2, nW = e.Image.Width - pen.Width, nH = e.Image.Height - pen.Width, d = Math.Min(2f * nRadius, Math.Min(nW, nH));
-            using GraphicsPath path = new GraphicsPath();
-            if (d <= 0)
-                path.AddRectangle(new RectangleF(nInset, nInset, nW, nH));
-            else
-            {
-                path.AddArc(nInset, nInset, d, d, 180, 90);
-                path.AddArc(nInset + nW - d, nInset, d, d, 270, 90);
-                path.AddArc(nInset + nW - d, nInset + nH - d, d, d, 0, 90);
-                path.AddArc(nInset, nInset + nH - d, d, d, 90, 90);
-                path.CloseFigure();
-            }
-            using Region outside = new Region(new Rectangle(0, 0, e.Image.Width, e.Image.Height));
-            outside.Exclude(path);
+            float nInset = pen.Width / 2;
+            using GraphicsPath path = CoreImagingDraw.RoundRectangleFigure(nRadius)(new RectangleF(nInset, nInset, Math.Max(0.01f, e.Image.Width - pen.Width), Math.Max(0.01f, e.Image.Height - pen.Width)));
+            using GraphicsPath outside = new GraphicsPath(FillMode.Alternate);
+            outside.AddRectangle(new Rectangle(0, 0, e.Image.Width, e.Image.Height));
+            outside.AddPath(path, false);
             using SolidBrush brush = new SolidBrush(ToColor(nBackground));
             using Graphics g = Draw(e, AntiAliasing(e, bPenAntiAliasing));
             g.CompositingMode = CompositingMode.SourceCopy;
-            g.FillRegion(brush, outside);
+            g.FillPath(brush, outside);
             g.CompositingMode = CompositingMode.SourceOver;
             g.DrawPath(pen, path);
             return true;
