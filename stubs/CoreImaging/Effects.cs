@@ -421,15 +421,8 @@ namespace Lorrotor
         /// <summary>Grows the canvas by the given margins, the new area nBackground.</summary>
         public static void Grow(CoreImagingEngine e, int nLeft, int nTop, int nRight, int nBottom, uint nBackground)
         {
-            int nW = e.Image.Width, nH = e.Image.Height, nWidth = nW + nLeft + nRight;
-            uint[] source = Pixels(e.Image), pixels = new uint[nWidth * (nH + nTop + nBottom)];
-            Array.Fill(pixels, nBackground);
-            for (int y = 0; y < nH; y++)
-                Array.Copy(source, y * nW, pixels, (y + nTop) * nWidth + nLeft, nW);
-            Bitmap grown = new Bitmap(nWidth, nH + nTop + nBottom, PixelFormat.Format32bppArgb);
-            SetPixels(grown, pixels);
-            e.Image.Dispose();
-            e.Image = grown;
+            CoreImagingGeometry.Redraw(e, e.Image.Width + nLeft + nRight, e.Image.Height + nTop + nBottom, nBackground,
+                new Matrix(1, 0, 0, 1, nLeft, nTop), InterpolationMode.NearestNeighbor, true);
         }
 
         /// <summary>
