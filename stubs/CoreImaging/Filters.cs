@@ -3,6 +3,7 @@ using System;
 using System.Drawing;
 using System.Linq;
 using static Lorrotor.CoreImaging;
+using static Lorrotor.CoreImagingColour;
 using static Lorrotor.CoreImagingFilters;
 
 namespace Lorrotor
@@ -156,7 +157,8 @@ namespace Lorrotor
         internal static bool FilterPosterize(CCoreImaging* pCoreImaging, uint nLevel, CoreImagingChannel nChannel, uint nLeft, uint nTop, uint nWidth, uint nHeight)
         {
             double nStep = 255.0 / (nLevel - 1.0);
-            return nLevel >= 2 && ForEachPixel(pCoreImaging, nLeft, nTop, nWidth, nHeight, (s, x, y) => Channels(s, nChannel, v => Math.Round(v / nStep) * nStep));
+            return nLevel >= 2 && Region(pCoreImaging, nLeft, nTop, nWidth, nHeight, out CoreImagingEngine e, out Rectangle r)
+                && Levels(e, r, nChannel, (c, v) => Math.Round(v / nStep) * nStep);
         }
 
         /// <summary>FilterSharpen: the pixel plus its difference from its four side neighbours.</summary>
@@ -198,7 +200,8 @@ namespace Lorrotor
         /// <summary>FilterSolarize: inverts the levels above nThreshold on the channel.</summary>
         internal static bool FilterSolarize(CCoreImaging* pCoreImaging, uint nThreshold, CoreImagingChannel nChannel, uint nLeft, uint nTop, uint nWidth, uint nHeight)
         {
-            return ForEachPixel(pCoreImaging, nLeft, nTop, nWidth, nHeight, (s, x, y) => Channels(s, nChannel, v => v > nThreshold ? 255 - v : v));
+            return Region(pCoreImaging, nLeft, nTop, nWidth, nHeight, out CoreImagingEngine e, out Rectangle r)
+                && Levels(e, r, nChannel, (c, v) => v > nThreshold ? 255 - v : v);
         }
 
         /// <summary>FilterSplash: each pixel takes one from up to nLevel away in either direction, within the region.</summary>
@@ -312,21 +315,6 @@ namespace Lorrotor
                 return nOperation(p, mean, (x - r.Left) % nSize - (nSize - 1) / 2.0, (y - r.Top) % nSize - (nSize - 1) / 2.0);
             });
             return true;
-        }
-
-        /// <summary>
-        /// Applies nLevel to the channels named in nChannel: red, green, blue and alpha each, and
-        /// for Gray the luminance, its change added to red, green and blue.
-        /// </summary>
-        public static uint Channels(uint nArgb, CoreImagingChannel nChannel, Func<int, double> nLevel)
-        {
-            if ((nChannel & CoreImagingChannel.Gray) != 0)
-            {
-                double nLuminance = Luminance(nArgb), d = nLevel((int)Math.Round(nLuminance)) - nLuminance;
-                nArgb = Argb(A(nArgb), R(nArgb) + d, G(nArgb) + d, B(nArgb) + d);
-            }
-            Func<CoreImagingChannel, Func<uint, int>, double> on = (c, v) => (nChannel & c) != 0 ? nLevel(v(nArgb)) : v(nArgb);
-            return Argb(on(CoreImagingChannel.Alpha, A), on(CoreImagingChannel.Red, R), on(CoreImagingChannel.Green, G), on(CoreImagingChannel.Blue, B));
         }
     }
 }
