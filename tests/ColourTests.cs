@@ -66,6 +66,7 @@ namespace Lorrotor.Tests
         {
             Assert.Equal(new[] { 0x000000u, 0xFFFFFFu }, After(i => i.AutoColorLevel(0, 0, 0, 0), 0x102030, 0x80C0F0));
             Assert.Equal(new[] { 0x000000u, 0x000000u, 0xFFFFFFu }, After(i => i.AutoContrast(1), 0x000000, 0x404040, 0x808080));
+            Assert.Equal(new[] { 0x400000u, 0x40FFFFu, 0x406080u }, new[] { After(i => i.AutoColorLevel(), 0x400000, 0x40FFFF), After(i => i.AutoContrast(), 0x406080) }.SelectMany(p => p));
             Assert.Equal(new[] { 0x858585u, 0x434343u }, After(i => i.AutoColorEnhance(), 0xC86464, 0x643232));
         }
 
@@ -164,7 +165,7 @@ namespace Lorrotor.Tests
             Func<LorrotorImaging, bool>[] jobs =
             {
                 i => i.AdjustBrightness(20, LorrotorImagingChannel.LorrotorImagingChannelRGB, 1, 0, 1, 0),
-                i => i.Sepia(1, 0, 1, 0), i => i.Dither(1, 0, 1), i => i.AutoColorLevel(1, 0, 1, 0),
+                i => i.Sepia(1, 0, 1, 0), i => i.Dither(1, 0, 1),
                 i => i.InsertHistogram(1, 0, 1, 1, 0xFF0000, 0xFF0000, 100, 100)
             };
             foreach (var job in jobs)

@@ -158,6 +158,16 @@ namespace Lorrotor.Tests
             Assert.True(image.DrawFloodFill(12, 2, 0x0000FF, 50, true, LorrotorImagingFill.LorrotorImagingFillOver, 255, 0x00FF00, false));
             Assert.Equal(0x800000FFu, Argb(image, 17, 17));
             Assert.Equal(0xFFFFFFu, image.GetPixelColor(12, 2));
+            // -1 takes the pen's colour; a transparent pixel is no black stop of the short form.
+            image.SetPen(0x00AA00);
+            Assert.True(image.DrawFloodFill(12, 2, 0xFFFFFFFF, 100, false));
+            Assert.Equal(0x00AA00u, image.GetPixelColor(19, 0));
+            using var box = new LorrotorImaging();
+            box.Create(40, 40);
+            box.SetPen(0, 100, LorrotorImagingPen.LorrotorImagingPenSolid, 2);
+            box.DrawRectangleBorder(10, 10, 20, 20);
+            Assert.True(box.DrawFloodFill(20, 20, 0xFF0000));
+            Assert.Equal(new[] { 0xFFFF0000u, 0u }, new[] { Argb(box, 15, 15), Argb(box, 5, 5) });
         }
 
         [Fact]

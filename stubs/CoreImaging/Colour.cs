@@ -191,7 +191,10 @@ namespace Lorrotor
 
     internal static unsafe partial class CoreImagingNative
     {
-        /// <summary>Stretches each colour channel of the region from its lowest to its highest level onto 0..255.</summary>
+        /// <summary>
+        /// Stretches each colour channel of the region from its lowest to its highest level onto
+        /// 0..255; a channel with one level only stays as it is.
+        /// </summary>
         internal static bool AutoColorLevel(CCoreImaging* pCoreImaging, uint nLeft, uint nTop, uint nWidth, uint nHeight)
         {
             if (!Region(pCoreImaging, nLeft, nTop, nWidth, nHeight, out CoreImagingEngine e, out Rectangle r))
@@ -199,17 +202,20 @@ namespace Lorrotor
             uint[] pixels = RegionPixels(e, r);
             var nMin = Colours.ToDictionary(c => c, c => pixels.Min(p => Level(p, c)));
             var nMax = Colours.ToDictionary(c => c, c => pixels.Max(p => Level(p, c)));
-            return Levels(e, r, CoreImagingChannel.Color, (c, v) => Stretch(v, nMin[c], nMax[c]));
+            return Levels(e, r, CoreImagingChannel.Color, (c, v) => nMin[c] == nMax[c] ? v : Stretch(v, nMin[c], nMax[c]));
         }
 
-        /// <summary>Stretches the region's luminance range onto 0..255, the same on each colour.</summary>
+        /// <summary>
+        /// Stretches the region's luminance range onto 0..255, the same on each colour; a region of
+        /// one luminance stays as it is.
+        /// </summary>
         internal static bool AutoContrast(CCoreImaging* pCoreImaging, uint nLeft, uint nTop, uint nWidth, uint nHeight)
         {
             if (!Region(pCoreImaging, nLeft, nTop, nWidth, nHeight, out CoreImagingEngine e, out Rectangle r))
                 return false;
             double[] luminance = RegionPixels(e, r).Select(Luminance).ToArray();
             double nMin = luminance.Min(), nMax = luminance.Max();
-            return Levels(e, r, CoreImagingChannel.Color, (c, v) => Stretch(v, nMin, nMax));
+            return Levels(e, r, CoreImagingChannel.Color, (c, v) => nMin == nMax ? v : Stretch(v, nMin, nMax));
         }
 
         /// <summary>Keeps the given colour channels (Gray: the luminance) and clears the others.</summary>

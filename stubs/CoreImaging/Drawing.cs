@@ -29,12 +29,18 @@ namespace Lorrotor
         }
 
         /// <summary>
-        /// The fill for every shape: a colour at an opacity, -1 (0xFFFFFFFF) in either taking the
-        /// primary colour or opacity, the current pen's.
+        /// A fill colour at an opacity, -1 (0xFFFFFFFF) in either taking the primary colour or
+        /// opacity, the current pen's.
         /// </summary>
+        public static uint FillColor(CoreImagingEngine e, uint nFillColor, uint nFillOpacity)
+        {
+            return Argb(nFillColor == uint.MaxValue ? e.PenColor : nFillColor, nFillOpacity == uint.MaxValue ? e.PenOpacity : nFillOpacity);
+        }
+
+        /// <summary>The fill for every shape: FillColor's.</summary>
         public static Func<CoreImagingEngine, RectangleF, Brush> FillBuilder(uint nFillColor, uint nFillOpacity)
         {
-            return (e, r) => new SolidBrush(ToColor(Argb(nFillColor == uint.MaxValue ? e.PenColor : nFillColor, nFillOpacity == uint.MaxValue ? e.PenOpacity : nFillOpacity)));
+            return (e, r) => new SolidBrush(ToColor(FillColor(e, nFillColor, nFillOpacity)));
         }
 
         /// <summary>A fill running from colour A to colour B across the shape's bounds.</summary>
@@ -506,14 +512,14 @@ namespace Lorrotor
         internal static bool Lorrotor_Imaging_DrawFloodFill(CCoreImaging* pCoreImaging, uint nLeft, uint nTop, uint nFillColor, uint nFillOpacity, bool bFillReplace, CoreImagingFill nFill, uint nTolerance, uint nStopColor, bool bDiagonal)
         {
             // From the start pixel, every pixel reached through neighbours whose channels all lie
-            // within nTolerance of the start's and that are not nStopColor is filled: Over sets it
-            // to the fill colour at nFillOpacity, Toward blends the colour over it; with
-            // bFillReplace only its transparent pixels are filled.
+            // within nTolerance of the start's and that are not nStopColor (a fully transparent
+            // pixel has no colour to stop on) is filled: Over sets it to FillColor's colour,
+            // Toward blends that over it; with bFillReplace only its transparent pixels are filled.
             if (!Region(pCoreImaging, nLeft, nTop, 1, 1, out CoreImagingEngine e, out _))
                 return false;
             uint[] pixels = Pixels(e.Image);
             int nW = e.Image.Width, nH = e.Image.Height;
-            uint nStart = pixels[nTop * nW + nLeft], nColor = Argb(nFillColor, nFillOpacity);
+            uint nStart = pixels[nTop * nW + nLeft], nColor = FillColor(e, nFillColor, nFillOpacity);
             bool[] seen = new bool[pixels.Length];
             Stack<int> todo = new Stack<int>();
             todo.Push((int)(nTop * nW + nLeft));
@@ -521,11 +527,11 @@ namespace Lorrotor
             {
                 int i = todo.Pop(), x = i % nW, y = i / nW;
                 uint p = pixels[i];
-                if (seen[i] || (p & 0xFFFFFF) == nStopColor || Math.Max(Math.Max(Math.Abs(A(p) - A(nStart)), Math.Abs(R(p) - R(nStart))), Math.Max(Math.Abs(G(p) - G(nStart)), Math.Abs(B(p) - B(nStart)))) > nTolerance)
+                if (seen[i] || A(p) != 0 && (p & 0xFFFFFF) == nStopColor || Math.Max(Math.Max(Math.Abs(A(p) - A(nStart)), Math.Abs(R(p) - R(nStart))), Math.Max(Math.Abs(G(p) - G(nStart)), Math.Abs(B(p) - B(nStart)))) > nTolerance)
                     continue;
                 seen[i] = true;
                 if (!bFillReplace || A(p) == 0)
-                    pixels[i] = nFill == CoreImagingFill.Toward ? Blend(p, nColor | 0xFF000000, nFillOpacity) : nColor;
+                    pixels[i] = nFill == CoreImagingFill.Toward ? Blend(p, nColor) : nColor;
                 for (int dy = -1; dy <= 1; dy++)
                     for (int dx = -1; dx <= 1; dx++)
                         if ((dx != 0 || dy != 0) && (bDiagonal || dx == 0 || dy == 0) && x + dx >= 0 && x + dx < nW && y + dy >= 0 && y + dy < nH)

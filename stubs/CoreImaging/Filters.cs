@@ -99,12 +99,12 @@ namespace Lorrotor
             return Kernel(pCoreImaging, nLeft, nTop, nWidth, nHeight, kernel, 1, 128);
         }
 
-        /// <summary>FilterHalftone: dots of nColorLow on nColorHigh, each cell's dot as large as the cell is dark.</summary>
+        /// <summary>FilterHalftone: dots of nColorLow on nColorHigh, each cell's dot covering as much of it as the cell is dark.</summary>
         internal static bool yc(CCoreImaging* pCoreImaging, uint nColorLow, uint nColorHigh, uint nLeft, uint nTop, uint nWidth, uint nHeight)
         {
             const int nCell = 8;
             return Cells(pCoreImaging, nLeft, nTop, nWidth, nHeight, nCell, (p, mean, dx, dy) =>
-                p & 0xFF000000 | (dx * dx + dy * dy < (1 - Luminance(mean) / 255) * nCell * nCell / 2 ? nColorLow : nColorHigh) & 0xFFFFFF);
+                p & 0xFF000000 | (dx * dx + dy * dy < (1 - Luminance(mean) / 255) * nCell * nCell / Math.PI ? nColorLow : nColorHigh) & 0xFFFFFF);
         }
 
         /// <summary>FilterMeanRemoval: the pixel less the mean of its neighbours, a strong 3x3 sharpen.</summary>
