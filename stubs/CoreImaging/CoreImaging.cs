@@ -181,6 +181,12 @@ namespace Lorrotor
             return Argb(nColor == -1 ? e.BackgroundColor : nColor, nOpacity == -1 ? e.BackgroundOpacity : nOpacity);
         }
 
+        /// <summary>The pen's colour at its opacity as 0xAARRGGBB, -1 in either taking the current pen.</summary>
+        public static uint PenArgb(CoreImagingEngine e, long nPenColor, long nPenOpacity)
+        {
+            return Argb(nPenColor == -1 ? e.PenColor : nPenColor, nPenOpacity == -1 ? e.PenOpacity : nPenOpacity);
+        }
+
         /// <summary>nTop laid over nBottom at nOpacity percent of nTop's own alpha.</summary>
         public static uint Blend(uint nBottom, uint nTop, double nOpacity = 100)
         {
@@ -209,7 +215,7 @@ namespace Lorrotor
         /// </summary>
         public static Pen MakePen(CoreImagingEngine e, long nPenColor, long nPenOpacity, CoreImagingPen nPenStyle, long nPenWidth)
         {
-            Pen pen = new Pen(ToColor(Argb(nPenColor == -1 ? e.PenColor : nPenColor, nPenOpacity == -1 ? e.PenOpacity : nPenOpacity)),
+            Pen pen = new Pen(ToColor(PenArgb(e, nPenColor, nPenOpacity)),
                 nPenWidth == -1 ? e.PenWidth : nPenWidth);
             switch (nPenStyle <= CoreImagingPen.Default ? e.PenStyle : nPenStyle)
             {

@@ -29,18 +29,12 @@ namespace Lorrotor
         }
 
         /// <summary>
-        /// A fill colour at an opacity, -1 (0xFFFFFFFF) in either taking the primary colour or
-        /// opacity, the current pen's.
+        /// The fill for every shape: a colour at an opacity, -1 (0xFFFFFFFF) in either taking the
+        /// primary colour or opacity, the current pen's.
         /// </summary>
-        public static uint FillColor(CoreImagingEngine e, uint nFillColor, uint nFillOpacity)
-        {
-            return Argb(nFillColor == uint.MaxValue ? e.PenColor : nFillColor, nFillOpacity == uint.MaxValue ? e.PenOpacity : nFillOpacity);
-        }
-
-        /// <summary>The fill for every shape: FillColor's.</summary>
         public static Func<CoreImagingEngine, RectangleF, Brush> FillBuilder(uint nFillColor, uint nFillOpacity)
         {
-            return (e, r) => new SolidBrush(ToColor(FillColor(e, nFillColor, nFillOpacity)));
+            return (e, r) => new SolidBrush(ToColor(PenArgb(e, (int)nFillColor, (int)nFillOpacity)));
         }
 
         /// <summary>A fill running from colour A to colour B across the shape's bounds.</summary>
@@ -214,12 +208,6 @@ namespace Lorrotor
                 CoreImagingGradient.DiagonalBackward => (1 - fx + fy) / 2,
                 _ => fx,
             };
-        }
-
-        /// <summary>The pen's colour at its opacity as 0xAARRGGBB, -1 in either taking the current pen.</summary>
-        public static uint PenArgb(CoreImagingEngine e, long nPenColor, long nPenOpacity)
-        {
-            return Argb(nPenColor == -1 ? e.PenColor : nPenColor, nPenOpacity == -1 ? e.PenOpacity : nPenOpacity);
         }
 
         /// <summary>Sets the pixel at nLeft, nTop to what nOperation makes of the engine and the pixel.</summary>
@@ -513,13 +501,14 @@ namespace Lorrotor
         {
             // From the start pixel, every pixel reached through neighbours whose channels all lie
             // within nTolerance of the start's and that are not nStopColor (a fully transparent
-            // pixel has no colour to stop on) is filled: Over sets it to FillColor's colour,
-            // Toward blends that over it; with bFillReplace only its transparent pixels are filled.
+            // pixel has no colour to stop on) is filled: Over sets it to the fill colour at
+            // nFillOpacity (-1 in either: the pen's), Toward blends that over it; with
+            // bFillReplace only its transparent pixels are filled.
             if (!Region(pCoreImaging, nLeft, nTop, 1, 1, out CoreImagingEngine e, out _))
                 return false;
             uint[] pixels = Pixels(e.Image);
             int nW = e.Image.Width, nH = e.Image.Height;
-            uint nStart = pixels[nTop * nW + nLeft], nColor = FillColor(e, nFillColor, nFillOpacity);
+            uint nStart = pixels[nTop * nW + nLeft], nColor = PenArgb(e, (int)nFillColor, (int)nFillOpacity);
             bool[] seen = new bool[pixels.Length];
             Stack<int> todo = new Stack<int>();
             todo.Push((int)(nTop * nW + nLeft));
