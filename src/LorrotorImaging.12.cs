@@ -254,33 +254,50 @@ namespace Lorrotor
         }
         
         /// <summary>
-        /// Each call asks the engine for a new bitmap handle and wraps it in a new
-        /// System.Drawing.Image, which the caller owns and should dispose. An omitted region value
-        /// goes as 0. The last native argument is always 0, and no overload exposes it.
+        /// Wraps the engine's bitmap handle in a new System.Drawing.Image, which holds its own copy
+        /// of the pixels, and deletes the handle.
+        /// </summary>
+        private static System.Drawing.Image ImageFromHbitmap(global::System.IntPtr hBitmap)
+        {
+            try
+            {
+                return System.Drawing.Image.FromHbitmap(hBitmap);
+            }
+            finally
+            {
+                NativeMethods.DeleteObject(hBitmap);
+            }
+        }
+
+        /// <summary>
+        /// Each call asks the engine for a new bitmap handle, wraps it in a new
+        /// System.Drawing.Image, which the caller owns and should dispose, and deletes the handle.
+        /// An omitted region value goes as 0. The last native argument is always 0, and no
+        /// overload exposes it.
         /// </summary>
         unsafe public System.Drawing.Image SaveToImage()
         {
-            return System.Drawing.Image.FromHbitmap((global::System.IntPtr)NativeMethods.LorrotorImaging_SaveToImage(m_pCoreImaging, 0, 0, 0, 0, 0));
+            return ImageFromHbitmap((global::System.IntPtr)NativeMethods.LorrotorImaging_SaveToImage(m_pCoreImaging, 0, 0, 0, 0, 0));
         }
         
         unsafe public System.Drawing.Image SaveToImage(System.UInt32 nLeft)
         {
-            return System.Drawing.Image.FromHbitmap((global::System.IntPtr)NativeMethods.LorrotorImaging_SaveToImage(m_pCoreImaging, nLeft, 0, 0, 0, 0));
+            return ImageFromHbitmap((global::System.IntPtr)NativeMethods.LorrotorImaging_SaveToImage(m_pCoreImaging, nLeft, 0, 0, 0, 0));
         }
         
         unsafe public System.Drawing.Image SaveToImage(System.UInt32 nLeft, System.UInt32 nTop)
         {
-            return System.Drawing.Image.FromHbitmap((global::System.IntPtr)NativeMethods.LorrotorImaging_SaveToImage(m_pCoreImaging, nLeft, nTop, 0, 0, 0));
+            return ImageFromHbitmap((global::System.IntPtr)NativeMethods.LorrotorImaging_SaveToImage(m_pCoreImaging, nLeft, nTop, 0, 0, 0));
         }
         
         unsafe public System.Drawing.Image SaveToImage(System.UInt32 nLeft, System.UInt32 nTop, System.UInt32 nWidth)
         {
-            return System.Drawing.Image.FromHbitmap((global::System.IntPtr)NativeMethods.LorrotorImaging_SaveToImage(m_pCoreImaging, nLeft, nTop, nWidth, 0, 0));
+            return ImageFromHbitmap((global::System.IntPtr)NativeMethods.LorrotorImaging_SaveToImage(m_pCoreImaging, nLeft, nTop, nWidth, 0, 0));
         }
         
         unsafe public System.Drawing.Image SaveToImage(System.UInt32 nLeft, System.UInt32 nTop, System.UInt32 nWidth, System.UInt32 nHeight)
         {
-            return System.Drawing.Image.FromHbitmap((global::System.IntPtr)NativeMethods.LorrotorImaging_SaveToImage(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, 0));
+            return ImageFromHbitmap((global::System.IntPtr)NativeMethods.LorrotorImaging_SaveToImage(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, 0));
         }
         
         /// <summary>
@@ -291,7 +308,7 @@ namespace Lorrotor
         {
             get
             {
-                return System.Drawing.Image.FromHbitmap((global::System.IntPtr)NativeMethods.LorrotorImaging_SaveToImage(m_pCoreImaging, 0, 0, 0, 0, 0));
+                return ImageFromHbitmap((global::System.IntPtr)NativeMethods.LorrotorImaging_SaveToImage(m_pCoreImaging, 0, 0, 0, 0, 0));
             }
         }
 

@@ -141,6 +141,21 @@ namespace Lorrotor.Tests
         }
 
         [Fact]
+        public void ImageExportsFreeTheEngineBitmap()
+        {
+            using LorrotorImaging image = new LorrotorImaging();
+            image.Create(2000, 2000);
+            long nBefore = Environment.WorkingSet;
+            for (int i = 0; i < 10; i++)
+            {
+                image.SaveToImage().Dispose();
+                image.Image.Dispose();
+            }
+            // Twenty kept copies of the 16 MB image would be 320 MB.
+            Assert.InRange(Environment.WorkingSet - nBefore, long.MinValue, 160L << 20);
+        }
+
+        [Fact]
         public void HelpersMakePhrasesGuidsAndColours()
         {
             using LorrotorImaging image = new LorrotorImaging();

@@ -253,6 +253,18 @@ namespace Lorrotor
             return EvnoNo.SaveToHBitmap(pCoreImaging, nLeft, nTop, nWidth, nHeight);
         }
 
+        /// <summary>
+        /// Stands in for gdi32's DeleteObject, with which the wrapper frees a bitmap handle: under
+        /// libgdiplus a bitmap handle is a GDI+ image, so it is disposed as one.
+        /// </summary>
+        internal static bool DeleteObject(IntPtr hObject)
+        {
+            return GdipDisposeImage(hObject) == 0;
+        }
+
+        [DllImport("libgdiplus", ExactSpelling = true)]
+        private static extern int GdipDisposeImage(IntPtr pImage);
+
         internal static void* newNoThrow(ulong nSize)
         {
             return (void*)Marshal.AllocHGlobal((IntPtr)(long)nSize);
