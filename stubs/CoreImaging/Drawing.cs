@@ -367,7 +367,7 @@ namespace Lorrotor
 
         private static bool Imaging_Draw_RoundRect(CCoreImaging* pCoreImaging, int nLeft, int nTop, uint nWidth, uint nHeight, uint nRadius, uint nFillColor, uint nFillOpacity, int nPenColor, int nPenOpacity, CoreImagingPen nPenStyle, int nPenWidth, CoreImagingState bPenAntiAliasing)
         {
-            return Module1.adj(pCoreImaging, nLeft, nTop, nWidth, nHeight, nRadius, nFillColor, nFillOpacity, nPenColor, nPenOpacity, nPenStyle, nPenWidth, bPenAntiAliasing);
+            return Module1.DrawRoundRectangle(pCoreImaging, nLeft, nTop, nWidth, nHeight, nRadius, nFillColor, nFillOpacity, nPenColor, nPenOpacity, nPenStyle, nPenWidth, bPenAntiAliasing);
         }
 
         private static bool Imaging_Draw_RoundRect_Border(CCoreImaging* pCoreImaging, int nLeft, int nTop, uint nWidth, uint nHeight, uint nRadius, int nPenColor, int nPenOpacity, CoreImagingPen nPenStyle, int nPenWidth, CoreImagingState bPenAntiAliasing)
@@ -545,43 +545,43 @@ namespace Lorrotor
             return DrawShape(pCoreImaging, nLeft, nTop, nWidth, nHeight, PieFigure(nAngleStart, nAngleSweep), null, PenBuilder(nPenColor, nPenOpacity, nPenStyle, nPenWidth), bPenAntiAliasing);
         }
 
-        internal static bool adz(CCoreImaging* pCoreImaging, int nLeft, int nTop, uint nWidth, uint nHeight, int nAngleStart, int nAngleSweep, uint nFillColor, uint nFillOpacity, bool bAntiAliasing)
+        internal static bool DrawPieFilled(CCoreImaging* pCoreImaging, int nLeft, int nTop, uint nWidth, uint nHeight, int nAngleStart, int nAngleSweep, uint nFillColor, uint nFillOpacity, bool bAntiAliasing)
         {
             return DrawShape(pCoreImaging, nLeft, nTop, nWidth, nHeight, PieFigure(nAngleStart, nAngleSweep), FillBuilder(nFillColor, nFillOpacity), null, State(bAntiAliasing));
         }
 
-        internal static bool ady(CCoreImaging* pCoreImaging, int nLeft, int nTop, uint nWidth, uint nHeight, int nAngleStart, int nAngleSweep, uint nColorA, uint nColorB, uint nOpacityA, uint nOpacityB, CoreImagingGradient nGradient, bool bAntiAliasing)
+        internal static bool DrawPieGradient(CCoreImaging* pCoreImaging, int nLeft, int nTop, uint nWidth, uint nHeight, int nAngleStart, int nAngleSweep, uint nColorA, uint nColorB, uint nOpacityA, uint nOpacityB, CoreImagingGradient nGradient, bool bAntiAliasing)
         {
             return DrawShape(pCoreImaging, nLeft, nTop, nWidth, nHeight, PieFigure(nAngleStart, nAngleSweep), GradientBuilder(nColorA, nOpacityA, nColorB, nOpacityB, nGradient), null, State(bAntiAliasing));
         }
 
-        internal static bool adx(CCoreImaging* pCoreImaging, uint nLeft, uint nTop, int nPenColor, int nPenOpacity)
+        internal static bool DrawPixel(CCoreImaging* pCoreImaging, uint nLeft, uint nTop, int nPenColor, int nPenOpacity)
         {
             // DrawPixel: the pen's colour laid over the pixel at the pen's opacity.
             return SetPixelWith(pCoreImaging, nLeft, nTop, (e, argb) => Blend(argb, PenArgb(e, nPenColor, nPenOpacity)));
         }
 
-        internal static bool ads(CCoreImaging* pCoreImaging, int nLeft, int nTop, uint nWidth, uint nHeight, uint nFillColor, uint nFillOpacity, int nPenColor, int nPenOpacity, CoreImagingPen nPenStyle, int nPenWidth, CoreImagingState bPenAntiAliasing)
+        internal static bool DrawRectangle(CCoreImaging* pCoreImaging, int nLeft, int nTop, uint nWidth, uint nHeight, uint nFillColor, uint nFillOpacity, int nPenColor, int nPenOpacity, CoreImagingPen nPenStyle, int nPenWidth, CoreImagingState bPenAntiAliasing)
         {
             return DrawShape(pCoreImaging, nLeft, nTop, nWidth, nHeight, RectangleFigure, FillBuilder(nFillColor, nFillOpacity), PenBuilder(nPenColor, nPenOpacity, nPenStyle, nPenWidth), bPenAntiAliasing);
         }
 
-        internal static bool adr(CCoreImaging* pCoreImaging, int nLeft, int nTop, uint nWidth, uint nHeight, int nPenColor, int nPenOpacity, CoreImagingPen nPenStyle, int nPenWidth, CoreImagingState bPenAntiAliasing)
+        internal static bool DrawRectangleBorder(CCoreImaging* pCoreImaging, int nLeft, int nTop, uint nWidth, uint nHeight, int nPenColor, int nPenOpacity, CoreImagingPen nPenStyle, int nPenWidth, CoreImagingState bPenAntiAliasing)
         {
             return DrawShape(pCoreImaging, nLeft, nTop, nWidth, nHeight, RectangleFigure, null, PenBuilder(nPenColor, nPenOpacity, nPenStyle, nPenWidth), bPenAntiAliasing);
         }
 
-        internal static bool adq(CCoreImaging* pCoreImaging, int nLeft, int nTop, uint nWidth, uint nHeight, uint nFillColor, uint nFillOpacity)
+        internal static bool DrawRectangleFilled(CCoreImaging* pCoreImaging, int nLeft, int nTop, uint nWidth, uint nHeight, uint nFillColor, uint nFillOpacity)
         {
             return DrawShape(pCoreImaging, nLeft, nTop, nWidth, nHeight, RectangleFigure, FillBuilder(nFillColor, nFillOpacity), null, CoreImagingState.False);
         }
 
-        internal static bool adp(CCoreImaging* pCoreImaging, int nLeft, int nTop, uint nWidth, uint nHeight, uint nColorA, uint nColorB, uint nOpacityA, uint nOpacityB, CoreImagingGradient nGradient)
+        internal static bool DrawRectangleGradient(CCoreImaging* pCoreImaging, int nLeft, int nTop, uint nWidth, uint nHeight, uint nColorA, uint nColorB, uint nOpacityA, uint nOpacityB, CoreImagingGradient nGradient)
         {
             return DrawShape(pCoreImaging, nLeft, nTop, nWidth, nHeight, RectangleFigure, GradientBuilder(nColorA, nOpacityA, nColorB, nOpacityB, nGradient), null, CoreImagingState.False);
         }
 
-        internal static bool ado(CCoreImaging* pCoreImaging, uint nLeft, uint nTop, uint nWidth, uint nHeight, uint nOpacityBegin, uint nOpacityEnd, CoreImagingGradient nGradient, int nBackgroundColor, int nBackgroundOpacity)
+        internal static bool DrawRectangleTransparent(CCoreImaging* pCoreImaging, uint nLeft, uint nTop, uint nWidth, uint nHeight, uint nOpacityBegin, uint nOpacityEnd, CoreImagingGradient nGradient, int nBackgroundColor, int nBackgroundOpacity)
         {
             // DrawRectangleTransparent: each pixel laid over the background at an opacity running
             // from nOpacityBegin to nOpacityEnd along nGradient.
@@ -593,27 +593,27 @@ namespace Lorrotor
             return true;
         }
 
-        internal static bool adn(CCoreImaging* pCoreImaging, int nLeft, int nTop, uint nWidth, uint nHeight, uint nFillColor, uint nFillOpacity, int nPenColor, int nPenOpacity, CoreImagingPen nPenStyle, int nPenWidth, CoreImagingState bPenAntiAliasing)
+        internal static bool DrawRhombus(CCoreImaging* pCoreImaging, int nLeft, int nTop, uint nWidth, uint nHeight, uint nFillColor, uint nFillOpacity, int nPenColor, int nPenOpacity, CoreImagingPen nPenStyle, int nPenWidth, CoreImagingState bPenAntiAliasing)
         {
             return DrawShape(pCoreImaging, nLeft, nTop, nWidth, nHeight, RhombusFigure, FillBuilder(nFillColor, nFillOpacity), PenBuilder(nPenColor, nPenOpacity, nPenStyle, nPenWidth), bPenAntiAliasing);
         }
 
-        internal static bool adm(CCoreImaging* pCoreImaging, int nLeft, int nTop, uint nWidth, uint nHeight, int nPenColor, int nPenOpacity, CoreImagingPen nPenStyle, int nPenWidth, CoreImagingState bPenAntiAliasing)
+        internal static bool DrawRhombusBorder(CCoreImaging* pCoreImaging, int nLeft, int nTop, uint nWidth, uint nHeight, int nPenColor, int nPenOpacity, CoreImagingPen nPenStyle, int nPenWidth, CoreImagingState bPenAntiAliasing)
         {
             return DrawShape(pCoreImaging, nLeft, nTop, nWidth, nHeight, RhombusFigure, null, PenBuilder(nPenColor, nPenOpacity, nPenStyle, nPenWidth), bPenAntiAliasing);
         }
 
-        internal static bool adl(CCoreImaging* pCoreImaging, int nLeft, int nTop, uint nWidth, uint nHeight, uint nFillColor, uint nFillOpacity, bool bAntiAliasing)
+        internal static bool DrawRhombusFilled(CCoreImaging* pCoreImaging, int nLeft, int nTop, uint nWidth, uint nHeight, uint nFillColor, uint nFillOpacity, bool bAntiAliasing)
         {
             return DrawShape(pCoreImaging, nLeft, nTop, nWidth, nHeight, RhombusFigure, FillBuilder(nFillColor, nFillOpacity), null, State(bAntiAliasing));
         }
 
-        internal static bool adk(CCoreImaging* pCoreImaging, int nLeft, int nTop, uint nWidth, uint nHeight, uint nColorA, uint nColorB, uint nOpacityA, uint nOpacityB, CoreImagingGradient nGradient, bool bAntiAliasing)
+        internal static bool DrawRhombusGradient(CCoreImaging* pCoreImaging, int nLeft, int nTop, uint nWidth, uint nHeight, uint nColorA, uint nColorB, uint nOpacityA, uint nOpacityB, CoreImagingGradient nGradient, bool bAntiAliasing)
         {
             return DrawShape(pCoreImaging, nLeft, nTop, nWidth, nHeight, RhombusFigure, GradientBuilder(nColorA, nOpacityA, nColorB, nOpacityB, nGradient), null, State(bAntiAliasing));
         }
 
-        internal static bool adj(CCoreImaging* pCoreImaging, int nLeft, int nTop, uint nWidth, uint nHeight, uint nRadius, uint nFillColor, uint nFillOpacity, int nPenColor, int nPenOpacity, CoreImagingPen nPenStyle, int nPenWidth, CoreImagingState bPenAntiAliasing)
+        internal static bool DrawRoundRectangle(CCoreImaging* pCoreImaging, int nLeft, int nTop, uint nWidth, uint nHeight, uint nRadius, uint nFillColor, uint nFillOpacity, int nPenColor, int nPenOpacity, CoreImagingPen nPenStyle, int nPenWidth, CoreImagingState bPenAntiAliasing)
         {
             return DrawShape(pCoreImaging, nLeft, nTop, nWidth, nHeight, RoundRectangleFigure(nRadius), FillBuilder(nFillColor, nFillOpacity), PenBuilder(nPenColor, nPenOpacity, nPenStyle, nPenWidth), bPenAntiAliasing);
         }

@@ -159,7 +159,7 @@ namespace Lorrotor
 
         internal static bool FilterBlinds(CCoreImaging* pCoreImaging, uint nSize, bool bVertical, bool bInvert, uint nColor, uint nOpacity, bool bAlphaBlending, uint nLeft, uint nTop, uint nWidth, uint nHeight)
         {
-            return Module1.yr(pCoreImaging, nSize, bVertical, bInvert, nColor, nOpacity, bAlphaBlending, nLeft, nTop, nWidth, nHeight);
+            return Module1.FilterBlinds(pCoreImaging, nSize, bVertical, bInvert, nColor, nOpacity, bAlphaBlending, nLeft, nTop, nWidth, nHeight);
         }
     }
 
@@ -169,7 +169,7 @@ namespace Lorrotor
         /// FilterBlinds: every other band of nSize rows (columns when bVertical, the other bands
         /// when bInvert) becomes a slat of nColor at nOpacity, laid over the pixels with bAlphaBlending.
         /// </summary>
-        internal static bool yr(CCoreImaging* pCoreImaging, uint nSize, bool bVertical, bool bInvert, uint nColor, uint nOpacity, bool bAlphaBlending, uint nLeft, uint nTop, uint nWidth, uint nHeight)
+        internal static bool FilterBlinds(CCoreImaging* pCoreImaging, uint nSize, bool bVertical, bool bInvert, uint nColor, uint nOpacity, bool bAlphaBlending, uint nLeft, uint nTop, uint nWidth, uint nHeight)
         {
             uint nSlat = Argb(nColor, nOpacity);
             return ForEachPixel(pCoreImaging, nLeft, nTop, nWidth, nHeight, (p, x, y) =>
@@ -180,7 +180,7 @@ namespace Lorrotor
         /// FilterCheckerboard: squares of nSize in the light and dark colours (-1: the engine's
         /// background and pen colours) laid over the image at nOpacity.
         /// </summary>
-        internal static bool yl(CCoreImaging* pCoreImaging, uint nSize, int nColorLight, int nColorDark, uint nOpacity, uint nLeft, uint nTop, uint nWidth, uint nHeight)
+        internal static bool FilterCheckerboard(CCoreImaging* pCoreImaging, uint nSize, int nColorLight, int nColorDark, uint nOpacity, uint nLeft, uint nTop, uint nWidth, uint nHeight)
         {
             if (!Region(pCoreImaging, nLeft, nTop, nWidth, nHeight, out CoreImagingEngine e, out Rectangle r))
                 return false;
@@ -191,7 +191,7 @@ namespace Lorrotor
         }
 
         /// <summary>FilterCylinder: the region wrapped round an upright cylinder (a lying one when bVertical).</summary>
-        internal static bool yh(CCoreImaging* pCoreImaging, bool bVertical, uint nLeft, uint nTop, uint nWidth, uint nHeight)
+        internal static bool FilterCylinder(CCoreImaging* pCoreImaging, bool bVertical, uint nLeft, uint nTop, uint nWidth, uint nHeight)
         {
             return Radial(pCoreImaging, nLeft, nTop, nWidth, nHeight, true, (u, v, d) =>
                 bVertical ? (u, Math.Asin(v) * 2 / Math.PI) : (Math.Asin(u) * 2 / Math.PI, v));
@@ -202,7 +202,7 @@ namespace Lorrotor
         /// source at z after nDepth steps of z = z * z + c from z = c (until it escapes), wrapped
         /// back into the region.
         /// </summary>
-        internal static bool yd(CCoreImaging* pCoreImaging, uint nDepth, bool bAntiAliasing, uint nLeft, uint nTop, uint nWidth, uint nHeight)
+        internal static bool FilterFractalTrace(CCoreImaging* pCoreImaging, uint nDepth, bool bAntiAliasing, uint nLeft, uint nTop, uint nWidth, uint nHeight)
         {
             return Radial(pCoreImaging, nLeft, nTop, nWidth, nHeight, bAntiAliasing, (u, v, d) =>
             {
@@ -217,7 +217,7 @@ namespace Lorrotor
         /// FilterIllusion: nAmount copies of the region, each smaller by 1 / (nAmount + 1) of its
         /// size, laid one inside the other towards the centre.
         /// </summary>
-        internal static bool yb(CCoreImaging* pCoreImaging, uint nAmount, uint nLeft, uint nTop, uint nWidth, uint nHeight)
+        internal static bool FilterIllusion(CCoreImaging* pCoreImaging, uint nAmount, uint nLeft, uint nTop, uint nWidth, uint nHeight)
         {
             return Radial(pCoreImaging, nLeft, nTop, nWidth, nHeight, true, (u, v, d) =>
             {
@@ -231,7 +231,7 @@ namespace Lorrotor
         /// 1 + nRefraction / 10, bending vertical rays by Snell's law onto the image; with
         /// bBackgroundClear the background fills what lies outside the lens.
         /// </summary>
-        internal static bool ya(CCoreImaging* pCoreImaging, uint nRefraction, bool bAntiAliasing, bool bBackgroundClear, int nBackgroundColor, int nBackgroundOpacity, uint nLeft, uint nTop, uint nWidth, uint nHeight)
+        internal static bool FilterLens(CCoreImaging* pCoreImaging, uint nRefraction, bool bAntiAliasing, bool bBackgroundClear, int nBackgroundColor, int nBackgroundOpacity, uint nLeft, uint nTop, uint nWidth, uint nHeight)
         {
             double n = 1 / (1 + nRefraction / 10.0);
             return Radial(pCoreImaging, nLeft, nTop, nWidth, nHeight, bAntiAliasing, (u, v, d) =>
@@ -247,7 +247,7 @@ namespace Lorrotor
         /// FilterLensFlare: light added round (nX, nY): a bright core, a ring and a horizontal streak,
         /// their reach a tenth of the region's diagonal.
         /// </summary>
-        internal static bool xz(CCoreImaging* pCoreImaging, uint nX, uint nY, uint nLeft, uint nTop, uint nWidth, uint nHeight)
+        internal static bool FilterLensFlare(CCoreImaging* pCoreImaging, uint nX, uint nY, uint nLeft, uint nTop, uint nWidth, uint nHeight)
         {
             if (!Region(pCoreImaging, nLeft, nTop, nWidth, nHeight, out CoreImagingEngine e, out Rectangle r))
                 return false;
@@ -265,7 +265,7 @@ namespace Lorrotor
         /// FilterOffset: the content moves by nHorizontal, nVertical; what uncovers wraps round
         /// (Wrap), is the background (Background) or repeats the edge pixels (RepeatEdge).
         /// </summary>
-        internal static bool xv(CCoreImaging* pCoreImaging, int nHorizontal, int nVertical, CoreImagingOffset nOffset, int nBackgroundColor, int nBackgroundOpacity, uint nLeft, uint nTop, uint nWidth, uint nHeight)
+        internal static bool FilterOffset(CCoreImaging* pCoreImaging, int nHorizontal, int nVertical, CoreImagingOffset nOffset, int nBackgroundColor, int nBackgroundOpacity, uint nLeft, uint nTop, uint nWidth, uint nHeight)
         {
             return Distort(pCoreImaging, nLeft, nTop, nWidth, nHeight, false, (r, x, y) =>
             {
@@ -277,7 +277,7 @@ namespace Lorrotor
         }
 
         /// <summary>FilterPinch: the centre pinched in by nPinch percent, bulged out when negative.</summary>
-        internal static bool xt(CCoreImaging* pCoreImaging, int nPinch, bool bAntiAliasing, uint nLeft, uint nTop, uint nWidth, uint nHeight)
+        internal static bool FilterPinch(CCoreImaging* pCoreImaging, int nPinch, bool bAntiAliasing, uint nLeft, uint nTop, uint nWidth, uint nHeight)
         {
             return WhirlPinch(pCoreImaging, 0, nPinch, bAntiAliasing, nLeft, nTop, nWidth, nHeight);
         }

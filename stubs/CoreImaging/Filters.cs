@@ -21,7 +21,7 @@ namespace Lorrotor
     internal static unsafe partial class Module1
     {
         /// <summary>FilterBlurAverage: a box blur of radius nAmount, as two passes.</summary>
-        internal static bool yq(CCoreImaging* pCoreImaging, uint nAmount, uint nLeft, uint nTop, uint nWidth, uint nHeight)
+        internal static bool FilterBlurAverage(CCoreImaging* pCoreImaging, uint nAmount, uint nLeft, uint nTop, uint nWidth, uint nHeight)
         {
             double[,] row = new double[1, 2 * nAmount + 1], column = new double[2 * nAmount + 1, 1];
             for (int i = 0; i <= 2 * nAmount; i++)
@@ -30,7 +30,7 @@ namespace Lorrotor
         }
 
         /// <summary>FilterBlurGaussian: a Gaussian blur of the two radii; 0 leaves that direction.</summary>
-        internal static bool yp(CCoreImaging* pCoreImaging, uint nHorizontal, uint nVertical, uint nLeft, uint nTop, uint nWidth, uint nHeight)
+        internal static bool FilterBlurGaussian(CCoreImaging* pCoreImaging, uint nHorizontal, uint nVertical, uint nLeft, uint nTop, uint nWidth, uint nHeight)
         {
             if (!Region(pCoreImaging, nLeft, nTop, nWidth, nHeight, out CoreImagingEngine e, out Rectangle r))
                 return false;
@@ -39,7 +39,7 @@ namespace Lorrotor
         }
 
         /// <summary>FilterBlurRadial: averages each pixel along an arc of nAngle degrees around the region's centre.</summary>
-        internal static bool yo(CCoreImaging* pCoreImaging, uint nAngle, uint nLeft, uint nTop, uint nWidth, uint nHeight)
+        internal static bool FilterBlurRadial(CCoreImaging* pCoreImaging, uint nAngle, uint nLeft, uint nTop, uint nWidth, uint nHeight)
         {
             double nRadians = Math.Min(nAngle, 360) * Math.PI / 180;
             return Streak(pCoreImaging, nLeft, nTop, nWidth, nHeight, (int)Math.Min(nAngle, 360) + 1, (dx, dy, f) =>
@@ -50,27 +50,27 @@ namespace Lorrotor
         }
 
         /// <summary>FilterBlurSmooth: a light 3x3 weighted blur.</summary>
-        internal static bool yn(CCoreImaging* pCoreImaging, uint nLeft, uint nTop, uint nWidth, uint nHeight)
+        internal static bool FilterBlurSmooth(CCoreImaging* pCoreImaging, uint nLeft, uint nTop, uint nWidth, uint nHeight)
         {
             return Kernel(pCoreImaging, nLeft, nTop, nWidth, nHeight, Smooth, 16);
         }
 
         /// <summary>FilterBlurZoom: averages each pixel along its line towards the centre, nAmount percent of the way.</summary>
-        internal static bool ym(CCoreImaging* pCoreImaging, uint nAmount, uint nLeft, uint nTop, uint nWidth, uint nHeight)
+        internal static bool FilterBlurZoom(CCoreImaging* pCoreImaging, uint nAmount, uint nLeft, uint nTop, uint nWidth, uint nHeight)
         {
             double nReach = Math.Min(nAmount, 100) / 100.0;
             return Streak(pCoreImaging, nLeft, nTop, nWidth, nHeight, (int)Math.Min(nAmount, 100) + 1, (dx, dy, f) => (dx * (1 - f * nReach), dy * (1 - f * nReach)));
         }
 
         /// <summary>FilterCustom: the 5x5 kernel nA1..nE5 (A-E across, 1-5 down), divided by nScale plus nOffset; false for a scale of 0.</summary>
-        internal static bool yk(CCoreImaging* pCoreImaging, int nA1, int nB1, int nC1, int nD1, int nE1, int nA2, int nB2, int nC2, int nD2, int nE2, int nA3, int nB3, int nC3, int nD3, int nE3, int nA4, int nB4, int nC4, int nD4, int nE4, int nA5, int nB5, int nC5, int nD5, int nE5, uint nScale, int nOffset, uint nLeft, uint nTop, uint nWidth, uint nHeight)
+        internal static bool FilterCustom(CCoreImaging* pCoreImaging, int nA1, int nB1, int nC1, int nD1, int nE1, int nA2, int nB2, int nC2, int nD2, int nE2, int nA3, int nB3, int nC3, int nD3, int nE3, int nA4, int nB4, int nC4, int nD4, int nE4, int nA5, int nB5, int nC5, int nD5, int nE5, uint nScale, int nOffset, uint nLeft, uint nTop, uint nWidth, uint nHeight)
         {
             double[,] kernel = { { nA1, nB1, nC1, nD1, nE1 }, { nA2, nB2, nC2, nD2, nE2 }, { nA3, nB3, nC3, nD3, nE3 }, { nA4, nB4, nC4, nD4, nE4 }, { nA5, nB5, nC5, nD5, nE5 } };
             return nScale != 0 && Kernel(pCoreImaging, nLeft, nTop, nWidth, nHeight, kernel, nScale, nOffset);
         }
 
         /// <summary>FilterDespeckle: clamps each channel to the range of the pixel's eight neighbours, so a lone speck takes their level.</summary>
-        internal static bool yg(CCoreImaging* pCoreImaging, uint nLeft, uint nTop, uint nWidth, uint nHeight)
+        internal static bool FilterDespeckle(CCoreImaging* pCoreImaging, uint nLeft, uint nTop, uint nWidth, uint nHeight)
         {
             return Window(pCoreImaging, nLeft, nTop, nWidth, nHeight, 1, w =>
             {
@@ -81,7 +81,7 @@ namespace Lorrotor
         }
 
         /// <summary>FilterEdgeDetect: a Laplacian, as dark edges on white, relief on gray or bright edges on black.</summary>
-        internal static bool yf(CCoreImaging* pCoreImaging, CoreImagingColorType nColorType, uint nLeft, uint nTop, uint nWidth, uint nHeight)
+        internal static bool FilterEdgeDetect(CCoreImaging* pCoreImaging, CoreImagingColorType nColorType, uint nLeft, uint nTop, uint nWidth, uint nHeight)
         {
             double[,] laplacian = { { -1, -1, -1 }, { -1, 8, -1 }, { -1, -1, -1 } };
             (double nDivisor, double nOffset) = nColorType == CoreImagingColorType.Black ? (1, 0) : nColorType == CoreImagingColorType.Gray ? (1, 128) : (-1, 255);
@@ -89,7 +89,7 @@ namespace Lorrotor
         }
 
         /// <summary>FilterEmboss: relief on gray, the slopes facing a light from nAngle degrees (0 from the right, counter-clockwise) bright.</summary>
-        internal static bool ye(CCoreImaging* pCoreImaging, uint nAngle, uint nLeft, uint nTop, uint nWidth, uint nHeight)
+        internal static bool FilterEmboss(CCoreImaging* pCoreImaging, uint nAngle, uint nLeft, uint nTop, uint nWidth, uint nHeight)
         {
             double a = nAngle * Math.PI / 180;
             double[,] kernel = new double[3, 3];
@@ -100,7 +100,7 @@ namespace Lorrotor
         }
 
         /// <summary>FilterHalftone: dots of nColorLow on nColorHigh, each cell's dot covering as much of it as the cell is dark.</summary>
-        internal static bool yc(CCoreImaging* pCoreImaging, uint nColorLow, uint nColorHigh, uint nLeft, uint nTop, uint nWidth, uint nHeight)
+        internal static bool FilterHalftone(CCoreImaging* pCoreImaging, uint nColorLow, uint nColorHigh, uint nLeft, uint nTop, uint nWidth, uint nHeight)
         {
             const int nCell = 8;
             return Cells(pCoreImaging, nLeft, nTop, nWidth, nHeight, nCell, (p, mean, dx, dy) =>
@@ -108,13 +108,13 @@ namespace Lorrotor
         }
 
         /// <summary>FilterMeanRemoval: the pixel less the mean of its neighbours, a strong 3x3 sharpen.</summary>
-        internal static bool xy(CCoreImaging* pCoreImaging, uint nLeft, uint nTop, uint nWidth, uint nHeight)
+        internal static bool FilterMeanRemoval(CCoreImaging* pCoreImaging, uint nLeft, uint nTop, uint nWidth, uint nHeight)
         {
             return Kernel(pCoreImaging, nLeft, nTop, nWidth, nHeight, new double[,] { { -1, -1, -1 }, { -1, 9, -1 }, { -1, -1, -1 } });
         }
 
         /// <summary>FilterMedian: each channel the median of an nLevel by nLevel neighbourhood (an even level taking the next odd size).</summary>
-        internal static bool xx(CCoreImaging* pCoreImaging, uint nLevel, uint nLeft, uint nTop, uint nWidth, uint nHeight)
+        internal static bool FilterMedian(CCoreImaging* pCoreImaging, uint nLevel, uint nLeft, uint nTop, uint nWidth, uint nHeight)
         {
             return Window(pCoreImaging, nLeft, nTop, nWidth, nHeight, (int)nLevel / 2, w =>
             {
@@ -124,7 +124,7 @@ namespace Lorrotor
         }
 
         /// <summary>FilterNoise: adds up to nLevel of noise to each channel; the same noise each time unless bRandom.</summary>
-        internal static bool xw(CCoreImaging* pCoreImaging, uint nLevel, bool bRandom, uint nLeft, uint nTop, uint nWidth, uint nHeight)
+        internal static bool FilterNoise(CCoreImaging* pCoreImaging, uint nLevel, bool bRandom, uint nLeft, uint nTop, uint nWidth, uint nHeight)
         {
             Random random = bRandom ? new Random() : new Random(0);
             Func<int, double> noise = v => v + random.Next(-(int)nLevel, (int)nLevel + 1);
@@ -132,7 +132,7 @@ namespace Lorrotor
         }
 
         /// <summary>FilterOilPaint: the mean colour of the commonest of 20 luminance levels within nRadius.</summary>
-        internal static bool xu(CCoreImaging* pCoreImaging, uint nRadius, uint nLeft, uint nTop, uint nWidth, uint nHeight)
+        internal static bool FilterOilPaint(CCoreImaging* pCoreImaging, uint nRadius, uint nLeft, uint nTop, uint nWidth, uint nHeight)
         {
             return Window(pCoreImaging, nLeft, nTop, nWidth, nHeight, (int)nRadius, w =>
             {
@@ -142,15 +142,10 @@ namespace Lorrotor
         }
 
         /// <summary>FilterPixelate: blocks of nSize in their mean colour, their edges softened when bAntiAliasing; false for a size of 0.</summary>
-        internal static bool xs(CCoreImaging* pCoreImaging, uint nSize, bool bAntiAliasing, uint nLeft, uint nTop, uint nWidth, uint nHeight)
+        internal static bool FilterPixelate(CCoreImaging* pCoreImaging, uint nSize, bool bAntiAliasing, uint nLeft, uint nTop, uint nWidth, uint nHeight)
         {
             return nSize != 0 && Cells(pCoreImaging, nLeft, nTop, nWidth, nHeight, (int)nSize, (p, mean, dx, dy) => mean)
                 && (!bAntiAliasing || Kernel(pCoreImaging, nLeft, nTop, nWidth, nHeight, Smooth, 16));
-        }
-
-        internal static bool xr(CCoreImaging* pCoreImaging, uint nLevel, CoreImagingChannel nChannel, uint nLeft, uint nTop, uint nWidth, uint nHeight)
-        {
-            return FilterPosterize(pCoreImaging, nLevel, nChannel, nLeft, nTop, nWidth, nHeight);
         }
 
         /// <summary>FilterPosterize: nLevel evenly spaced levels on the channel; false for fewer than 2.</summary>
