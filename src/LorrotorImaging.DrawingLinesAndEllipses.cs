@@ -31,7 +31,7 @@ namespace Lorrotor
                 // CoreImagingPen, so both enums must keep the same member values. If one enum is
                 // reordered or renumbered and the other is not, a different pen reaches the engine
                 // without any error.
-                return Module1.Lorrotor_Imaging_DrawBezier(m_pCoreImaging, nX1, nY1, nX2, nY2, nX3, nY3, nX4, nY4, nPenColor, nPenOpacity, (CoreImagingPen)nPenStyle, -1, (CoreImagingState)(-1));
+                return CoreImagingNative.DrawBezier(m_pCoreImaging, nX1, nY1, nX2, nY2, nX3, nY3, nX4, nY4, nPenColor, nPenOpacity, (CoreImagingPen)nPenStyle, -1, (CoreImagingState)(-1));
             }
         }
         /// <param name="nX1">POINTF X1</param>
@@ -55,7 +55,7 @@ namespace Lorrotor
                 // anti-aliasing is left as -1 cast to CoreImagingState. The documented width range
                 // is 1 to 256, with -1 meaning the primary width. The wrapper passes the value on
                 // without checking it, so 0 or 300 reaches the engine unchanged.
-                return Module1.Lorrotor_Imaging_DrawBezier(m_pCoreImaging, nX1, nY1, nX2, nY2, nX3, nY3, nX4, nY4, nPenColor, nPenOpacity, (CoreImagingPen)nPenStyle, nPenWidth, (CoreImagingState)(-1));
+                return CoreImagingNative.DrawBezier(m_pCoreImaging, nX1, nY1, nX2, nY2, nX3, nY3, nX4, nY4, nPenColor, nPenOpacity, (CoreImagingPen)nPenStyle, nPenWidth, (CoreImagingState)(-1));
             }
         }
         /// <param name="nX1">POINTF X1</param>
@@ -80,7 +80,7 @@ namespace Lorrotor
                 // the caller. LorrotorImagingState is converted to CoreImagingState by numeric
                 // value, so the two enums must stay aligned member for member. The one-byte
                 // boolean result comes straight from the native call and is not interpreted here.
-                return Module1.Lorrotor_Imaging_DrawBezier(m_pCoreImaging, nX1, nY1, nX2, nY2, nX3, nY3, nX4, nY4, nPenColor, nPenOpacity, (CoreImagingPen)nPenStyle, nPenWidth, (CoreImagingState)bPenAntiAliasing);
+                return CoreImagingNative.DrawBezier(m_pCoreImaging, nX1, nY1, nX2, nY2, nX3, nY3, nX4, nY4, nPenColor, nPenOpacity, (CoreImagingPen)nPenStyle, nPenWidth, (CoreImagingState)bPenAntiAliasing);
             }
         }
 
@@ -94,7 +94,7 @@ namespace Lorrotor
                 // is 0, 0, 0, 0. The shorter overloads must keep using these same literals.
                 // Otherwise, adding one argument would also silently change the defaults of the
                 // arguments after it.
-                return Module1.Lorrotor_Imaging_DrawCheckerboard(m_pCoreImaging, 8, -1, -1, 100, 100, 0, 0, 0, 0);
+                return CoreImagingNative.Lorrotor_Imaging_DrawCheckerboard(m_pCoreImaging, 8, -1, -1, 100, 100, 0, 0, 0, 0);
             }
         }
         [return: MarshalAs(UnmanagedType.U1)]
@@ -105,7 +105,7 @@ namespace Lorrotor
                 // Only the square size is taken from the caller. Opacity 100, overlay opacity 100
                 // and the zero region match the parameterless overload. The size is a uint, so a
                 // negative value cannot be passed. A size of 0 is forwarded unchanged.
-                return Module1.Lorrotor_Imaging_DrawCheckerboard(m_pCoreImaging, nSize, -1, -1, 100, 100, 0, 0, 0, 0);
+                return CoreImagingNative.Lorrotor_Imaging_DrawCheckerboard(m_pCoreImaging, nSize, -1, -1, 100, 100, 0, 0, 0, 0);
             }
         }
         [return: MarshalAs(UnmanagedType.U1)]
@@ -116,7 +116,7 @@ namespace Lorrotor
                 // Forwards the light colour. The dark colour stays -1, so it falls back to the
                 // engine's primary colour. The colour parameters are int, so -1 is passed directly
                 // without any cast.
-                return Module1.Lorrotor_Imaging_DrawCheckerboard(m_pCoreImaging, nSize, nColorLight, -1, 100, 100, 0, 0, 0, 0);
+                return CoreImagingNative.Lorrotor_Imaging_DrawCheckerboard(m_pCoreImaging, nSize, nColorLight, -1, 100, 100, 0, 0, 0, 0);
             }
         }
         [return: MarshalAs(UnmanagedType.U1)]
@@ -127,7 +127,7 @@ namespace Lorrotor
                 // Both colours come from the caller. The opacity and overlay opacity are still the
                 // literal 100, not the -1 sentinel used for colours, so they do not follow the
                 // engine's primary opacity.
-                return Module1.Lorrotor_Imaging_DrawCheckerboard(m_pCoreImaging, nSize, nColorLight, nColorDark, 100, 100, 0, 0, 0, 0);
+                return CoreImagingNative.Lorrotor_Imaging_DrawCheckerboard(m_pCoreImaging, nSize, nColorLight, nColorDark, 100, 100, 0, 0, 0, 0);
             }
         }
         [return: MarshalAs(UnmanagedType.U1)]
@@ -137,7 +137,7 @@ namespace Lorrotor
             {
                 // The caller's opacity replaces the first 100. The overlay opacity keeps the
                 // default of 100 used by the shorter overloads.
-                return Module1.Lorrotor_Imaging_DrawCheckerboard(m_pCoreImaging, nSize, nColorLight, nColorDark, nOpacity, 100, 0, 0, 0, 0);
+                return CoreImagingNative.Lorrotor_Imaging_DrawCheckerboard(m_pCoreImaging, nSize, nColorLight, nColorDark, nOpacity, 100, 0, 0, 0, 0);
             }
         }
         [return: MarshalAs(UnmanagedType.U1)]
@@ -147,7 +147,7 @@ namespace Lorrotor
             {
                 // Both opacities come from the caller. The region is still 0, 0, 0, 0, the same
                 // value every shorter overload sends.
-                return Module1.Lorrotor_Imaging_DrawCheckerboard(m_pCoreImaging, nSize, nColorLight, nColorDark, nOpacity, nOverlayOpacity, 0, 0, 0, 0);
+                return CoreImagingNative.Lorrotor_Imaging_DrawCheckerboard(m_pCoreImaging, nSize, nColorLight, nColorDark, nOpacity, nOverlayOpacity, 0, 0, 0, 0);
             }
         }
         [return: MarshalAs(UnmanagedType.U1)]
@@ -157,7 +157,7 @@ namespace Lorrotor
             {
                 // Adds the region's left edge. Top, width and height stay 0, so a caller who sets
                 // only the left offset still sends zero width and height.
-                return Module1.Lorrotor_Imaging_DrawCheckerboard(m_pCoreImaging, nSize, nColorLight, nColorDark, nOpacity, nOverlayOpacity, nLeft, 0, 0, 0);
+                return CoreImagingNative.Lorrotor_Imaging_DrawCheckerboard(m_pCoreImaging, nSize, nColorLight, nColorDark, nOpacity, nOverlayOpacity, nLeft, 0, 0, 0);
             }
         }
         [return: MarshalAs(UnmanagedType.U1)]
@@ -167,7 +167,7 @@ namespace Lorrotor
             {
                 // Adds the top edge. Width and height remain 0. Whatever the engine does with a
                 // zero-sized region applies here just as it does for the shorter overloads.
-                return Module1.Lorrotor_Imaging_DrawCheckerboard(m_pCoreImaging, nSize, nColorLight, nColorDark, nOpacity, nOverlayOpacity, nLeft, nTop, 0, 0);
+                return CoreImagingNative.Lorrotor_Imaging_DrawCheckerboard(m_pCoreImaging, nSize, nColorLight, nColorDark, nOpacity, nOverlayOpacity, nLeft, nTop, 0, 0);
             }
         }
         [return: MarshalAs(UnmanagedType.U1)]
@@ -177,7 +177,7 @@ namespace Lorrotor
             {
                 // Adds the width. The height is still 0, so a region with a width but no height is
                 // what reaches the engine from this overload.
-                return Module1.Lorrotor_Imaging_DrawCheckerboard(m_pCoreImaging, nSize, nColorLight, nColorDark, nOpacity, nOverlayOpacity, nLeft, nTop, nWidth, 0);
+                return CoreImagingNative.Lorrotor_Imaging_DrawCheckerboard(m_pCoreImaging, nSize, nColorLight, nColorDark, nOpacity, nOverlayOpacity, nLeft, nTop, nWidth, 0);
             }
         }
         [return: MarshalAs(UnmanagedType.U1)]
@@ -187,7 +187,7 @@ namespace Lorrotor
             {
                 // The full checkerboard call: every value comes from the caller, and no default is
                 // substituted. All region values are uint, so none of them can be negative.
-                return Module1.Lorrotor_Imaging_DrawCheckerboard(m_pCoreImaging, nSize, nColorLight, nColorDark, nOpacity, nOverlayOpacity, nLeft, nTop, nWidth, nHeight);
+                return CoreImagingNative.Lorrotor_Imaging_DrawCheckerboard(m_pCoreImaging, nSize, nColorLight, nColorDark, nOpacity, nOverlayOpacity, nLeft, nTop, nWidth, nHeight);
             }
         }
 
@@ -206,7 +206,7 @@ namespace Lorrotor
                 // the enum's zero value, not the -1 sentinel used for the other pen settings. The
                 // fill colour is a uint, so the documented -1 must be passed as 0xFFFFFFFF (an
                 // unchecked cast of -1).
-                return Module1.Lorrotor_Imaging_DrawEllipse(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nFillColor, 100, -1, -1, (CoreImagingPen)0, -1, (CoreImagingState)(-1));
+                return CoreImagingNative.Lorrotor_Imaging_DrawEllipse(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nFillColor, 100, -1, -1, (CoreImagingPen)0, -1, (CoreImagingState)(-1));
             }
         }
         /// <param name="nLeft">RECTF LEFT</param>
@@ -222,7 +222,7 @@ namespace Lorrotor
             {
                 // The caller's fill opacity replaces the default of 100. All pen settings keep the
                 // same defaults as the five-argument overload.
-                return Module1.Lorrotor_Imaging_DrawEllipse(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nFillColor, nFillOpacity, -1, -1, (CoreImagingPen)0, -1, (CoreImagingState)(-1));
+                return CoreImagingNative.Lorrotor_Imaging_DrawEllipse(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nFillColor, nFillOpacity, -1, -1, (CoreImagingPen)0, -1, (CoreImagingState)(-1));
             }
         }
         /// <param name="nLeft">RECTF LEFT</param>
@@ -239,7 +239,7 @@ namespace Lorrotor
             {
                 // Forwards the pen colour. The pen opacity and width stay -1, and the pen style
                 // stays (CoreImagingPen)0.
-                return Module1.Lorrotor_Imaging_DrawEllipse(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nFillColor, nFillOpacity, nPenColor, -1, (CoreImagingPen)0, -1, (CoreImagingState)(-1));
+                return CoreImagingNative.Lorrotor_Imaging_DrawEllipse(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nFillColor, nFillOpacity, nPenColor, -1, (CoreImagingPen)0, -1, (CoreImagingState)(-1));
             }
         }
         /// <param name="nLeft">RECTF LEFT</param>
@@ -257,7 +257,7 @@ namespace Lorrotor
             {
                 // Pen opacity is now taken from the caller. It is an int, unlike the uint fill
                 // opacity, so -1 can be written directly here.
-                return Module1.Lorrotor_Imaging_DrawEllipse(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nFillColor, nFillOpacity, nPenColor, nPenOpacity, (CoreImagingPen)0, -1, (CoreImagingState)(-1));
+                return CoreImagingNative.Lorrotor_Imaging_DrawEllipse(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nFillColor, nFillOpacity, nPenColor, nPenOpacity, (CoreImagingPen)0, -1, (CoreImagingState)(-1));
             }
         }
         /// <param name="nLeft">RECTF LEFT</param>
@@ -276,7 +276,7 @@ namespace Lorrotor
             {
                 // The pen style is cast by value to CoreImagingPen. The width and anti-aliasing
                 // settings remain -1, meaning the primary settings.
-                return Module1.Lorrotor_Imaging_DrawEllipse(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nFillColor, nFillOpacity, nPenColor, nPenOpacity, (CoreImagingPen)nPenStyle, -1, (CoreImagingState)(-1));
+                return CoreImagingNative.Lorrotor_Imaging_DrawEllipse(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nFillColor, nFillOpacity, nPenColor, nPenOpacity, (CoreImagingPen)nPenStyle, -1, (CoreImagingState)(-1));
             }
         }
         /// <param name="nLeft">RECTF LEFT</param>
@@ -296,7 +296,7 @@ namespace Lorrotor
             {
                 // Only anti-aliasing is left at -1 cast to CoreImagingState. The pen width is
                 // forwarded without a range check.
-                return Module1.Lorrotor_Imaging_DrawEllipse(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nFillColor, nFillOpacity, nPenColor, nPenOpacity, (CoreImagingPen)nPenStyle, nPenWidth, (CoreImagingState)(-1));
+                return CoreImagingNative.Lorrotor_Imaging_DrawEllipse(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nFillColor, nFillOpacity, nPenColor, nPenOpacity, (CoreImagingPen)nPenStyle, nPenWidth, (CoreImagingState)(-1));
             }
         }
         /// <param name="nLeft">RECTF LEFT</param>
@@ -319,7 +319,7 @@ namespace Lorrotor
                 // native signature exactly: rectangle, fill colour, fill opacity, pen colour, pen
                 // opacity, style, width, anti-aliasing. Adjacent int and uint values would compile
                 // even if they were swapped.
-                return Module1.Lorrotor_Imaging_DrawEllipse(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nFillColor, nFillOpacity, nPenColor, nPenOpacity, (CoreImagingPen)nPenStyle, nPenWidth, (CoreImagingState)bPenAntiAliasing);
+                return CoreImagingNative.Lorrotor_Imaging_DrawEllipse(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nFillColor, nFillOpacity, nPenColor, nPenOpacity, (CoreImagingPen)nPenStyle, nPenWidth, (CoreImagingState)bPenAntiAliasing);
             }
         }
         /// <param name="nLeft">RECTF LEFT</param>
@@ -334,7 +334,7 @@ namespace Lorrotor
                 // Outline only, so no fill arguments are sent. The defaults are pen colour -1,
                 // opacity -1, style (CoreImagingPen)0, width -1 and anti-aliasing -1, the same pen
                 // defaults that DrawEllipse uses.
-                return Module1.Lorrotor_Imaging_DrawEllipseBorder(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, -1, -1, (CoreImagingPen)0, -1, (CoreImagingState)(-1));
+                return CoreImagingNative.Lorrotor_Imaging_DrawEllipseBorder(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, -1, -1, (CoreImagingPen)0, -1, (CoreImagingState)(-1));
             }
         }
         /// <param name="nLeft">RECTF LEFT</param>
@@ -349,7 +349,7 @@ namespace Lorrotor
             {
                 // The caller's pen colour is forwarded. Every other pen setting keeps the default
                 // used by the four-argument overload.
-                return Module1.Lorrotor_Imaging_DrawEllipseBorder(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nPenColor, -1, (CoreImagingPen)0, -1, (CoreImagingState)(-1));
+                return CoreImagingNative.Lorrotor_Imaging_DrawEllipseBorder(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nPenColor, -1, (CoreImagingPen)0, -1, (CoreImagingState)(-1));
             }
         }
         /// <param name="nLeft">RECTF LEFT</param>
@@ -365,7 +365,7 @@ namespace Lorrotor
             {
                 // Adds the pen opacity. The style stays at the enum's zero value, and the width
                 // and anti-aliasing stay -1.
-                return Module1.Lorrotor_Imaging_DrawEllipseBorder(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nPenColor, nPenOpacity, (CoreImagingPen)0, -1, (CoreImagingState)(-1));
+                return CoreImagingNative.Lorrotor_Imaging_DrawEllipseBorder(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nPenColor, nPenOpacity, (CoreImagingPen)0, -1, (CoreImagingState)(-1));
             }
         }
         /// <param name="nLeft">RECTF LEFT</param>
@@ -382,7 +382,7 @@ namespace Lorrotor
             {
                 // The pen style is cast by value to CoreImagingPen. The width and anti-aliasing
                 // remain -1.
-                return Module1.Lorrotor_Imaging_DrawEllipseBorder(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nPenColor, nPenOpacity, (CoreImagingPen)nPenStyle, -1, (CoreImagingState)(-1));
+                return CoreImagingNative.Lorrotor_Imaging_DrawEllipseBorder(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nPenColor, nPenOpacity, (CoreImagingPen)nPenStyle, -1, (CoreImagingState)(-1));
             }
         }
         /// <param name="nLeft">RECTF LEFT</param>
@@ -399,7 +399,7 @@ namespace Lorrotor
             unsafe
             {
                 // Adds the pen width. Anti-aliasing remains -1 cast to CoreImagingState.
-                return Module1.Lorrotor_Imaging_DrawEllipseBorder(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nPenColor, nPenOpacity, (CoreImagingPen)nPenStyle, nPenWidth, (CoreImagingState)(-1));
+                return CoreImagingNative.Lorrotor_Imaging_DrawEllipseBorder(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nPenColor, nPenOpacity, (CoreImagingPen)nPenStyle, nPenWidth, (CoreImagingState)(-1));
             }
         }
         /// <param name="nLeft">RECTF LEFT</param>
@@ -418,7 +418,7 @@ namespace Lorrotor
             {
                 // Full outline call: every pen setting is passed through, and the anti-aliasing
                 // state is converted by numeric value.
-                return Module1.Lorrotor_Imaging_DrawEllipseBorder(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nPenColor, nPenOpacity, (CoreImagingPen)nPenStyle, nPenWidth, (CoreImagingState)bPenAntiAliasing);
+                return CoreImagingNative.Lorrotor_Imaging_DrawEllipseBorder(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nPenColor, nPenOpacity, (CoreImagingPen)nPenStyle, nPenWidth, (CoreImagingState)bPenAntiAliasing);
             }
         }
         /// <param name="nLeft">RECTF LEFT</param>
@@ -434,7 +434,7 @@ namespace Lorrotor
                 // Filled ellipse defaults: fill opacity 100 and anti-aliasing true. Here
                 // anti-aliasing is a plain bool, not the three-valued state used by the pen
                 // overloads, so it cannot fall back to a primary setting.
-                return Module1.Lorrotor_Imaging_DrawEllipseFilled(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nFillColor, 100, true);
+                return CoreImagingNative.Lorrotor_Imaging_DrawEllipseFilled(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nFillColor, 100, true);
             }
         }
         /// <param name="nLeft">RECTF LEFT</param>
@@ -449,7 +449,7 @@ namespace Lorrotor
             unsafe
             {
                 // The caller's fill opacity is forwarded. Anti-aliasing stays true.
-                return Module1.Lorrotor_Imaging_DrawEllipseFilled(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nFillColor, nFillOpacity, true);
+                return CoreImagingNative.Lorrotor_Imaging_DrawEllipseFilled(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nFillColor, nFillOpacity, true);
             }
         }
         /// <param name="nLeft">RECTF LEFT</param>
@@ -466,7 +466,7 @@ namespace Lorrotor
             {
                 // The bool is marshalled as a single byte (U1) to match the native parameter
                 // width, and it is forwarded exactly as given.
-                return Module1.Lorrotor_Imaging_DrawEllipseFilled(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nFillColor, nFillOpacity, bAntiAliasing);
+                return CoreImagingNative.Lorrotor_Imaging_DrawEllipseFilled(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nFillColor, nFillOpacity, bAntiAliasing);
             }
         }
         /// <param name="nLeft">RECTF LEFT</param>
@@ -481,7 +481,7 @@ namespace Lorrotor
                 // Gradient defaults: both opacities are 100, the gradient is
                 // (CoreImagingGradient)0 and anti-aliasing is true. Colour A and colour B are
                 // uints with no -1 handling here.
-                return Module1.Lorrotor_Imaging_DrawEllipseGradient(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nColorA, nColorB, 100, 100, (CoreImagingGradient)0, true);
+                return CoreImagingNative.Lorrotor_Imaging_DrawEllipseGradient(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nColorA, nColorB, 100, 100, (CoreImagingGradient)0, true);
             }
         }
         /// <param name="nLeft">RECTF LEFT</param>
@@ -494,7 +494,7 @@ namespace Lorrotor
             unsafe
             {
                 // The caller's opacity A is forwarded. Opacity B keeps the default of 100.
-                return Module1.Lorrotor_Imaging_DrawEllipseGradient(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nColorA, nColorB, nOpacityA, 100, (CoreImagingGradient)0, true);
+                return CoreImagingNative.Lorrotor_Imaging_DrawEllipseGradient(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nColorA, nColorB, nOpacityA, 100, (CoreImagingGradient)0, true);
             }
         }
         /// <param name="nLeft">RECTF LEFT</param>
@@ -508,7 +508,7 @@ namespace Lorrotor
             {
                 // Both opacities come from the caller. The gradient stays at the enum's zero
                 // value, and anti-aliasing stays true.
-                return Module1.Lorrotor_Imaging_DrawEllipseGradient(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nColorA, nColorB, nOpacityA, nOpacityB, (CoreImagingGradient)0, true);
+                return CoreImagingNative.Lorrotor_Imaging_DrawEllipseGradient(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nColorA, nColorB, nOpacityA, nOpacityB, (CoreImagingGradient)0, true);
             }
         }
         /// <param name="nLeft">RECTF LEFT</param>
@@ -524,7 +524,7 @@ namespace Lorrotor
                 // The gradient is cast by numeric value to CoreImagingGradient, so the two enums
                 // must keep matching values. The parameter text mentions -1, but this overload
                 // casts whatever it receives.
-                return Module1.Lorrotor_Imaging_DrawEllipseGradient(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nColorA, nColorB, nOpacityA, nOpacityB, (CoreImagingGradient)nGradient, true);
+                return CoreImagingNative.Lorrotor_Imaging_DrawEllipseGradient(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nColorA, nColorB, nOpacityA, nOpacityB, (CoreImagingGradient)nGradient, true);
             }
         }
         /// <param name="nLeft">RECTF LEFT</param>
@@ -540,7 +540,7 @@ namespace Lorrotor
             {
                 // Full gradient call. The one-byte bool anti-aliasing flag is passed through as
                 // given.
-                return Module1.Lorrotor_Imaging_DrawEllipseGradient(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nColorA, nColorB, nOpacityA, nOpacityB, (CoreImagingGradient)nGradient, bAntiAliasing);
+                return CoreImagingNative.Lorrotor_Imaging_DrawEllipseGradient(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nColorA, nColorB, nOpacityA, nOpacityB, (CoreImagingGradient)nGradient, bAntiAliasing);
             }
         }
         /// <param name="nLeft">POINTF LEFT</param>
@@ -554,7 +554,7 @@ namespace Lorrotor
                 // Flood fill defaults: opacity 100, replace flag true, fill mode
                 // (CoreImagingFill)0, tolerance 0, stop colour 0 and diagonal false. The stop
                 // colour default is 0, not the -1 that the parameter text describes as "ignore".
-                return Module1.Lorrotor_Imaging_DrawFloodFill(m_pCoreImaging, nLeft, nTop, nFillColor, 100, true, (CoreImagingFill)0, 0, 0, false);
+                return CoreImagingNative.Lorrotor_Imaging_DrawFloodFill(m_pCoreImaging, nLeft, nTop, nFillColor, 100, true, (CoreImagingFill)0, 0, 0, false);
             }
         }
         /// <param name="nLeft">POINTF LEFT</param>
@@ -568,7 +568,7 @@ namespace Lorrotor
             {
                 // The caller's opacity is forwarded. All the other fill options keep their
                 // defaults.
-                return Module1.Lorrotor_Imaging_DrawFloodFill(m_pCoreImaging, nLeft, nTop, nFillColor, nFillOpacity, true, (CoreImagingFill)0, 0, 0, false);
+                return CoreImagingNative.Lorrotor_Imaging_DrawFloodFill(m_pCoreImaging, nLeft, nTop, nFillColor, nFillOpacity, true, (CoreImagingFill)0, 0, 0, false);
             }
         }
         /// <param name="nLeft">POINTF LEFT</param>
@@ -583,7 +583,7 @@ namespace Lorrotor
             {
                 // The replace flag is forwarded as a one-byte bool. The fill mode stays at the
                 // enum's zero value.
-                return Module1.Lorrotor_Imaging_DrawFloodFill(m_pCoreImaging, nLeft, nTop, nFillColor, nFillOpacity, bFillReplace, (CoreImagingFill)0, 0, 0, false);
+                return CoreImagingNative.Lorrotor_Imaging_DrawFloodFill(m_pCoreImaging, nLeft, nTop, nFillColor, nFillOpacity, bFillReplace, (CoreImagingFill)0, 0, 0, false);
             }
         }
         /// <param name="nLeft">POINTF LEFT</param>
@@ -599,7 +599,7 @@ namespace Lorrotor
             {
                 // The fill mode is cast by numeric value to CoreImagingFill. The tolerance and
                 // stop colour stay 0, and diagonal stays false.
-                return Module1.Lorrotor_Imaging_DrawFloodFill(m_pCoreImaging, nLeft, nTop, nFillColor, nFillOpacity, bFillReplace, (CoreImagingFill)nFill, 0, 0, false);
+                return CoreImagingNative.Lorrotor_Imaging_DrawFloodFill(m_pCoreImaging, nLeft, nTop, nFillColor, nFillOpacity, bFillReplace, (CoreImagingFill)nFill, 0, 0, false);
             }
         }
         /// <param name="nLeft">POINTF LEFT</param>
@@ -616,7 +616,7 @@ namespace Lorrotor
             {
                 // The tolerance is forwarded without a check against the documented 0 to 255
                 // range.
-                return Module1.Lorrotor_Imaging_DrawFloodFill(m_pCoreImaging, nLeft, nTop, nFillColor, nFillOpacity, bFillReplace, (CoreImagingFill)nFill, nTolerance, 0, false);
+                return CoreImagingNative.Lorrotor_Imaging_DrawFloodFill(m_pCoreImaging, nLeft, nTop, nFillColor, nFillOpacity, bFillReplace, (CoreImagingFill)nFill, nTolerance, 0, false);
             }
         }
         /// <param name="nLeft">POINTF LEFT</param>
@@ -634,7 +634,7 @@ namespace Lorrotor
             {
                 // The stop colour is a uint, so a caller wanting the documented -1 must pass
                 // 0xFFFFFFFF.
-                return Module1.Lorrotor_Imaging_DrawFloodFill(m_pCoreImaging, nLeft, nTop, nFillColor, nFillOpacity, bFillReplace, (CoreImagingFill)nFill, nTolerance, nStopColor, false);
+                return CoreImagingNative.Lorrotor_Imaging_DrawFloodFill(m_pCoreImaging, nLeft, nTop, nFillColor, nFillOpacity, bFillReplace, (CoreImagingFill)nFill, nTolerance, nStopColor, false);
             }
         }
         /// <param name="nLeft">POINTF LEFT</param>
@@ -653,7 +653,7 @@ namespace Lorrotor
             {
                 // Full flood fill call. Diagonal is the last native argument and is the only one
                 // still defaulted in every shorter overload.
-                return Module1.Lorrotor_Imaging_DrawFloodFill(m_pCoreImaging, nLeft, nTop, nFillColor, nFillOpacity, bFillReplace, (CoreImagingFill)nFill, nTolerance, nStopColor, bDiagonal);
+                return CoreImagingNative.Lorrotor_Imaging_DrawFloodFill(m_pCoreImaging, nLeft, nTop, nFillColor, nFillOpacity, bFillReplace, (CoreImagingFill)nFill, nTolerance, nStopColor, bDiagonal);
             }
         }
         /// <param name="nLeft">RECTF LEFT</param>
@@ -667,7 +667,7 @@ namespace Lorrotor
             {
                 // The two points are forwarded as left, top, right and bottom. Pen defaults are
                 // colour -1, opacity -1, style (CoreImagingPen)0, width -1 and anti-aliasing -1.
-                return Module1.Lorrotor_Imaging_DrawLine(m_pCoreImaging, nLeft, nTop, nRight, nBottom, -1, -1, (CoreImagingPen)0, -1, (CoreImagingState)(-1));
+                return CoreImagingNative.Lorrotor_Imaging_DrawLine(m_pCoreImaging, nLeft, nTop, nRight, nBottom, -1, -1, (CoreImagingPen)0, -1, (CoreImagingState)(-1));
             }
         }
         /// <param name="nLeft">RECTF LEFT</param>
@@ -682,7 +682,7 @@ namespace Lorrotor
             {
                 // Forwards the pen colour. The other pen defaults are the same as in the
                 // four-argument overload.
-                return Module1.Lorrotor_Imaging_DrawLine(m_pCoreImaging, nLeft, nTop, nRight, nBottom, nPenColor, -1, (CoreImagingPen)0, -1, (CoreImagingState)(-1));
+                return CoreImagingNative.Lorrotor_Imaging_DrawLine(m_pCoreImaging, nLeft, nTop, nRight, nBottom, nPenColor, -1, (CoreImagingPen)0, -1, (CoreImagingState)(-1));
             }
         }
         /// <param name="nLeft">RECTF LEFT</param>
@@ -697,7 +697,7 @@ namespace Lorrotor
             unsafe
             {
                 // Adds the pen opacity, which is an int, so -1 is passed directly.
-                return Module1.Lorrotor_Imaging_DrawLine(m_pCoreImaging, nLeft, nTop, nRight, nBottom, nPenColor, nPenOpacity, (CoreImagingPen)0, -1, (CoreImagingState)(-1));
+                return CoreImagingNative.Lorrotor_Imaging_DrawLine(m_pCoreImaging, nLeft, nTop, nRight, nBottom, nPenColor, nPenOpacity, (CoreImagingPen)0, -1, (CoreImagingState)(-1));
             }
         }
         /// <param name="nLeft">RECTF LEFT</param>
@@ -713,7 +713,7 @@ namespace Lorrotor
             unsafe
             {
                 // The pen style is cast by value. The width and anti-aliasing remain -1.
-                return Module1.Lorrotor_Imaging_DrawLine(m_pCoreImaging, nLeft, nTop, nRight, nBottom, nPenColor, nPenOpacity, (CoreImagingPen)nPenStyle, -1, (CoreImagingState)(-1));
+                return CoreImagingNative.Lorrotor_Imaging_DrawLine(m_pCoreImaging, nLeft, nTop, nRight, nBottom, nPenColor, nPenOpacity, (CoreImagingPen)nPenStyle, -1, (CoreImagingState)(-1));
             }
         }
         /// <param name="nLeft">RECTF LEFT</param>
@@ -730,7 +730,7 @@ namespace Lorrotor
             unsafe
             {
                 // Adds the pen width. Anti-aliasing remains -1 cast to CoreImagingState.
-                return Module1.Lorrotor_Imaging_DrawLine(m_pCoreImaging, nLeft, nTop, nRight, nBottom, nPenColor, nPenOpacity, (CoreImagingPen)nPenStyle, nPenWidth, (CoreImagingState)(-1));
+                return CoreImagingNative.Lorrotor_Imaging_DrawLine(m_pCoreImaging, nLeft, nTop, nRight, nBottom, nPenColor, nPenOpacity, (CoreImagingPen)nPenStyle, nPenWidth, (CoreImagingState)(-1));
             }
         }
         /// <param name="nLeft">RECTF LEFT</param>
@@ -748,7 +748,7 @@ namespace Lorrotor
             unsafe
             {
                 // Full line call: all pen settings come from the caller.
-                return Module1.Lorrotor_Imaging_DrawLine(m_pCoreImaging, nLeft, nTop, nRight, nBottom, nPenColor, nPenOpacity, (CoreImagingPen)nPenStyle, nPenWidth, (CoreImagingState)bPenAntiAliasing);
+                return CoreImagingNative.Lorrotor_Imaging_DrawLine(m_pCoreImaging, nLeft, nTop, nRight, nBottom, nPenColor, nPenOpacity, (CoreImagingPen)nPenStyle, nPenWidth, (CoreImagingState)bPenAntiAliasing);
             }
         }
         /// <param name="nLeft">RECTF LEFT</param>
@@ -767,7 +767,7 @@ namespace Lorrotor
                 // (CoreImagingPen)0, width -1 and anti-aliasing -1. The angles are signed ints in
                 // degrees and are forwarded unchanged, so a negative sweep reaches the engine as
                 // given.
-                return Module1.Lorrotor_Imaging_DrawPie(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nAngleStart, nAngleSweep, nFillColor, 100, -1, -1, (CoreImagingPen)0, -1, (CoreImagingState)(-1));
+                return CoreImagingNative.Lorrotor_Imaging_DrawPie(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nAngleStart, nAngleSweep, nFillColor, 100, -1, -1, (CoreImagingPen)0, -1, (CoreImagingState)(-1));
             }
         }
         /// <param name="nLeft">RECTF LEFT</param>
@@ -784,7 +784,7 @@ namespace Lorrotor
             unsafe
             {
                 // The caller's fill opacity is forwarded. The pen defaults are unchanged.
-                return Module1.Lorrotor_Imaging_DrawPie(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nAngleStart, nAngleSweep, nFillColor, nFillOpacity, -1, -1, (CoreImagingPen)0, -1, (CoreImagingState)(-1));
+                return CoreImagingNative.Lorrotor_Imaging_DrawPie(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nAngleStart, nAngleSweep, nFillColor, nFillOpacity, -1, -1, (CoreImagingPen)0, -1, (CoreImagingState)(-1));
             }
         }
         /// <param name="nLeft">RECTF LEFT</param>
@@ -802,7 +802,7 @@ namespace Lorrotor
             unsafe
             {
                 // Forwards the pen colour. The other pen settings keep their defaults.
-                return Module1.Lorrotor_Imaging_DrawPie(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nAngleStart, nAngleSweep, nFillColor, nFillOpacity, nPenColor, -1, (CoreImagingPen)0, -1, (CoreImagingState)(-1));
+                return CoreImagingNative.Lorrotor_Imaging_DrawPie(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nAngleStart, nAngleSweep, nFillColor, nFillOpacity, nPenColor, -1, (CoreImagingPen)0, -1, (CoreImagingState)(-1));
             }
         }
         /// <param name="nLeft">RECTF LEFT</param>
@@ -821,7 +821,7 @@ namespace Lorrotor
             unsafe
             {
                 // Adds the pen opacity. The style stays at the enum's zero value.
-                return Module1.Lorrotor_Imaging_DrawPie(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nAngleStart, nAngleSweep, nFillColor, nFillOpacity, nPenColor, nPenOpacity, (CoreImagingPen)0, -1, (CoreImagingState)(-1));
+                return CoreImagingNative.Lorrotor_Imaging_DrawPie(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nAngleStart, nAngleSweep, nFillColor, nFillOpacity, nPenColor, nPenOpacity, (CoreImagingPen)0, -1, (CoreImagingState)(-1));
             }
         }
         /// <param name="nLeft">RECTF LEFT</param>
@@ -841,7 +841,7 @@ namespace Lorrotor
             unsafe
             {
                 // The pen style is cast by value. The width and anti-aliasing remain -1.
-                return Module1.Lorrotor_Imaging_DrawPie(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nAngleStart, nAngleSweep, nFillColor, nFillOpacity, nPenColor, nPenOpacity, (CoreImagingPen)nPenStyle, -1, (CoreImagingState)(-1));
+                return CoreImagingNative.Lorrotor_Imaging_DrawPie(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nAngleStart, nAngleSweep, nFillColor, nFillOpacity, nPenColor, nPenOpacity, (CoreImagingPen)nPenStyle, -1, (CoreImagingState)(-1));
             }
         }
         /// <param name="nLeft">RECTF LEFT</param>
@@ -862,7 +862,7 @@ namespace Lorrotor
             unsafe
             {
                 // Adds the pen width. Anti-aliasing remains -1.
-                return Module1.Lorrotor_Imaging_DrawPie(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nAngleStart, nAngleSweep, nFillColor, nFillOpacity, nPenColor, nPenOpacity, (CoreImagingPen)nPenStyle, nPenWidth, (CoreImagingState)(-1));
+                return CoreImagingNative.Lorrotor_Imaging_DrawPie(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nAngleStart, nAngleSweep, nFillColor, nFillOpacity, nPenColor, nPenOpacity, (CoreImagingPen)nPenStyle, nPenWidth, (CoreImagingState)(-1));
             }
         }
         /// <param name="nLeft">RECTF LEFT</param>
@@ -885,7 +885,7 @@ namespace Lorrotor
             {
                 // Full pie call. The angles come right after the rectangle and before the fill
                 // arguments, so their place in the argument list must match the native signature.
-                return Module1.Lorrotor_Imaging_DrawPie(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nAngleStart, nAngleSweep, nFillColor, nFillOpacity, nPenColor, nPenOpacity, (CoreImagingPen)nPenStyle, nPenWidth, (CoreImagingState)bPenAntiAliasing);
+                return CoreImagingNative.Lorrotor_Imaging_DrawPie(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nAngleStart, nAngleSweep, nFillColor, nFillOpacity, nPenColor, nPenOpacity, (CoreImagingPen)nPenStyle, nPenWidth, (CoreImagingState)bPenAntiAliasing);
             }
         }
         /// <param name="nLeft">RECTF LEFT</param>
@@ -901,7 +901,7 @@ namespace Lorrotor
             {
                 // Pie outline defaults: pen colour -1, opacity -1, style (CoreImagingPen)0, width
                 // -1 and anti-aliasing -1. No fill arguments are sent.
-                return Module1.Lorrotor_Imaging_DrawPieBorder(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nAngleStart, nAngleSweep, -1, -1, (CoreImagingPen)0, -1, (CoreImagingState)(-1));
+                return CoreImagingNative.Lorrotor_Imaging_DrawPieBorder(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nAngleStart, nAngleSweep, -1, -1, (CoreImagingPen)0, -1, (CoreImagingState)(-1));
             }
         }
         /// <param name="nLeft">RECTF LEFT</param>
@@ -917,7 +917,7 @@ namespace Lorrotor
             unsafe
             {
                 // Forwards the pen colour. All other outline defaults are unchanged.
-                return Module1.Lorrotor_Imaging_DrawPieBorder(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nAngleStart, nAngleSweep, nPenColor, -1, (CoreImagingPen)0, -1, (CoreImagingState)(-1));
+                return CoreImagingNative.Lorrotor_Imaging_DrawPieBorder(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nAngleStart, nAngleSweep, nPenColor, -1, (CoreImagingPen)0, -1, (CoreImagingState)(-1));
             }
         }
         /// <param name="nLeft">RECTF LEFT</param>
@@ -934,7 +934,7 @@ namespace Lorrotor
             unsafe
             {
                 // Adds the pen opacity. The style stays at the enum's zero value.
-                return Module1.Lorrotor_Imaging_DrawPieBorder(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nAngleStart, nAngleSweep, nPenColor, nPenOpacity, (CoreImagingPen)0, -1, (CoreImagingState)(-1));
+                return CoreImagingNative.Lorrotor_Imaging_DrawPieBorder(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nAngleStart, nAngleSweep, nPenColor, nPenOpacity, (CoreImagingPen)0, -1, (CoreImagingState)(-1));
             }
         }
         /// <param name="nLeft">RECTF LEFT</param>
@@ -952,7 +952,7 @@ namespace Lorrotor
             unsafe
             {
                 // The pen style is cast by value. The width and anti-aliasing remain -1.
-                return Module1.Lorrotor_Imaging_DrawPieBorder(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nAngleStart, nAngleSweep, nPenColor, nPenOpacity, (CoreImagingPen)nPenStyle, -1, (CoreImagingState)(-1));
+                return CoreImagingNative.Lorrotor_Imaging_DrawPieBorder(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nAngleStart, nAngleSweep, nPenColor, nPenOpacity, (CoreImagingPen)nPenStyle, -1, (CoreImagingState)(-1));
             }
         }
         /// <param name="nLeft">RECTF LEFT</param>
@@ -971,7 +971,7 @@ namespace Lorrotor
             unsafe
             {
                 // Adds the pen width. Anti-aliasing remains -1 cast to CoreImagingState.
-                return Module1.Lorrotor_Imaging_DrawPieBorder(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nAngleStart, nAngleSweep, nPenColor, nPenOpacity, (CoreImagingPen)nPenStyle, nPenWidth, (CoreImagingState)(-1));
+                return CoreImagingNative.Lorrotor_Imaging_DrawPieBorder(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nAngleStart, nAngleSweep, nPenColor, nPenOpacity, (CoreImagingPen)nPenStyle, nPenWidth, (CoreImagingState)(-1));
             }
         }
         /// <param name="nLeft">RECTF LEFT</param>
@@ -991,7 +991,7 @@ namespace Lorrotor
             unsafe
             {
                 // Full pie outline call: every pen setting comes from the caller.
-                return Module1.Lorrotor_Imaging_DrawPieBorder(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nAngleStart, nAngleSweep, nPenColor, nPenOpacity, (CoreImagingPen)nPenStyle, nPenWidth, (CoreImagingState)bPenAntiAliasing);
+                return CoreImagingNative.Lorrotor_Imaging_DrawPieBorder(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nAngleStart, nAngleSweep, nPenColor, nPenOpacity, (CoreImagingPen)nPenStyle, nPenWidth, (CoreImagingState)bPenAntiAliasing);
             }
         }
     }

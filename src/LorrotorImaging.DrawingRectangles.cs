@@ -17,20 +17,20 @@ namespace Lorrotor
             // The cast of nLeft and nTop through uint and back to int changes no bits, so a
             // negative coordinate reaches the engine as the same negative number: -5 stays -5.
             // Fill opacity defaults to 100 and anti-aliasing defaults to true.
-            return Module1.DrawPieFilled(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), nWidth, nHeight, nAngleStart, nAngleSweep, nFillColor, 100U, true);
+            return CoreImagingNative.DrawPieFilled(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), nWidth, nHeight, nAngleStart, nAngleSweep, nFillColor, 100U, true);
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawPieFilled(int nLeft, int nTop, uint nWidth, uint nHeight, int nAngleStart, int nAngleSweep, uint nFillColor, uint nFillOpacity)
         {
             // This is the same call as the shorter overload, except that the caller's fill opacity
             // replaces the default of 100. Anti-aliasing is still forced on.
-            return Module1.DrawPieFilled(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), nWidth, nHeight, nAngleStart, nAngleSweep, nFillColor, nFillOpacity, true);
+            return CoreImagingNative.DrawPieFilled(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), nWidth, nHeight, nAngleStart, nAngleSweep, nFillColor, nFillOpacity, true);
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawPieFilled(int nLeft, int nTop, uint nWidth, uint nHeight, int nAngleStart, int nAngleSweep, uint nFillColor, uint nFillOpacity, [MarshalAs(UnmanagedType.U1)] bool bAntiAliasing)
         {
             // This is the only pie-fill overload that lets anti-aliasing be turned off.
-            return Module1.DrawPieFilled(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), nWidth, nHeight, nAngleStart, nAngleSweep, nFillColor, nFillOpacity, bAntiAliasing);
+            return CoreImagingNative.DrawPieFilled(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), nWidth, nHeight, nAngleStart, nAngleSweep, nFillColor, nFillOpacity, bAntiAliasing);
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawPieGradient(int nLeft, int nTop, uint nWidth, uint nHeight, int nAngleStart, int nAngleSweep, uint nColorA, uint nColorB)
@@ -38,17 +38,17 @@ namespace Lorrotor
             // Both opacities default to 100, the direction defaults to Vertical, and anti-aliasing
             // defaults to true. The longer overloads replace these defaults one at a time, from
             // left to right, in the order of the engine's parameters.
-            return Module1.DrawPieGradient(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), nWidth, nHeight, nAngleStart, nAngleSweep, nColorA, nColorB, 100U, 100U, CoreImagingGradient.Vertical, true);
+            return CoreImagingNative.DrawPieGradient(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), nWidth, nHeight, nAngleStart, nAngleSweep, nColorA, nColorB, 100U, 100U, CoreImagingGradient.Vertical, true);
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawPieGradient(int nLeft, int nTop, uint nWidth, uint nHeight, int nAngleStart, int nAngleSweep, uint nColorA, uint nColorB, uint nOpacityA)
         {
-            return Module1.DrawPieGradient(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), nWidth, nHeight, nAngleStart, nAngleSweep, nColorA, nColorB, nOpacityA, 100U, CoreImagingGradient.Vertical, true);
+            return CoreImagingNative.DrawPieGradient(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), nWidth, nHeight, nAngleStart, nAngleSweep, nColorA, nColorB, nOpacityA, 100U, CoreImagingGradient.Vertical, true);
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawPieGradient(int nLeft, int nTop, uint nWidth, uint nHeight, int nAngleStart, int nAngleSweep, uint nColorA, uint nColorB, uint nOpacityA, uint nOpacityB)
         {
-            return Module1.DrawPieGradient(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), nWidth, nHeight, nAngleStart, nAngleSweep, nColorA, nColorB, nOpacityA, nOpacityB, CoreImagingGradient.Vertical, true);
+            return CoreImagingNative.DrawPieGradient(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), nWidth, nHeight, nAngleStart, nAngleSweep, nColorA, nColorB, nOpacityA, nOpacityB, CoreImagingGradient.Vertical, true);
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawPieGradient(int nLeft, int nTop, uint nWidth, uint nHeight, int nAngleStart, int nAngleSweep, uint nColorA, uint nColorB, uint nOpacityA, uint nOpacityB, LorrotorImagingGradient nGradient)
@@ -56,12 +56,12 @@ namespace Lorrotor
             // This cast converts the public gradient enum to the engine's enum by its numeric
             // value, not by its name. Both enums must therefore keep the same numbers for each
             // member. An unmatched value passes through the cast unchecked.
-            return Module1.DrawPieGradient(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), nWidth, nHeight, nAngleStart, nAngleSweep, nColorA, nColorB, nOpacityA, nOpacityB, (CoreImagingGradient)nGradient, true);
+            return CoreImagingNative.DrawPieGradient(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), nWidth, nHeight, nAngleStart, nAngleSweep, nColorA, nColorB, nOpacityA, nOpacityB, (CoreImagingGradient)nGradient, true);
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawPieGradient(int nLeft, int nTop, uint nWidth, uint nHeight, int nAngleStart, int nAngleSweep, uint nColorA, uint nColorB, uint nOpacityA, uint nOpacityB, LorrotorImagingGradient nGradient, [MarshalAs(UnmanagedType.U1)] bool bAntiAliasing)
         {
-            return Module1.DrawPieGradient(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), nWidth, nHeight, nAngleStart, nAngleSweep, nColorA, nColorB, nOpacityA, nOpacityB, (CoreImagingGradient)nGradient, bAntiAliasing);
+            return CoreImagingNative.DrawPieGradient(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), nWidth, nHeight, nAngleStart, nAngleSweep, nColorA, nColorB, nOpacityA, nOpacityB, (CoreImagingGradient)nGradient, bAntiAliasing);
         }
         /// <summary>
         /// Both parameters here are uint, unlike the int coordinates of the shape methods, so a
@@ -73,18 +73,18 @@ namespace Lorrotor
             // -1 is passed for both the pen colour and the pen opacity when the caller gives
             // neither. Colour and opacity are int here so that -1 can be sent. The fill colours
             // elsewhere are uint and take no such placeholder.
-            return Module1.DrawPixel(m_pCoreImaging, nLeft, nTop, -1, -1);
+            return CoreImagingNative.DrawPixel(m_pCoreImaging, nLeft, nTop, -1, -1);
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawPixel(uint nLeft, uint nTop, int nPenColor)
         {
-            return Module1.DrawPixel(m_pCoreImaging, nLeft, nTop, nPenColor, -1);
+            return CoreImagingNative.DrawPixel(m_pCoreImaging, nLeft, nTop, nPenColor, -1);
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawPixel(uint nLeft, uint nTop, int nPenColor, int nPenOpacity)
         {
             // A caller that passes -1 explicitly sends exactly what the shorter overloads send.
-            return Module1.DrawPixel(m_pCoreImaging, nLeft, nTop, nPenColor, nPenOpacity);
+            return CoreImagingNative.DrawPixel(m_pCoreImaging, nLeft, nTop, nPenColor, nPenOpacity);
         }
         /// <summary>
         /// This overload fills the rectangle and supplies placeholders for every outline setting.
@@ -98,34 +98,34 @@ namespace Lorrotor
             // The (uint) casts on values that are already uint change nothing. The pen arguments
             // are -1 for colour, opacity and width, Solid for style, and -1 cast to the state enum
             // for anti-aliasing. That last value need not match any named member of the enum.
-            return Module1.DrawRectangle(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, (uint)nFillColor, 100U, -1, -1, CoreImagingPen.Solid, -1, (CoreImagingState)(-1));
+            return CoreImagingNative.DrawRectangle(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, (uint)nFillColor, 100U, -1, -1, CoreImagingPen.Solid, -1, (CoreImagingState)(-1));
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawRectangle(int nLeft, int nTop, uint nWidth, uint nHeight, uint nFillColor, uint nFillOpacity)
         {
-            return Module1.DrawRectangle(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, (uint)nFillColor, (uint)nFillOpacity, -1, -1, CoreImagingPen.Solid, -1, (CoreImagingState)(-1));
+            return CoreImagingNative.DrawRectangle(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, (uint)nFillColor, (uint)nFillOpacity, -1, -1, CoreImagingPen.Solid, -1, (CoreImagingState)(-1));
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawRectangle(int nLeft, int nTop, uint nWidth, uint nHeight, uint nFillColor, uint nFillOpacity, int nPenColor)
         {
-            return Module1.DrawRectangle(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, (uint)nFillColor, (uint)nFillOpacity, nPenColor, -1, CoreImagingPen.Solid, -1, (CoreImagingState)(-1));
+            return CoreImagingNative.DrawRectangle(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, (uint)nFillColor, (uint)nFillOpacity, nPenColor, -1, CoreImagingPen.Solid, -1, (CoreImagingState)(-1));
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawRectangle(int nLeft, int nTop, uint nWidth, uint nHeight, uint nFillColor, uint nFillOpacity, int nPenColor, int nPenOpacity)
         {
-            return Module1.DrawRectangle(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, (uint)nFillColor, (uint)nFillOpacity, nPenColor, nPenOpacity, CoreImagingPen.Solid, -1, (CoreImagingState)(-1));
+            return CoreImagingNative.DrawRectangle(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, (uint)nFillColor, (uint)nFillOpacity, nPenColor, nPenOpacity, CoreImagingPen.Solid, -1, (CoreImagingState)(-1));
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawRectangle(int nLeft, int nTop, uint nWidth, uint nHeight, uint nFillColor, uint nFillOpacity, int nPenColor, int nPenOpacity, LorrotorImagingPen nPenStyle)
         {
             // The pen style converts to the engine's enum by its numeric value, so the two pen
             // enums must stay numerically aligned.
-            return Module1.DrawRectangle(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, (uint)nFillColor, (uint)nFillOpacity, nPenColor, nPenOpacity, (CoreImagingPen)nPenStyle, -1, (CoreImagingState)(-1));
+            return CoreImagingNative.DrawRectangle(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, (uint)nFillColor, (uint)nFillOpacity, nPenColor, nPenOpacity, (CoreImagingPen)nPenStyle, -1, (CoreImagingState)(-1));
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawRectangle(int nLeft, int nTop, uint nWidth, uint nHeight, uint nFillColor, uint nFillOpacity, int nPenColor, int nPenOpacity, LorrotorImagingPen nPenStyle, int nPenWidth)
         {
-            return Module1.DrawRectangle(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, (uint)nFillColor, (uint)nFillOpacity, nPenColor, nPenOpacity, (CoreImagingPen)nPenStyle, nPenWidth, (CoreImagingState)(-1));
+            return CoreImagingNative.DrawRectangle(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, (uint)nFillColor, (uint)nFillOpacity, nPenColor, nPenOpacity, (CoreImagingPen)nPenStyle, nPenWidth, (CoreImagingState)(-1));
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawRectangle(int nLeft, int nTop, uint nWidth, uint nHeight, uint nFillColor, uint nFillOpacity, int nPenColor, int nPenOpacity, LorrotorImagingPen nPenStyle, int nPenWidth, LorrotorImagingState bPenAntiAliasing)
@@ -133,7 +133,7 @@ namespace Lorrotor
             // The anti-aliasing argument is a state enum, not a bool, and it converts by value
             // like the pen style. This lets the default placeholder of -1 be passed, which a bool
             // could not carry.
-            return Module1.DrawRectangle(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, (uint)nFillColor, (uint)nFillOpacity, nPenColor, nPenOpacity, (CoreImagingPen)nPenStyle, nPenWidth, (CoreImagingState)bPenAntiAliasing);
+            return CoreImagingNative.DrawRectangle(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, (uint)nFillColor, (uint)nFillOpacity, nPenColor, nPenOpacity, (CoreImagingPen)nPenStyle, nPenWidth, (CoreImagingState)bPenAntiAliasing);
         }
         /// <summary>
         /// This draws only the outline. It takes no fill arguments, and its pen placeholders and
@@ -142,32 +142,32 @@ namespace Lorrotor
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawRectangleBorder(int nLeft, int nTop, uint nWidth, uint nHeight)
         {
-            return Module1.DrawRectangleBorder(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, -1, -1, CoreImagingPen.Solid, -1, (CoreImagingState)(-1));
+            return CoreImagingNative.DrawRectangleBorder(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, -1, -1, CoreImagingPen.Solid, -1, (CoreImagingState)(-1));
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawRectangleBorder(int nLeft, int nTop, uint nWidth, uint nHeight, int nPenColor)
         {
-            return Module1.DrawRectangleBorder(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, nPenColor, -1, CoreImagingPen.Solid, -1, (CoreImagingState)(-1));
+            return CoreImagingNative.DrawRectangleBorder(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, nPenColor, -1, CoreImagingPen.Solid, -1, (CoreImagingState)(-1));
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawRectangleBorder(int nLeft, int nTop, uint nWidth, uint nHeight, int nPenColor, int nPenOpacity)
         {
-            return Module1.DrawRectangleBorder(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, nPenColor, nPenOpacity, CoreImagingPen.Solid, -1, (CoreImagingState)(-1));
+            return CoreImagingNative.DrawRectangleBorder(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, nPenColor, nPenOpacity, CoreImagingPen.Solid, -1, (CoreImagingState)(-1));
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawRectangleBorder(int nLeft, int nTop, uint nWidth, uint nHeight, int nPenColor, int nPenOpacity, LorrotorImagingPen nPenStyle)
         {
-            return Module1.DrawRectangleBorder(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, nPenColor, nPenOpacity, (CoreImagingPen)nPenStyle, -1, (CoreImagingState)(-1));
+            return CoreImagingNative.DrawRectangleBorder(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, nPenColor, nPenOpacity, (CoreImagingPen)nPenStyle, -1, (CoreImagingState)(-1));
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawRectangleBorder(int nLeft, int nTop, uint nWidth, uint nHeight, int nPenColor, int nPenOpacity, LorrotorImagingPen nPenStyle, int nPenWidth)
         {
-            return Module1.DrawRectangleBorder(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, nPenColor, nPenOpacity, (CoreImagingPen)nPenStyle, nPenWidth, (CoreImagingState)(-1));
+            return CoreImagingNative.DrawRectangleBorder(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, nPenColor, nPenOpacity, (CoreImagingPen)nPenStyle, nPenWidth, (CoreImagingState)(-1));
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawRectangleBorder(int nLeft, int nTop, uint nWidth, uint nHeight, int nPenColor, int nPenOpacity, LorrotorImagingPen nPenStyle, int nPenWidth, LorrotorImagingState bPenAntiAliasing)
         {
-            return Module1.DrawRectangleBorder(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, nPenColor, nPenOpacity, (CoreImagingPen)nPenStyle, nPenWidth, (CoreImagingState)bPenAntiAliasing);
+            return CoreImagingNative.DrawRectangleBorder(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, nPenColor, nPenOpacity, (CoreImagingPen)nPenStyle, nPenWidth, (CoreImagingState)bPenAntiAliasing);
         }
         /// <summary>
         /// This overload takes a fill colour and opacity only, with no pen and no anti-aliasing
@@ -176,12 +176,12 @@ namespace Lorrotor
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawRectangleFilled(int nLeft, int nTop, uint nWidth, uint nHeight, uint nFillColor)
         {
-            return Module1.DrawRectangleFilled(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, (uint)nFillColor, 100U);
+            return CoreImagingNative.DrawRectangleFilled(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, (uint)nFillColor, 100U);
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawRectangleFilled(int nLeft, int nTop, uint nWidth, uint nHeight, uint nFillColor, uint nFillOpacity)
         {
-            return Module1.DrawRectangleFilled(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, (uint)nFillColor, (uint)nFillOpacity);
+            return CoreImagingNative.DrawRectangleFilled(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, (uint)nFillColor, (uint)nFillOpacity);
         }
         /// <summary>
         /// Unlike the pie gradient, this call passes no anti-aliasing argument, so no overload can
@@ -190,22 +190,22 @@ namespace Lorrotor
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawRectangleGradient(int nLeft, int nTop, uint nWidth, uint nHeight, uint nColorA, uint nColorB)
         {
-            return Module1.DrawRectangleGradient(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), nWidth, nHeight, nColorA, nColorB, 100U, 100U, CoreImagingGradient.Vertical);
+            return CoreImagingNative.DrawRectangleGradient(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), nWidth, nHeight, nColorA, nColorB, 100U, 100U, CoreImagingGradient.Vertical);
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawRectangleGradient(int nLeft, int nTop, uint nWidth, uint nHeight, uint nColorA, uint nColorB, uint nOpacityA)
         {
-            return Module1.DrawRectangleGradient(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), nWidth, nHeight, nColorA, nColorB, nOpacityA, 100U, CoreImagingGradient.Vertical);
+            return CoreImagingNative.DrawRectangleGradient(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), nWidth, nHeight, nColorA, nColorB, nOpacityA, 100U, CoreImagingGradient.Vertical);
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawRectangleGradient(int nLeft, int nTop, uint nWidth, uint nHeight, uint nColorA, uint nColorB, uint nOpacityA, uint nOpacityB)
         {
-            return Module1.DrawRectangleGradient(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), nWidth, nHeight, nColorA, nColorB, nOpacityA, nOpacityB, CoreImagingGradient.Vertical);
+            return CoreImagingNative.DrawRectangleGradient(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), nWidth, nHeight, nColorA, nColorB, nOpacityA, nOpacityB, CoreImagingGradient.Vertical);
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawRectangleGradient(int nLeft, int nTop, uint nWidth, uint nHeight, uint nColorA, uint nColorB, uint nOpacityA, uint nOpacityB, LorrotorImagingGradient nGradient)
         {
-            return Module1.DrawRectangleGradient(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), nWidth, nHeight, nColorA, nColorB, nOpacityA, nOpacityB, (CoreImagingGradient)nGradient);
+            return CoreImagingNative.DrawRectangleGradient(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), nWidth, nHeight, nColorA, nColorB, nOpacityA, nOpacityB, (CoreImagingGradient)nGradient);
         }
         /// <summary>
         /// Coordinates here are uint, so negative positions cannot be passed, unlike in the other
@@ -216,32 +216,32 @@ namespace Lorrotor
         {
             // The two trailing -1 values fill the background colour and background opacity when
             // the caller gives neither. The last two overloads replace them in that order.
-            return Module1.DrawRectangleTransparent(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, 0, 100U, CoreImagingGradient.Vertical, -1, -1);
+            return CoreImagingNative.DrawRectangleTransparent(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, 0, 100U, CoreImagingGradient.Vertical, -1, -1);
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawRectangleTransparent(uint nLeft, uint nTop, uint nWidth, uint nHeight, uint nOpacityBegin)
         {
-            return Module1.DrawRectangleTransparent(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nOpacityBegin, 100U, CoreImagingGradient.Vertical, -1, -1);
+            return CoreImagingNative.DrawRectangleTransparent(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nOpacityBegin, 100U, CoreImagingGradient.Vertical, -1, -1);
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawRectangleTransparent(uint nLeft, uint nTop, uint nWidth, uint nHeight, uint nOpacityBegin, uint nOpacityEnd)
         {
-            return Module1.DrawRectangleTransparent(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nOpacityBegin, nOpacityEnd, CoreImagingGradient.Vertical, -1, -1);
+            return CoreImagingNative.DrawRectangleTransparent(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nOpacityBegin, nOpacityEnd, CoreImagingGradient.Vertical, -1, -1);
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawRectangleTransparent(uint nLeft, uint nTop, uint nWidth, uint nHeight, uint nOpacityBegin, uint nOpacityEnd, LorrotorImagingGradient nGradient)
         {
-            return Module1.DrawRectangleTransparent(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nOpacityBegin, nOpacityEnd, (CoreImagingGradient)nGradient, -1, -1);
+            return CoreImagingNative.DrawRectangleTransparent(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nOpacityBegin, nOpacityEnd, (CoreImagingGradient)nGradient, -1, -1);
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawRectangleTransparent(uint nLeft, uint nTop, uint nWidth, uint nHeight, uint nOpacityBegin, uint nOpacityEnd, LorrotorImagingGradient nGradient, int nBackgroundColor)
         {
-            return Module1.DrawRectangleTransparent(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nOpacityBegin, nOpacityEnd, (CoreImagingGradient)nGradient, nBackgroundColor, -1);
+            return CoreImagingNative.DrawRectangleTransparent(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nOpacityBegin, nOpacityEnd, (CoreImagingGradient)nGradient, nBackgroundColor, -1);
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawRectangleTransparent(uint nLeft, uint nTop, uint nWidth, uint nHeight, uint nOpacityBegin, uint nOpacityEnd, LorrotorImagingGradient nGradient, int nBackgroundColor, int nBackgroundOpacity)
         {
-            return Module1.DrawRectangleTransparent(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nOpacityBegin, nOpacityEnd, (CoreImagingGradient)nGradient, nBackgroundColor, nBackgroundOpacity);
+            return CoreImagingNative.DrawRectangleTransparent(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nOpacityBegin, nOpacityEnd, (CoreImagingGradient)nGradient, nBackgroundColor, nBackgroundOpacity);
         }
         /// <summary>
         /// The same fill and pen placeholder pattern as DrawRectangle applies here, with a fill
@@ -250,37 +250,37 @@ namespace Lorrotor
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawRhombus(int nLeft, int nTop, uint nWidth, uint nHeight, uint nFillColor)
         {
-            return Module1.DrawRhombus(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, (uint)nFillColor, 100U, -1, -1, CoreImagingPen.Solid, -1, (CoreImagingState)(-1));
+            return CoreImagingNative.DrawRhombus(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, (uint)nFillColor, 100U, -1, -1, CoreImagingPen.Solid, -1, (CoreImagingState)(-1));
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawRhombus(int nLeft, int nTop, uint nWidth, uint nHeight, uint nFillColor, uint nFillOpacity)
         {
-            return Module1.DrawRhombus(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, (uint)nFillColor, (uint)nFillOpacity, -1, -1, CoreImagingPen.Solid, -1, (CoreImagingState)(-1));
+            return CoreImagingNative.DrawRhombus(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, (uint)nFillColor, (uint)nFillOpacity, -1, -1, CoreImagingPen.Solid, -1, (CoreImagingState)(-1));
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawRhombus(int nLeft, int nTop, uint nWidth, uint nHeight, uint nFillColor, uint nFillOpacity, int nPenColor)
         {
-            return Module1.DrawRhombus(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, (uint)nFillColor, (uint)nFillOpacity, nPenColor, -1, CoreImagingPen.Solid, -1, (CoreImagingState)(-1));
+            return CoreImagingNative.DrawRhombus(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, (uint)nFillColor, (uint)nFillOpacity, nPenColor, -1, CoreImagingPen.Solid, -1, (CoreImagingState)(-1));
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawRhombus(int nLeft, int nTop, uint nWidth, uint nHeight, uint nFillColor, uint nFillOpacity, int nPenColor, int nPenOpacity)
         {
-            return Module1.DrawRhombus(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, (uint)nFillColor, (uint)nFillOpacity, nPenColor, nPenOpacity, CoreImagingPen.Solid, -1, (CoreImagingState)(-1));
+            return CoreImagingNative.DrawRhombus(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, (uint)nFillColor, (uint)nFillOpacity, nPenColor, nPenOpacity, CoreImagingPen.Solid, -1, (CoreImagingState)(-1));
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawRhombus(int nLeft, int nTop, uint nWidth, uint nHeight, uint nFillColor, uint nFillOpacity, int nPenColor, int nPenOpacity, LorrotorImagingPen nPenStyle)
         {
-            return Module1.DrawRhombus(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, (uint)nFillColor, (uint)nFillOpacity, nPenColor, nPenOpacity, (CoreImagingPen)nPenStyle, -1, (CoreImagingState)(-1));
+            return CoreImagingNative.DrawRhombus(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, (uint)nFillColor, (uint)nFillOpacity, nPenColor, nPenOpacity, (CoreImagingPen)nPenStyle, -1, (CoreImagingState)(-1));
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawRhombus(int nLeft, int nTop, uint nWidth, uint nHeight, uint nFillColor, uint nFillOpacity, int nPenColor, int nPenOpacity, LorrotorImagingPen nPenStyle, int nPenWidth)
         {
-            return Module1.DrawRhombus(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, (uint)nFillColor, (uint)nFillOpacity, nPenColor, nPenOpacity, (CoreImagingPen)nPenStyle, nPenWidth, (CoreImagingState)(-1));
+            return CoreImagingNative.DrawRhombus(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, (uint)nFillColor, (uint)nFillOpacity, nPenColor, nPenOpacity, (CoreImagingPen)nPenStyle, nPenWidth, (CoreImagingState)(-1));
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawRhombus(int nLeft, int nTop, uint nWidth, uint nHeight, uint nFillColor, uint nFillOpacity, int nPenColor, int nPenOpacity, LorrotorImagingPen nPenStyle, int nPenWidth, LorrotorImagingState bPenAntiAliasing)
         {
-            return Module1.DrawRhombus(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, (uint)nFillColor, (uint)nFillOpacity, nPenColor, nPenOpacity, (CoreImagingPen)nPenStyle, nPenWidth, (CoreImagingState)bPenAntiAliasing);
+            return CoreImagingNative.DrawRhombus(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, (uint)nFillColor, (uint)nFillOpacity, nPenColor, nPenOpacity, (CoreImagingPen)nPenStyle, nPenWidth, (CoreImagingState)bPenAntiAliasing);
         }
         /// <summary>
         /// This outline-only overload uses the same pen placeholders and order as
@@ -289,32 +289,32 @@ namespace Lorrotor
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawRhombusBorder(int nLeft, int nTop, uint nWidth, uint nHeight)
         {
-            return Module1.DrawRhombusBorder(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, -1, -1, CoreImagingPen.Solid, -1, (CoreImagingState)(-1));
+            return CoreImagingNative.DrawRhombusBorder(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, -1, -1, CoreImagingPen.Solid, -1, (CoreImagingState)(-1));
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawRhombusBorder(int nLeft, int nTop, uint nWidth, uint nHeight, int nPenColor)
         {
-            return Module1.DrawRhombusBorder(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, nPenColor, -1, CoreImagingPen.Solid, -1, (CoreImagingState)(-1));
+            return CoreImagingNative.DrawRhombusBorder(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, nPenColor, -1, CoreImagingPen.Solid, -1, (CoreImagingState)(-1));
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawRhombusBorder(int nLeft, int nTop, uint nWidth, uint nHeight, int nPenColor, int nPenOpacity)
         {
-            return Module1.DrawRhombusBorder(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, nPenColor, nPenOpacity, CoreImagingPen.Solid, -1, (CoreImagingState)(-1));
+            return CoreImagingNative.DrawRhombusBorder(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, nPenColor, nPenOpacity, CoreImagingPen.Solid, -1, (CoreImagingState)(-1));
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawRhombusBorder(int nLeft, int nTop, uint nWidth, uint nHeight, int nPenColor, int nPenOpacity, LorrotorImagingPen nPenStyle)
         {
-            return Module1.DrawRhombusBorder(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, nPenColor, nPenOpacity, (CoreImagingPen)nPenStyle, -1, (CoreImagingState)(-1));
+            return CoreImagingNative.DrawRhombusBorder(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, nPenColor, nPenOpacity, (CoreImagingPen)nPenStyle, -1, (CoreImagingState)(-1));
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawRhombusBorder(int nLeft, int nTop, uint nWidth, uint nHeight, int nPenColor, int nPenOpacity, LorrotorImagingPen nPenStyle, int nPenWidth)
         {
-            return Module1.DrawRhombusBorder(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, nPenColor, nPenOpacity, (CoreImagingPen)nPenStyle, nPenWidth, (CoreImagingState)(-1));
+            return CoreImagingNative.DrawRhombusBorder(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, nPenColor, nPenOpacity, (CoreImagingPen)nPenStyle, nPenWidth, (CoreImagingState)(-1));
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawRhombusBorder(int nLeft, int nTop, uint nWidth, uint nHeight, int nPenColor, int nPenOpacity, LorrotorImagingPen nPenStyle, int nPenWidth, LorrotorImagingState bPenAntiAliasing)
         {
-            return Module1.DrawRhombusBorder(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, nPenColor, nPenOpacity, (CoreImagingPen)nPenStyle, nPenWidth, (CoreImagingState)bPenAntiAliasing);
+            return CoreImagingNative.DrawRhombusBorder(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, nPenColor, nPenOpacity, (CoreImagingPen)nPenStyle, nPenWidth, (CoreImagingState)bPenAntiAliasing);
         }
         /// <summary>
         /// As with DrawPieFilled, anti-aliasing here is a plain bool defaulting to true, not the
@@ -323,17 +323,17 @@ namespace Lorrotor
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawRhombusFilled(int nLeft, int nTop, uint nWidth, uint nHeight, uint nFillColor)
         {
-            return Module1.DrawRhombusFilled(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, (uint)nFillColor, 100U, true);
+            return CoreImagingNative.DrawRhombusFilled(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, (uint)nFillColor, 100U, true);
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawRhombusFilled(int nLeft, int nTop, uint nWidth, uint nHeight, uint nFillColor, uint nFillOpacity)
         {
-            return Module1.DrawRhombusFilled(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, (uint)nFillColor, (uint)nFillOpacity, true);
+            return CoreImagingNative.DrawRhombusFilled(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, (uint)nFillColor, (uint)nFillOpacity, true);
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawRhombusFilled(int nLeft, int nTop, uint nWidth, uint nHeight, uint nFillColor, uint nFillOpacity, [MarshalAs(UnmanagedType.U1)] bool bAntiAliasing)
         {
-            return Module1.DrawRhombusFilled(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, (uint)nFillColor, (uint)nFillOpacity, bAntiAliasing);
+            return CoreImagingNative.DrawRhombusFilled(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, (uint)nFillColor, (uint)nFillOpacity, bAntiAliasing);
         }
         /// <summary>
         /// Every rhombus gradient overload except the last passes true for anti-aliasing.
@@ -341,27 +341,27 @@ namespace Lorrotor
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawRhombusGradient(int nLeft, int nTop, uint nWidth, uint nHeight, uint nColorA, uint nColorB)
         {
-            return Module1.DrawRhombusGradient(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, (uint)nColorA, (uint)nColorB, 100U, 100U, CoreImagingGradient.Vertical, true);
+            return CoreImagingNative.DrawRhombusGradient(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, (uint)nColorA, (uint)nColorB, 100U, 100U, CoreImagingGradient.Vertical, true);
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawRhombusGradient(int nLeft, int nTop, uint nWidth, uint nHeight, uint nColorA, uint nColorB, uint nOpacityA)
         {
-            return Module1.DrawRhombusGradient(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, (uint)nColorA, (uint)nColorB, (uint)nOpacityA, 100U, CoreImagingGradient.Vertical, true);
+            return CoreImagingNative.DrawRhombusGradient(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, (uint)nColorA, (uint)nColorB, (uint)nOpacityA, 100U, CoreImagingGradient.Vertical, true);
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawRhombusGradient(int nLeft, int nTop, uint nWidth, uint nHeight, uint nColorA, uint nColorB, uint nOpacityA, uint nOpacityB)
         {
-            return Module1.DrawRhombusGradient(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, (uint)nColorA, (uint)nColorB, (uint)nOpacityA, (uint)nOpacityB, CoreImagingGradient.Vertical, true);
+            return CoreImagingNative.DrawRhombusGradient(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, (uint)nColorA, (uint)nColorB, (uint)nOpacityA, (uint)nOpacityB, CoreImagingGradient.Vertical, true);
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawRhombusGradient(int nLeft, int nTop, uint nWidth, uint nHeight, uint nColorA, uint nColorB, uint nOpacityA, uint nOpacityB, LorrotorImagingGradient nGradient)
         {
-            return Module1.DrawRhombusGradient(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, (uint)nColorA, (uint)nColorB, (uint)nOpacityA, (uint)nOpacityB, (CoreImagingGradient)nGradient, true);
+            return CoreImagingNative.DrawRhombusGradient(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, (uint)nColorA, (uint)nColorB, (uint)nOpacityA, (uint)nOpacityB, (CoreImagingGradient)nGradient, true);
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawRhombusGradient(int nLeft, int nTop, uint nWidth, uint nHeight, uint nColorA, uint nColorB, uint nOpacityA, uint nOpacityB, LorrotorImagingGradient nGradient, [MarshalAs(UnmanagedType.U1)] bool bAntiAliasing)
         {
-            return Module1.DrawRhombusGradient(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, (uint)nColorA, (uint)nColorB, (uint)nOpacityA, (uint)nOpacityB, (CoreImagingGradient)nGradient, bAntiAliasing);
+            return CoreImagingNative.DrawRhombusGradient(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, (uint)nColorA, (uint)nColorB, (uint)nOpacityA, (uint)nOpacityB, (CoreImagingGradient)nGradient, bAntiAliasing);
         }
         /// <summary>
         /// nRadius comes between the size and the fill colour. Apart from that one argument, the
@@ -372,22 +372,22 @@ namespace Lorrotor
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawRoundRectangle(int nLeft, int nTop, uint nWidth, uint nHeight, uint nRadius, uint nFillColor)
         {
-            return Module1.DrawRoundRectangle(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, (uint)nRadius, (uint)nFillColor, 100U, -1, -1, CoreImagingPen.Solid, -1, (CoreImagingState)(-1));
+            return CoreImagingNative.DrawRoundRectangle(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, (uint)nRadius, (uint)nFillColor, 100U, -1, -1, CoreImagingPen.Solid, -1, (CoreImagingState)(-1));
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawRoundRectangle(int nLeft, int nTop, uint nWidth, uint nHeight, uint nRadius, uint nFillColor, uint nFillOpacity)
         {
-            return Module1.DrawRoundRectangle(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, (uint)nRadius, (uint)nFillColor, (uint)nFillOpacity, -1, -1, CoreImagingPen.Solid, -1, (CoreImagingState)(-1));
+            return CoreImagingNative.DrawRoundRectangle(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, (uint)nRadius, (uint)nFillColor, (uint)nFillOpacity, -1, -1, CoreImagingPen.Solid, -1, (CoreImagingState)(-1));
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawRoundRectangle(int nLeft, int nTop, uint nWidth, uint nHeight, uint nRadius, uint nFillColor, uint nFillOpacity, int nPenColor)
         {
-            return Module1.DrawRoundRectangle(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, (uint)nRadius, (uint)nFillColor, (uint)nFillOpacity, nPenColor, -1, CoreImagingPen.Solid, -1, (CoreImagingState)(-1));
+            return CoreImagingNative.DrawRoundRectangle(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, (uint)nRadius, (uint)nFillColor, (uint)nFillOpacity, nPenColor, -1, CoreImagingPen.Solid, -1, (CoreImagingState)(-1));
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawRoundRectangle(int nLeft, int nTop, uint nWidth, uint nHeight, uint nRadius, uint nFillColor, uint nFillOpacity, int nPenColor, int nPenOpacity)
         {
-            return Module1.DrawRoundRectangle(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, (uint)nRadius, (uint)nFillColor, (uint)nFillOpacity, nPenColor, nPenOpacity, CoreImagingPen.Solid, -1, (CoreImagingState)(-1));
+            return CoreImagingNative.DrawRoundRectangle(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, (uint)nRadius, (uint)nFillColor, (uint)nFillOpacity, nPenColor, nPenOpacity, CoreImagingPen.Solid, -1, (CoreImagingState)(-1));
         }
     }
 }

@@ -14,26 +14,26 @@ namespace Lorrotor
         /// </summary>
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public bool FilterBlinds(uint nSize, [MarshalAsAttribute(UnmanagedType.U1)] bool bVertical, [MarshalAsAttribute(UnmanagedType.U1)] bool bInvert, uint nColor, uint nOpacity)
-        => Module1.FilterBlinds(m_pCoreImaging, nSize, bVertical, bInvert, nColor, nOpacity, true, 0u, 0u, 0u, 0u);
+        => CoreImagingNative.FilterBlinds(m_pCoreImaging, nSize, bVertical, bInvert, nColor, nOpacity, true, 0u, 0u, 0u, 0u);
 
         /// <summary>
         /// The caller chooses alpha blending; the rectangle is still passed as four zeros.
         /// </summary>
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public bool FilterBlinds(uint nSize, [MarshalAsAttribute(UnmanagedType.U1)] bool bVertical, [MarshalAsAttribute(UnmanagedType.U1)] bool bInvert, uint nColor, uint nOpacity, [MarshalAsAttribute(UnmanagedType.U1)] bool bAlphaBlending)
-        => Module1.FilterBlinds(m_pCoreImaging, nSize, bVertical, bInvert, nColor, nOpacity, bAlphaBlending, 0u, 0u, 0u, 0u);
+        => CoreImagingNative.FilterBlinds(m_pCoreImaging, nSize, bVertical, bInvert, nColor, nOpacity, bAlphaBlending, 0u, 0u, 0u, 0u);
 
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public bool FilterBlinds(uint nSize, [MarshalAsAttribute(UnmanagedType.U1)] bool bVertical, [MarshalAsAttribute(UnmanagedType.U1)] bool bInvert, uint nColor, uint nOpacity, [MarshalAsAttribute(UnmanagedType.U1)] bool bAlphaBlending, uint nLeft)
-        => Module1.FilterBlinds(m_pCoreImaging, nSize, bVertical, bInvert, nColor, nOpacity, bAlphaBlending, nLeft, 0u, 0u, 0u);
+        => CoreImagingNative.FilterBlinds(m_pCoreImaging, nSize, bVertical, bInvert, nColor, nOpacity, bAlphaBlending, nLeft, 0u, 0u, 0u);
 
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public bool FilterBlinds(uint nSize, [MarshalAsAttribute(UnmanagedType.U1)] bool bVertical, [MarshalAsAttribute(UnmanagedType.U1)] bool bInvert, uint nColor, uint nOpacity, [MarshalAsAttribute(UnmanagedType.U1)] bool bAlphaBlending, uint nLeft, uint nTop)
-        => Module1.FilterBlinds(m_pCoreImaging, nSize, bVertical, bInvert, nColor, nOpacity, bAlphaBlending, nLeft, nTop, 0u, 0u);
+        => CoreImagingNative.FilterBlinds(m_pCoreImaging, nSize, bVertical, bInvert, nColor, nOpacity, bAlphaBlending, nLeft, nTop, 0u, 0u);
 
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public bool FilterBlinds(uint nSize, [MarshalAsAttribute(UnmanagedType.U1)] bool bVertical, [MarshalAsAttribute(UnmanagedType.U1)] bool bInvert, uint nColor, uint nOpacity, [MarshalAsAttribute(UnmanagedType.U1)] bool bAlphaBlending, uint nLeft, uint nTop, uint nWidth)
-        => Module1.FilterBlinds(m_pCoreImaging, nSize, bVertical, bInvert, nColor, nOpacity, bAlphaBlending, nLeft, nTop, nWidth, 0u);
+        => CoreImagingNative.FilterBlinds(m_pCoreImaging, nSize, bVertical, bInvert, nColor, nOpacity, bAlphaBlending, nLeft, nTop, nWidth, 0u);
 
         /// <summary>
         /// Every argument is passed through unchanged, so this overload is the one to call when all
@@ -42,7 +42,7 @@ namespace Lorrotor
         /// </summary>
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public bool FilterBlinds(uint nSize, [MarshalAsAttribute(UnmanagedType.U1)] bool bVertical, [MarshalAsAttribute(UnmanagedType.U1)] bool bInvert, uint nColor, uint nOpacity, [MarshalAsAttribute(UnmanagedType.U1)] bool bAlphaBlending, uint nLeft, uint nTop, uint nWidth, uint nHeight)
-        => Module1.FilterBlinds(m_pCoreImaging, nSize, bVertical, bInvert, nColor, nOpacity, bAlphaBlending, nLeft, nTop, nWidth, nHeight);
+        => CoreImagingNative.FilterBlinds(m_pCoreImaging, nSize, bVertical, bInvert, nColor, nOpacity, bAlphaBlending, nLeft, nTop, nWidth, nHeight);
 
         /// <summary>
         /// Each blur family follows the same pattern as the blinds overloads: trailing rectangle
@@ -51,23 +51,23 @@ namespace Lorrotor
         /// </summary>
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public bool FilterBlurAverage(uint nAmount)
-        => Module1.FilterBlurAverage(m_pCoreImaging, nAmount, 0u, 0u, 0u, 0u);
+        => CoreImagingNative.FilterBlurAverage(m_pCoreImaging, nAmount, 0u, 0u, 0u, 0u);
 
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public bool FilterBlurAverage(uint nAmount, uint nLeft)
-        => Module1.FilterBlurAverage(m_pCoreImaging, nAmount, nLeft, 0u, 0u, 0u);
+        => CoreImagingNative.FilterBlurAverage(m_pCoreImaging, nAmount, nLeft, 0u, 0u, 0u);
 
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public bool FilterBlurAverage(uint nAmount, uint nLeft, uint nTop)
-        => Module1.FilterBlurAverage(m_pCoreImaging, nAmount, nLeft, nTop, 0u, 0u);
+        => CoreImagingNative.FilterBlurAverage(m_pCoreImaging, nAmount, nLeft, nTop, 0u, 0u);
 
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public bool FilterBlurAverage(uint nAmount, uint nLeft, uint nTop, uint nWidth)
-        => Module1.FilterBlurAverage(m_pCoreImaging, nAmount, nLeft, nTop, nWidth, 0u);
+        => CoreImagingNative.FilterBlurAverage(m_pCoreImaging, nAmount, nLeft, nTop, nWidth, 0u);
 
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public bool FilterBlurAverage(uint nAmount, uint nLeft, uint nTop, uint nWidth, uint nHeight)
-        => Module1.FilterBlurAverage(m_pCoreImaging, nAmount, nLeft, nTop, nWidth, nHeight);
+        => CoreImagingNative.FilterBlurAverage(m_pCoreImaging, nAmount, nLeft, nTop, nWidth, nHeight);
 
         /// <summary>
         /// Horizontal and vertical amounts are passed separately, so a blur in one direction only
@@ -75,43 +75,43 @@ namespace Lorrotor
         /// </summary>
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public bool FilterBlurGaussian(uint nHorizontal, uint nVertical)
-        => Module1.FilterBlurGaussian(m_pCoreImaging, nHorizontal, nVertical, 0u, 0u, 0u, 0u);
+        => CoreImagingNative.FilterBlurGaussian(m_pCoreImaging, nHorizontal, nVertical, 0u, 0u, 0u, 0u);
 
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public bool FilterBlurGaussian(uint nHorizontal, uint nVertical, uint nLeft)
-        => Module1.FilterBlurGaussian(m_pCoreImaging, nHorizontal, nVertical, nLeft, 0u, 0u, 0u);
+        => CoreImagingNative.FilterBlurGaussian(m_pCoreImaging, nHorizontal, nVertical, nLeft, 0u, 0u, 0u);
 
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public bool FilterBlurGaussian(uint nHorizontal, uint nVertical, uint nLeft, uint nTop)
-        => Module1.FilterBlurGaussian(m_pCoreImaging, nHorizontal, nVertical, nLeft, nTop, 0u, 0u);
+        => CoreImagingNative.FilterBlurGaussian(m_pCoreImaging, nHorizontal, nVertical, nLeft, nTop, 0u, 0u);
 
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public bool FilterBlurGaussian(uint nHorizontal, uint nVertical, uint nLeft, uint nTop, uint nWidth)
-        => Module1.FilterBlurGaussian(m_pCoreImaging, nHorizontal, nVertical, nLeft, nTop, nWidth, 0u);
+        => CoreImagingNative.FilterBlurGaussian(m_pCoreImaging, nHorizontal, nVertical, nLeft, nTop, nWidth, 0u);
 
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public bool FilterBlurGaussian(uint nHorizontal, uint nVertical, uint nLeft, uint nTop, uint nWidth, uint nHeight)
-        => Module1.FilterBlurGaussian(m_pCoreImaging, nHorizontal, nVertical, nLeft, nTop, nWidth, nHeight);
+        => CoreImagingNative.FilterBlurGaussian(m_pCoreImaging, nHorizontal, nVertical, nLeft, nTop, nWidth, nHeight);
 
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public bool FilterBlurRadial(uint nAngle)
-        => Module1.FilterBlurRadial(m_pCoreImaging, nAngle, 0u, 0u, 0u, 0u);
+        => CoreImagingNative.FilterBlurRadial(m_pCoreImaging, nAngle, 0u, 0u, 0u, 0u);
 
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public bool FilterBlurRadial(uint nAngle, uint nLeft)
-        => Module1.FilterBlurRadial(m_pCoreImaging, nAngle, nLeft, 0u, 0u, 0u);
+        => CoreImagingNative.FilterBlurRadial(m_pCoreImaging, nAngle, nLeft, 0u, 0u, 0u);
 
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public bool FilterBlurRadial(uint nAngle, uint nLeft, uint nTop)
-        => Module1.FilterBlurRadial(m_pCoreImaging, nAngle, nLeft, nTop, 0u, 0u);
+        => CoreImagingNative.FilterBlurRadial(m_pCoreImaging, nAngle, nLeft, nTop, 0u, 0u);
 
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public bool FilterBlurRadial(uint nAngle, uint nLeft, uint nTop, uint nWidth)
-        => Module1.FilterBlurRadial(m_pCoreImaging, nAngle, nLeft, nTop, nWidth, 0u);
+        => CoreImagingNative.FilterBlurRadial(m_pCoreImaging, nAngle, nLeft, nTop, nWidth, 0u);
 
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public bool FilterBlurRadial(uint nAngle, uint nLeft, uint nTop, uint nWidth, uint nHeight)
-        => Module1.FilterBlurRadial(m_pCoreImaging, nAngle, nLeft, nTop, nWidth, nHeight);
+        => CoreImagingNative.FilterBlurRadial(m_pCoreImaging, nAngle, nLeft, nTop, nWidth, nHeight);
 
         /// <summary>
         /// Smooth takes no amount; its overloads differ only in how much of the rectangle they
@@ -119,43 +119,43 @@ namespace Lorrotor
         /// </summary>
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public bool FilterBlurSmooth()
-        => Module1.FilterBlurSmooth(m_pCoreImaging, 0u, 0u, 0u, 0u);
+        => CoreImagingNative.FilterBlurSmooth(m_pCoreImaging, 0u, 0u, 0u, 0u);
 
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public bool FilterBlurSmooth(uint nLeft)
-        => Module1.FilterBlurSmooth(m_pCoreImaging, nLeft, 0u, 0u, 0u);
+        => CoreImagingNative.FilterBlurSmooth(m_pCoreImaging, nLeft, 0u, 0u, 0u);
 
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public bool FilterBlurSmooth(uint nLeft, uint nTop)
-        => Module1.FilterBlurSmooth(m_pCoreImaging, nLeft, nTop, 0u, 0u);
+        => CoreImagingNative.FilterBlurSmooth(m_pCoreImaging, nLeft, nTop, 0u, 0u);
 
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public bool FilterBlurSmooth(uint nLeft, uint nTop, uint nWidth)
-        => Module1.FilterBlurSmooth(m_pCoreImaging, nLeft, nTop, nWidth, 0u);
+        => CoreImagingNative.FilterBlurSmooth(m_pCoreImaging, nLeft, nTop, nWidth, 0u);
 
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public bool FilterBlurSmooth(uint nLeft, uint nTop, uint nWidth, uint nHeight)
-        => Module1.FilterBlurSmooth(m_pCoreImaging, nLeft, nTop, nWidth, nHeight);
+        => CoreImagingNative.FilterBlurSmooth(m_pCoreImaging, nLeft, nTop, nWidth, nHeight);
 
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public bool FilterBlurZoom(uint nAmount)
-        => Module1.FilterBlurZoom(m_pCoreImaging, nAmount, 0u, 0u, 0u, 0u);
+        => CoreImagingNative.FilterBlurZoom(m_pCoreImaging, nAmount, 0u, 0u, 0u, 0u);
 
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public bool FilterBlurZoom(uint nAmount, uint nLeft)
-        => Module1.FilterBlurZoom(m_pCoreImaging, nAmount, nLeft, 0u, 0u, 0u);
+        => CoreImagingNative.FilterBlurZoom(m_pCoreImaging, nAmount, nLeft, 0u, 0u, 0u);
 
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public bool FilterBlurZoom(uint nAmount, uint nLeft, uint nTop)
-        => Module1.FilterBlurZoom(m_pCoreImaging, nAmount, nLeft, nTop, 0u, 0u);
+        => CoreImagingNative.FilterBlurZoom(m_pCoreImaging, nAmount, nLeft, nTop, 0u, 0u);
 
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public bool FilterBlurZoom(uint nAmount, uint nLeft, uint nTop, uint nWidth)
-        => Module1.FilterBlurZoom(m_pCoreImaging, nAmount, nLeft, nTop, nWidth, 0u);
+        => CoreImagingNative.FilterBlurZoom(m_pCoreImaging, nAmount, nLeft, nTop, nWidth, 0u);
 
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public bool FilterBlurZoom(uint nAmount, uint nLeft, uint nTop, uint nWidth, uint nHeight)
-        => Module1.FilterBlurZoom(m_pCoreImaging, nAmount, nLeft, nTop, nWidth, nHeight);
+        => CoreImagingNative.FilterBlurZoom(m_pCoreImaging, nAmount, nLeft, nTop, nWidth, nHeight);
 
         /// <summary>
         /// The parameterless checkerboard passes a size of 8, -1 for both colours and an opacity of
@@ -164,40 +164,40 @@ namespace Lorrotor
         /// </summary>
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public bool FilterCheckerboard()
-        => Module1.FilterCheckerboard(m_pCoreImaging, 8u, -1, -1, 100u, 0u, 0u, 0u, 0u);
+        => CoreImagingNative.FilterCheckerboard(m_pCoreImaging, 8u, -1, -1, 100u, 0u, 0u, 0u, 0u);
 
 
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public bool FilterCheckerboard(uint nSize)
-        => Module1.FilterCheckerboard(m_pCoreImaging, nSize, -1, -1, 100u, 0u, 0u, 0u, 0u);
+        => CoreImagingNative.FilterCheckerboard(m_pCoreImaging, nSize, -1, -1, 100u, 0u, 0u, 0u, 0u);
 
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public bool FilterCheckerboard(uint nSize, int nColorLight)
-        => Module1.FilterCheckerboard(m_pCoreImaging, nSize, nColorLight, -1, 100u, 0u, 0u, 0u, 0u);
+        => CoreImagingNative.FilterCheckerboard(m_pCoreImaging, nSize, nColorLight, -1, 100u, 0u, 0u, 0u, 0u);
 
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public bool FilterCheckerboard(uint nSize, int nColorLight, int nColorDark)
-        => Module1.FilterCheckerboard(m_pCoreImaging, nSize, nColorLight, nColorDark, 100u, 0u, 0u, 0u, 0u);
+        => CoreImagingNative.FilterCheckerboard(m_pCoreImaging, nSize, nColorLight, nColorDark, 100u, 0u, 0u, 0u, 0u);
 
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public bool FilterCheckerboard(uint nSize, int nColorLight, int nColorDark, uint nOpacity)
-        => Module1.FilterCheckerboard(m_pCoreImaging, nSize, nColorLight, nColorDark, nOpacity, 0u, 0u, 0u, 0u);
+        => CoreImagingNative.FilterCheckerboard(m_pCoreImaging, nSize, nColorLight, nColorDark, nOpacity, 0u, 0u, 0u, 0u);
 
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public bool FilterCheckerboard(uint nSize, int nColorLight, int nColorDark, uint nOpacity, uint nLeft)
-        => Module1.FilterCheckerboard(m_pCoreImaging, nSize, nColorLight, nColorDark, nOpacity, nLeft, 0u, 0u, 0u);
+        => CoreImagingNative.FilterCheckerboard(m_pCoreImaging, nSize, nColorLight, nColorDark, nOpacity, nLeft, 0u, 0u, 0u);
 
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public bool FilterCheckerboard(uint nSize, int nColorLight, int nColorDark, uint nOpacity, uint nLeft, uint nTop)
-        => Module1.FilterCheckerboard(m_pCoreImaging, nSize, nColorLight, nColorDark, nOpacity, nLeft, nTop, 0u, 0u);
+        => CoreImagingNative.FilterCheckerboard(m_pCoreImaging, nSize, nColorLight, nColorDark, nOpacity, nLeft, nTop, 0u, 0u);
 
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public bool FilterCheckerboard(uint nSize, int nColorLight, int nColorDark, uint nOpacity, uint nLeft, uint nTop, uint nWidth)
-        => Module1.FilterCheckerboard(m_pCoreImaging, nSize, nColorLight, nColorDark, nOpacity, nLeft, nTop, nWidth, 0u);
+        => CoreImagingNative.FilterCheckerboard(m_pCoreImaging, nSize, nColorLight, nColorDark, nOpacity, nLeft, nTop, nWidth, 0u);
 
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public bool FilterCheckerboard(uint nSize, int nColorLight, int nColorDark, uint nOpacity, uint nLeft, uint nTop, uint nWidth, uint nHeight)
-        => Module1.FilterCheckerboard(m_pCoreImaging, nSize, nColorLight, nColorDark, nOpacity, nLeft, nTop, nWidth, nHeight);
+        => CoreImagingNative.FilterCheckerboard(m_pCoreImaging, nSize, nColorLight, nColorDark, nOpacity, nLeft, nTop, nWidth, nHeight);
 
         /// <summary>
         /// The 25 coefficients are passed row by row, letters A to E across and digits 1 to 5 down,
@@ -206,81 +206,81 @@ namespace Lorrotor
         /// </summary>
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public bool FilterCustom(int nA1, int nB1, int nC1, int nD1, int nE1, int nA2, int nB2, int nC2, int nD2, int nE2, int nA3, int nB3, int nC3, int nD3, int nE3, int nA4, int nB4, int nC4, int nD4, int nE4, int nA5, int nB5, int nC5, int nD5, int nE5)
-        => Module1.FilterCustom(m_pCoreImaging, nA1, nB1, nC1, nD1, nE1, nA2, nB2, nC2, nD2, nE2, nA3, nB3, nC3, nD3, nE3, nA4, nB4, nC4, nD4, nE4, nA5, nB5, nC5, nD5, nE5, 1u, 0, 0u, 0u, 0u, 0u);
+        => CoreImagingNative.FilterCustom(m_pCoreImaging, nA1, nB1, nC1, nD1, nE1, nA2, nB2, nC2, nD2, nE2, nA3, nB3, nC3, nD3, nE3, nA4, nB4, nC4, nD4, nE4, nA5, nB5, nC5, nD5, nE5, 1u, 0, 0u, 0u, 0u, 0u);
 
         /// <summary>
         /// This overload keeps the offset at 0; the scale is passed through as given, including 0.
         /// </summary>
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public bool FilterCustom(int nA1, int nB1, int nC1, int nD1, int nE1, int nA2, int nB2, int nC2, int nD2, int nE2, int nA3, int nB3, int nC3, int nD3, int nE3, int nA4, int nB4, int nC4, int nD4, int nE4, int nA5, int nB5, int nC5, int nD5, int nE5, uint nScale)
-        => Module1.FilterCustom(m_pCoreImaging, nA1, nB1, nC1, nD1, nE1, nA2, nB2, nC2, nD2, nE2, nA3, nB3, nC3, nD3, nE3, nA4, nB4, nC4, nD4, nE4, nA5, nB5, nC5, nD5, nE5, nScale, 0, 0u, 0u, 0u, 0u);
+        => CoreImagingNative.FilterCustom(m_pCoreImaging, nA1, nB1, nC1, nD1, nE1, nA2, nB2, nC2, nD2, nE2, nA3, nB3, nC3, nD3, nE3, nA4, nB4, nC4, nD4, nE4, nA5, nB5, nC5, nD5, nE5, nScale, 0, 0u, 0u, 0u, 0u);
 
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public bool FilterCustom(int nA1, int nB1, int nC1, int nD1, int nE1, int nA2, int nB2, int nC2, int nD2, int nE2, int nA3, int nB3, int nC3, int nD3, int nE3, int nA4, int nB4, int nC4, int nD4, int nE4, int nA5, int nB5, int nC5, int nD5, int nE5, uint nScale, int nOffset)
-        => Module1.FilterCustom(m_pCoreImaging, nA1, nB1, nC1, nD1, nE1, nA2, nB2, nC2, nD2, nE2, nA3, nB3, nC3, nD3, nE3, nA4, nB4, nC4, nD4, nE4, nA5, nB5, nC5, nD5, nE5, nScale, nOffset, 0u, 0u, 0u, 0u);
+        => CoreImagingNative.FilterCustom(m_pCoreImaging, nA1, nB1, nC1, nD1, nE1, nA2, nB2, nC2, nD2, nE2, nA3, nB3, nC3, nD3, nE3, nA4, nB4, nC4, nD4, nE4, nA5, nB5, nC5, nD5, nE5, nScale, nOffset, 0u, 0u, 0u, 0u);
 
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public bool FilterCustom(int nA1, int nB1, int nC1, int nD1, int nE1, int nA2, int nB2, int nC2, int nD2, int nE2, int nA3, int nB3, int nC3, int nD3, int nE3, int nA4, int nB4, int nC4, int nD4, int nE4, int nA5, int nB5, int nC5, int nD5, int nE5, uint nScale, int nOffset, uint nLeft)
-        => Module1.FilterCustom(m_pCoreImaging, nA1, nB1, nC1, nD1, nE1, nA2, nB2, nC2, nD2, nE2, nA3, nB3, nC3, nD3, nE3, nA4, nB4, nC4, nD4, nE4, nA5, nB5, nC5, nD5, nE5, nScale, nOffset, nLeft, 0u, 0u, 0u);
+        => CoreImagingNative.FilterCustom(m_pCoreImaging, nA1, nB1, nC1, nD1, nE1, nA2, nB2, nC2, nD2, nE2, nA3, nB3, nC3, nD3, nE3, nA4, nB4, nC4, nD4, nE4, nA5, nB5, nC5, nD5, nE5, nScale, nOffset, nLeft, 0u, 0u, 0u);
 
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public bool FilterCustom(int nA1, int nB1, int nC1, int nD1, int nE1, int nA2, int nB2, int nC2, int nD2, int nE2, int nA3, int nB3, int nC3, int nD3, int nE3, int nA4, int nB4, int nC4, int nD4, int nE4, int nA5, int nB5, int nC5, int nD5, int nE5, uint nScale, int nOffset, uint nLeft, uint nTop)
-        => Module1.FilterCustom(m_pCoreImaging, nA1, nB1, nC1, nD1, nE1, nA2, nB2, nC2, nD2, nE2, nA3, nB3, nC3, nD3, nE3, nA4, nB4, nC4, nD4, nE4, nA5, nB5, nC5, nD5, nE5, nScale, nOffset, nLeft, nTop, 0u, 0u);
+        => CoreImagingNative.FilterCustom(m_pCoreImaging, nA1, nB1, nC1, nD1, nE1, nA2, nB2, nC2, nD2, nE2, nA3, nB3, nC3, nD3, nE3, nA4, nB4, nC4, nD4, nE4, nA5, nB5, nC5, nD5, nE5, nScale, nOffset, nLeft, nTop, 0u, 0u);
 
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public bool FilterCustom(int nA1, int nB1, int nC1, int nD1, int nE1, int nA2, int nB2, int nC2, int nD2, int nE2, int nA3, int nB3, int nC3, int nD3, int nE3, int nA4, int nB4, int nC4, int nD4, int nE4, int nA5, int nB5, int nC5, int nD5, int nE5, uint nScale, int nOffset, uint nLeft, uint nTop, uint nWidth)
-        => Module1.FilterCustom(m_pCoreImaging, nA1, nB1, nC1, nD1, nE1, nA2, nB2, nC2, nD2, nE2, nA3, nB3, nC3, nD3, nE3, nA4, nB4, nC4, nD4, nE4, nA5, nB5, nC5, nD5, nE5, nScale, nOffset, nLeft, nTop, nWidth, 0u);
+        => CoreImagingNative.FilterCustom(m_pCoreImaging, nA1, nB1, nC1, nD1, nE1, nA2, nB2, nC2, nD2, nE2, nA3, nB3, nC3, nD3, nE3, nA4, nB4, nC4, nD4, nE4, nA5, nB5, nC5, nD5, nE5, nScale, nOffset, nLeft, nTop, nWidth, 0u);
 
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public bool FilterCustom(int nA1, int nB1, int nC1, int nD1, int nE1, int nA2, int nB2, int nC2, int nD2, int nE2, int nA3, int nB3, int nC3, int nD3, int nE3, int nA4, int nB4, int nC4, int nD4, int nE4, int nA5, int nB5, int nC5, int nD5, int nE5, uint nScale, int nOffset, uint nLeft, uint nTop, uint nWidth, uint nHeight)
-        => Module1.FilterCustom(m_pCoreImaging, nA1, nB1, nC1, nD1, nE1, nA2, nB2, nC2, nD2, nE2, nA3, nB3, nC3, nD3, nE3, nA4, nB4, nC4, nD4, nE4, nA5, nB5, nC5, nD5, nE5, nScale, nOffset, nLeft, nTop, nWidth, nHeight);
+        => CoreImagingNative.FilterCustom(m_pCoreImaging, nA1, nB1, nC1, nD1, nE1, nA2, nB2, nC2, nD2, nE2, nA3, nB3, nC3, nD3, nE3, nA4, nB4, nC4, nD4, nE4, nA5, nB5, nC5, nD5, nE5, nScale, nOffset, nLeft, nTop, nWidth, nHeight);
 
         /// <summary>
         /// The parameterless cylinder passes false for bVertical.
         /// </summary>
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public bool FilterCylinder()
-        => Module1.FilterCylinder(m_pCoreImaging, false, 0u, 0u, 0u, 0u);
+        => CoreImagingNative.FilterCylinder(m_pCoreImaging, false, 0u, 0u, 0u, 0u);
 
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public bool FilterCylinder([MarshalAsAttribute(UnmanagedType.U1)] bool bVertical)
-        => Module1.FilterCylinder(m_pCoreImaging, bVertical, 0u, 0u, 0u, 0u);
+        => CoreImagingNative.FilterCylinder(m_pCoreImaging, bVertical, 0u, 0u, 0u, 0u);
 
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public bool FilterCylinder([MarshalAsAttribute(UnmanagedType.U1)] bool bVertical, uint nLeft)
-        => Module1.FilterCylinder(m_pCoreImaging, bVertical, nLeft, 0u, 0u, 0u);
+        => CoreImagingNative.FilterCylinder(m_pCoreImaging, bVertical, nLeft, 0u, 0u, 0u);
 
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public bool FilterCylinder([MarshalAsAttribute(UnmanagedType.U1)] bool bVertical, uint nLeft, uint nTop)
-        => Module1.FilterCylinder(m_pCoreImaging, bVertical, nLeft, nTop, 0u, 0u);
+        => CoreImagingNative.FilterCylinder(m_pCoreImaging, bVertical, nLeft, nTop, 0u, 0u);
 
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public bool FilterCylinder([MarshalAsAttribute(UnmanagedType.U1)] bool bVertical, uint nLeft, uint nTop, uint nWidth)
-        => Module1.FilterCylinder(m_pCoreImaging, bVertical, nLeft, nTop, nWidth, 0u);
+        => CoreImagingNative.FilterCylinder(m_pCoreImaging, bVertical, nLeft, nTop, nWidth, 0u);
 
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public bool FilterCylinder([MarshalAsAttribute(UnmanagedType.U1)] bool bVertical, uint nLeft, uint nTop, uint nWidth, uint nHeight)
-        => Module1.FilterCylinder(m_pCoreImaging, bVertical, nLeft, nTop, nWidth, nHeight);
+        => CoreImagingNative.FilterCylinder(m_pCoreImaging, bVertical, nLeft, nTop, nWidth, nHeight);
 
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public bool FilterDespeckle()
-        => Module1.FilterDespeckle(m_pCoreImaging, 0u, 0u, 0u, 0u);
+        => CoreImagingNative.FilterDespeckle(m_pCoreImaging, 0u, 0u, 0u, 0u);
 
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public bool FilterDespeckle(uint nLeft)
-        => Module1.FilterDespeckle(m_pCoreImaging, nLeft, 0u, 0u, 0u);
+        => CoreImagingNative.FilterDespeckle(m_pCoreImaging, nLeft, 0u, 0u, 0u);
 
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public bool FilterDespeckle(uint nLeft, uint nTop)
-        => Module1.FilterDespeckle(m_pCoreImaging, nLeft, nTop, 0u, 0u);
+        => CoreImagingNative.FilterDespeckle(m_pCoreImaging, nLeft, nTop, 0u, 0u);
 
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public bool FilterDespeckle(uint nLeft, uint nTop, uint nWidth)
-        => Module1.FilterDespeckle(m_pCoreImaging, nLeft, nTop, nWidth, 0u);
+        => CoreImagingNative.FilterDespeckle(m_pCoreImaging, nLeft, nTop, nWidth, 0u);
 
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public bool FilterDespeckle(uint nLeft, uint nTop, uint nWidth, uint nHeight)
-        => Module1.FilterDespeckle(m_pCoreImaging, nLeft, nTop, nWidth, nHeight);
+        => CoreImagingNative.FilterDespeckle(m_pCoreImaging, nLeft, nTop, nWidth, nHeight);
 
         /// <summary>
         /// The parameterless edge detection passes CoreImagingColorType.Normal. The overloads that
@@ -290,65 +290,65 @@ namespace Lorrotor
         /// </summary>
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public bool FilterEdgeDetect()
-        => Module1.FilterEdgeDetect(m_pCoreImaging, CoreImagingColorType.Normal, 0u, 0u, 0u, 0u);
+        => CoreImagingNative.FilterEdgeDetect(m_pCoreImaging, CoreImagingColorType.Normal, 0u, 0u, 0u, 0u);
 
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public bool FilterEdgeDetect(LorrotorImagingColorType nColorType)
-        => Module1.FilterEdgeDetect(m_pCoreImaging, (CoreImagingColorType)nColorType, 0u, 0u, 0u, 0u);
+        => CoreImagingNative.FilterEdgeDetect(m_pCoreImaging, (CoreImagingColorType)nColorType, 0u, 0u, 0u, 0u);
 
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public bool FilterEdgeDetect(LorrotorImagingColorType nColorType, uint nLeft)
-        => Module1.FilterEdgeDetect(m_pCoreImaging, (CoreImagingColorType)nColorType, nLeft, 0u, 0u, 0u);
+        => CoreImagingNative.FilterEdgeDetect(m_pCoreImaging, (CoreImagingColorType)nColorType, nLeft, 0u, 0u, 0u);
 
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public bool FilterEdgeDetect(LorrotorImagingColorType nColorType, uint nLeft, uint nTop)
-        => Module1.FilterEdgeDetect(m_pCoreImaging, (CoreImagingColorType)nColorType, nLeft, nTop, 0u, 0u);
+        => CoreImagingNative.FilterEdgeDetect(m_pCoreImaging, (CoreImagingColorType)nColorType, nLeft, nTop, 0u, 0u);
 
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public bool FilterEdgeDetect(LorrotorImagingColorType nColorType, uint nLeft, uint nTop, uint nWidth)
-        => Module1.FilterEdgeDetect(m_pCoreImaging, (CoreImagingColorType)nColorType, nLeft, nTop, nWidth, 0u);
+        => CoreImagingNative.FilterEdgeDetect(m_pCoreImaging, (CoreImagingColorType)nColorType, nLeft, nTop, nWidth, 0u);
 
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public bool FilterEdgeDetect(LorrotorImagingColorType nColorType, uint nLeft, uint nTop, uint nWidth, uint nHeight)
-        => Module1.FilterEdgeDetect(m_pCoreImaging, (CoreImagingColorType)nColorType, nLeft, nTop, nWidth, nHeight);
+        => CoreImagingNative.FilterEdgeDetect(m_pCoreImaging, (CoreImagingColorType)nColorType, nLeft, nTop, nWidth, nHeight);
 
         /// <summary>
         /// The parameterless emboss passes an angle of 0.
         /// </summary>
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public bool FilterEmboss()
-        => Module1.FilterEmboss(m_pCoreImaging, 0u, 0u, 0u, 0u, 0u);
+        => CoreImagingNative.FilterEmboss(m_pCoreImaging, 0u, 0u, 0u, 0u, 0u);
 
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public bool FilterEmboss(uint nAngle)
-        => Module1.FilterEmboss(m_pCoreImaging, nAngle, 0u, 0u, 0u, 0u);
+        => CoreImagingNative.FilterEmboss(m_pCoreImaging, nAngle, 0u, 0u, 0u, 0u);
 
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public bool FilterEmboss(uint nAngle, uint nLeft)
-        => Module1.FilterEmboss(m_pCoreImaging, nAngle, nLeft, 0u, 0u, 0u);
+        => CoreImagingNative.FilterEmboss(m_pCoreImaging, nAngle, nLeft, 0u, 0u, 0u);
 
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public bool FilterEmboss(uint nAngle, uint nLeft, uint nTop)
-        => Module1.FilterEmboss(m_pCoreImaging, nAngle, nLeft, nTop, 0u, 0u);
+        => CoreImagingNative.FilterEmboss(m_pCoreImaging, nAngle, nLeft, nTop, 0u, 0u);
 
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public bool FilterEmboss(uint nAngle, uint nLeft, uint nTop, uint nWidth)
-        => Module1.FilterEmboss(m_pCoreImaging, nAngle, nLeft, nTop, nWidth, 0u);
+        => CoreImagingNative.FilterEmboss(m_pCoreImaging, nAngle, nLeft, nTop, nWidth, 0u);
 
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public bool FilterEmboss(uint nAngle, uint nLeft, uint nTop, uint nWidth, uint nHeight)
-        => Module1.FilterEmboss(m_pCoreImaging, nAngle, nLeft, nTop, nWidth, nHeight);
+        => CoreImagingNative.FilterEmboss(m_pCoreImaging, nAngle, nLeft, nTop, nWidth, nHeight);
 
         /// <summary>
         /// Anti-aliasing is on by default for the fractal trace.
         /// </summary>
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public bool FilterFractalTrace(uint nDepth)
-        => Module1.FilterFractalTrace(m_pCoreImaging, nDepth, true, 0u, 0u, 0u, 0u);
+        => CoreImagingNative.FilterFractalTrace(m_pCoreImaging, nDepth, true, 0u, 0u, 0u, 0u);
 
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public bool FilterFractalTrace(uint nDepth, [MarshalAsAttribute(UnmanagedType.U1)] bool bAntiAliasing)
-        => Module1.FilterFractalTrace(m_pCoreImaging, nDepth, bAntiAliasing, 0u, 0u, 0u, 0u);
+        => CoreImagingNative.FilterFractalTrace(m_pCoreImaging, nDepth, bAntiAliasing, 0u, 0u, 0u, 0u);
 
         /// <summary>
         /// This is the longest fractal-trace overload: only the left edge can be set, and top,
@@ -356,7 +356,7 @@ namespace Lorrotor
         /// </summary>
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public bool FilterFractalTrace(uint nDepth, [MarshalAsAttribute(UnmanagedType.U1)] bool bAntiAliasing, uint nLeft)
-        => Module1.FilterFractalTrace(m_pCoreImaging, nDepth, bAntiAliasing, nLeft, 0u, 0u, 0u);
+        => CoreImagingNative.FilterFractalTrace(m_pCoreImaging, nDepth, bAntiAliasing, nLeft, 0u, 0u, 0u);
 
         #endregion
 

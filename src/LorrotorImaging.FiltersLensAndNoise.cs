@@ -16,7 +16,7 @@ namespace Lorrotor
 		unsafe public bool FilterFractalTrace(UInt32 nDepth, [MarshalAs(UnmanagedType.I1)] bool bAntiAliasing, UInt32 nLeft, UInt32 nTop)
 		{
 			// Width and height are both passed as 0 here.
-			return Module1.FilterFractalTrace(m_pCoreImaging, nDepth, bAntiAliasing, nLeft, nTop, 0, 0);
+			return CoreImagingNative.FilterFractalTrace(m_pCoreImaging, nDepth, bAntiAliasing, nLeft, nTop, 0, 0);
 		}
 
 		/// <summary>
@@ -24,12 +24,12 @@ namespace Lorrotor
 		/// </summary>
 		unsafe public bool FilterFractalTrace(UInt32 nDepth, [MarshalAs(UnmanagedType.I1)] bool bAntiAliasing, UInt32 nLeft, UInt32 nTop, UInt32 nWidth)
 		{
-			return Module1.FilterFractalTrace(m_pCoreImaging, nDepth, bAntiAliasing, nLeft, nTop, nWidth, 0);
+			return CoreImagingNative.FilterFractalTrace(m_pCoreImaging, nDepth, bAntiAliasing, nLeft, nTop, nWidth, 0);
 		}
 
 		unsafe public bool FilterFractalTrace(UInt32 nDepth, [MarshalAs(UnmanagedType.I1)] bool bAntiAliasing, UInt32 nLeft, UInt32 nTop, UInt32 nWidth, UInt32 nHeight)
 		{
-			return Module1.FilterFractalTrace(m_pCoreImaging, nDepth, bAntiAliasing, nLeft, nTop, nWidth, nHeight);
+			return CoreImagingNative.FilterFractalTrace(m_pCoreImaging, nDepth, bAntiAliasing, nLeft, nTop, nWidth, nHeight);
 		}
         #endregion
         #endregion
@@ -46,37 +46,37 @@ namespace Lorrotor
             // The default low colour is 0x000000 and the default high colour is 0xFFFFFF. Shorter
             // overloads forward these same values, so FilterHalftone() equals
             // FilterHalftone(0x000000, 0xFFFFFF).
-            return Module1.FilterHalftone(m_pCoreImaging, 0x000000, 0xFFFFFF, 0, 0, 0, 0);
+            return CoreImagingNative.FilterHalftone(m_pCoreImaging, 0x000000, 0xFFFFFF, 0, 0, 0, 0);
         }
 
         unsafe public bool FilterHalftone(UInt32 nColorLow)
         {
-            return Module1.FilterHalftone(m_pCoreImaging, nColorLow, 0xFFFFFF, 0, 0, 0, 0);
+            return CoreImagingNative.FilterHalftone(m_pCoreImaging, nColorLow, 0xFFFFFF, 0, 0, 0, 0);
         }
 
         unsafe public bool FilterHalftone(UInt32 nColorLow, UInt32 nColorHigh)
         {
-            return Module1.FilterHalftone(m_pCoreImaging, nColorLow, nColorHigh, 0, 0, 0, 0);
+            return CoreImagingNative.FilterHalftone(m_pCoreImaging, nColorLow, nColorHigh, 0, 0, 0, 0);
         }
 
         unsafe public bool FilterHalftone(UInt32 nColorLow, UInt32 nColorHigh, UInt32 nLeft)
         {
-            return Module1.FilterHalftone(m_pCoreImaging, nColorLow, nColorHigh, nLeft, 0, 0, 0);
+            return CoreImagingNative.FilterHalftone(m_pCoreImaging, nColorLow, nColorHigh, nLeft, 0, 0, 0);
         }
 
         unsafe public bool FilterHalftone(UInt32 nColorLow, UInt32 nColorHigh, UInt32 nLeft, UInt32 nTop)
         {
-            return Module1.FilterHalftone(m_pCoreImaging, nColorLow, nColorHigh, nLeft, nTop, 0, 0);
+            return CoreImagingNative.FilterHalftone(m_pCoreImaging, nColorLow, nColorHigh, nLeft, nTop, 0, 0);
         }
 
         unsafe public bool FilterHalftone(UInt32 nColorLow, UInt32 nColorHigh, UInt32 nLeft, UInt32 nTop, UInt32 nWidth)
         {
-            return Module1.FilterHalftone(m_pCoreImaging, nColorLow, nColorHigh, nLeft, nTop, nWidth, 0);
+            return CoreImagingNative.FilterHalftone(m_pCoreImaging, nColorLow, nColorHigh, nLeft, nTop, nWidth, 0);
         }
 
         unsafe public bool FilterHalftone(UInt32 nColorLow, UInt32 nColorHigh, UInt32 nLeft, UInt32 nTop, UInt32 nWidth, UInt32 nHeight)
         {
-            return Module1.FilterHalftone(m_pCoreImaging, nColorLow, nColorHigh, nLeft, nTop, nWidth, nHeight);
+            return CoreImagingNative.FilterHalftone(m_pCoreImaging, nColorLow, nColorHigh, nLeft, nTop, nWidth, nHeight);
         }
         #endregion
         #endregion
@@ -89,27 +89,27 @@ namespace Lorrotor
         /// </summary>
         unsafe public bool FilterIllusion(UInt32 nAmount)
 		{
-			return Module1.FilterIllusion(m_pCoreImaging, nAmount, 0, 0, 0, 0);
+			return CoreImagingNative.FilterIllusion(m_pCoreImaging, nAmount, 0, 0, 0, 0);
 		}
 
 		unsafe public bool FilterIllusion(UInt32 nAmount, UInt32 nLeft)
 		{
-			return Module1.FilterIllusion(m_pCoreImaging, nAmount, nLeft, 0, 0, 0);
+			return CoreImagingNative.FilterIllusion(m_pCoreImaging, nAmount, nLeft, 0, 0, 0);
 		}
 
 		unsafe public bool FilterIllusion(UInt32 nAmount, UInt32 nLeft, UInt32 nTop)
 		{
-			return Module1.FilterIllusion(m_pCoreImaging, nAmount, nLeft, nTop, 0, 0);
+			return CoreImagingNative.FilterIllusion(m_pCoreImaging, nAmount, nLeft, nTop, 0, 0);
 		}
 
 		unsafe public bool FilterIllusion(UInt32 nAmount, UInt32 nLeft, UInt32 nTop, UInt32 nWidth)
 		{
-			return Module1.FilterIllusion(m_pCoreImaging, nAmount, nLeft, nTop, nWidth, 0);
+			return CoreImagingNative.FilterIllusion(m_pCoreImaging, nAmount, nLeft, nTop, nWidth, 0);
 		}
 
 		unsafe public bool FilterIllusion(UInt32 nAmount, UInt32 nLeft, UInt32 nTop, UInt32 nWidth, UInt32 nHeight)
 		{
-			return Module1.FilterIllusion(m_pCoreImaging, nAmount, nLeft, nTop, nWidth, nHeight);
+			return CoreImagingNative.FilterIllusion(m_pCoreImaging, nAmount, nLeft, nTop, nWidth, nHeight);
 		}
         #endregion
         #endregion
@@ -122,12 +122,12 @@ namespace Lorrotor
 			// both background colour and opacity. The longer overloads keep each of these for
 			// every argument the caller leaves out. Change them together so that each overload
 			// still equals the next longer one with the missing argument filled in.
-			return Module1.FilterLens(m_pCoreImaging, 5, true, false, -1, -1, 0, 0, 0, 0);
+			return CoreImagingNative.FilterLens(m_pCoreImaging, 5, true, false, -1, -1, 0, 0, 0, 0);
 		}
 
 		unsafe public bool FilterLens(UInt32 nRefraction)
 		{
-			return Module1.FilterLens(m_pCoreImaging, nRefraction, true, false, -1, -1, 0, 0, 0, 0);
+			return CoreImagingNative.FilterLens(m_pCoreImaging, nRefraction, true, false, -1, -1, 0, 0, 0, 0);
 		}
 
 		/// <summary>
@@ -135,12 +135,12 @@ namespace Lorrotor
 		/// </summary>
 		unsafe public bool FilterLens(UInt32 nRefraction, [MarshalAs(UnmanagedType.I1)] bool bAntiAliasing)
 		{
-			return Module1.FilterLens(m_pCoreImaging, nRefraction, bAntiAliasing, false, -1, -1, 0, 0, 0, 0);
+			return CoreImagingNative.FilterLens(m_pCoreImaging, nRefraction, bAntiAliasing, false, -1, -1, 0, 0, 0, 0);
 		}
 
 		unsafe public bool FilterLens(UInt32 nRefraction, [MarshalAs(UnmanagedType.I1)] bool bAntiAliasing, [MarshalAs(UnmanagedType.I1)] bool bBackgroundClear)
 		{
-			return Module1.FilterLens(m_pCoreImaging,nRefraction, bAntiAliasing, bBackgroundClear, -1, -1, 0, 0, 0, 0);
+			return CoreImagingNative.FilterLens(m_pCoreImaging,nRefraction, bAntiAliasing, bBackgroundClear, -1, -1, 0, 0, 0, 0);
 		}
 
 		/// <summary>
@@ -150,32 +150,32 @@ namespace Lorrotor
 		/// </summary>
 		unsafe public bool FilterLens(UInt32 nRefraction, [MarshalAs(UnmanagedType.I1)] bool bAntiAliasing, [MarshalAs(UnmanagedType.I1)] bool bBackgroundClear, Int32 nBackgroundColor)
 		{
-            return Module1.FilterLens(m_pCoreImaging, nRefraction, bAntiAliasing, bBackgroundClear, nBackgroundColor, -1, 0, 0, 0, 0);
+            return CoreImagingNative.FilterLens(m_pCoreImaging, nRefraction, bAntiAliasing, bBackgroundClear, nBackgroundColor, -1, 0, 0, 0, 0);
 		}
 
 		unsafe public bool FilterLens(UInt32 nRefraction, [MarshalAs(UnmanagedType.I1)] bool bAntiAliasing, [MarshalAs(UnmanagedType.I1)] bool bBackgroundClear, Int32 nBackgroundColor, Int32 nBackgroundOpacity)
 		{
-            return Module1.FilterLens(m_pCoreImaging, nRefraction, bAntiAliasing, bBackgroundClear, nBackgroundColor, nBackgroundOpacity, 0, 0, 0, 0);
+            return CoreImagingNative.FilterLens(m_pCoreImaging, nRefraction, bAntiAliasing, bBackgroundClear, nBackgroundColor, nBackgroundOpacity, 0, 0, 0, 0);
 		}
 
 		unsafe public bool FilterLens(UInt32 nRefraction, [MarshalAs(UnmanagedType.I1)] bool bAntiAliasing, [MarshalAs(UnmanagedType.I1)] bool bBackgroundClear, Int32 nBackgroundColor, Int32 nBackgroundOpacity, UInt32 nLeft)
 		{
-            return Module1.FilterLens(m_pCoreImaging, nRefraction, bAntiAliasing, bBackgroundClear, nBackgroundColor, nBackgroundOpacity, nLeft, 0, 0, 0);
+            return CoreImagingNative.FilterLens(m_pCoreImaging, nRefraction, bAntiAliasing, bBackgroundClear, nBackgroundColor, nBackgroundOpacity, nLeft, 0, 0, 0);
 		}
 
 		unsafe public bool FilterLens(UInt32 nRefraction, [MarshalAs(UnmanagedType.I1)] bool bAntiAliasing, [MarshalAs(UnmanagedType.I1)] bool bBackgroundClear, Int32 nBackgroundColor, Int32 nBackgroundOpacity, UInt32 nLeft, UInt32 nTop)
 		{
-            return Module1.FilterLens(m_pCoreImaging, nRefraction, bAntiAliasing, bBackgroundClear, nBackgroundColor, nBackgroundOpacity, nLeft, nTop, 0, 0);
+            return CoreImagingNative.FilterLens(m_pCoreImaging, nRefraction, bAntiAliasing, bBackgroundClear, nBackgroundColor, nBackgroundOpacity, nLeft, nTop, 0, 0);
 		}
 
 		unsafe public bool FilterLens(UInt32 nRefraction, [MarshalAs(UnmanagedType.I1)] bool bAntiAliasing, [MarshalAs(UnmanagedType.I1)] bool bBackgroundClear, Int32 nBackgroundColor, Int32 nBackgroundOpacity, UInt32 nLeft, UInt32 nTop, UInt32 nWidth)
 		{
-            return Module1.FilterLens(m_pCoreImaging, nRefraction, bAntiAliasing, bBackgroundClear, nBackgroundColor, nBackgroundOpacity, nLeft, nTop, nWidth, 0);
+            return CoreImagingNative.FilterLens(m_pCoreImaging, nRefraction, bAntiAliasing, bBackgroundClear, nBackgroundColor, nBackgroundOpacity, nLeft, nTop, nWidth, 0);
 		}
 
 		unsafe public bool FilterLens(UInt32 nRefraction, [MarshalAs(UnmanagedType.I1)] bool bAntiAliasing, [MarshalAs(UnmanagedType.I1)] bool bBackgroundClear, Int32 nBackgroundColor, Int32 nBackgroundOpacity, UInt32 nLeft, UInt32 nTop, UInt32 nWidth, UInt32 nHeight)
 		{
-            return Module1.FilterLens(m_pCoreImaging, nRefraction, bAntiAliasing, bBackgroundClear, nBackgroundColor, nBackgroundOpacity, nLeft, nTop, nWidth, nHeight);
+            return CoreImagingNative.FilterLens(m_pCoreImaging, nRefraction, bAntiAliasing, bBackgroundClear, nBackgroundColor, nBackgroundOpacity, nLeft, nTop, nWidth, nHeight);
 		}
         #endregion
 
@@ -186,27 +186,27 @@ namespace Lorrotor
         /// </summary>
         unsafe public bool FilterLensFlare(UInt32 nX, UInt32 nY)
 		{
-			return Module1.FilterLensFlare(m_pCoreImaging, nX, nY, 0, 0, 0, 0);
+			return CoreImagingNative.FilterLensFlare(m_pCoreImaging, nX, nY, 0, 0, 0, 0);
 		}
 
 		unsafe public bool FilterLensFlare(UInt32 nX, UInt32 nY, UInt32 nLeft)
 		{
-			return Module1.FilterLensFlare(m_pCoreImaging, nX, nY, nLeft, 0, 0, 0);
+			return CoreImagingNative.FilterLensFlare(m_pCoreImaging, nX, nY, nLeft, 0, 0, 0);
 		}
 
 		unsafe public bool FilterLensFlare(UInt32 nX, UInt32 nY, UInt32 nLeft, UInt32 nTop)
 		{
-			return Module1.FilterLensFlare(m_pCoreImaging, nX, nY, nLeft, nTop, 0, 0);
+			return CoreImagingNative.FilterLensFlare(m_pCoreImaging, nX, nY, nLeft, nTop, 0, 0);
 		}
 
 		unsafe public bool FilterLensFlare(UInt32 nX, UInt32 nY, UInt32 nLeft, UInt32 nTop, UInt32 nWidth)
 		{
-			return Module1.FilterLensFlare(m_pCoreImaging, nX, nY, nLeft, nTop, nWidth, 0);
+			return CoreImagingNative.FilterLensFlare(m_pCoreImaging, nX, nY, nLeft, nTop, nWidth, 0);
 		}
 
 		unsafe public bool FilterLensFlare(UInt32 nX, UInt32 nY, UInt32 nLeft, UInt32 nTop, UInt32 nWidth, UInt32 nHeight)
 		{
-			return Module1.FilterLensFlare(m_pCoreImaging, nX, nY, nLeft, nTop, nWidth, nHeight);
+			return CoreImagingNative.FilterLensFlare(m_pCoreImaging, nX, nY, nLeft, nTop, nWidth, nHeight);
 		}
         #endregion
         #endregion
@@ -218,27 +218,27 @@ namespace Lorrotor
         /// </summary>
         unsafe public bool FilterMeanRemoval()
 		{
-			return Module1.FilterMeanRemoval(m_pCoreImaging, 0, 0, 0, 0);
+			return CoreImagingNative.FilterMeanRemoval(m_pCoreImaging, 0, 0, 0, 0);
 		}
 
 		unsafe public bool FilterMeanRemoval(UInt32 nLeft)
 		{
-			return Module1.FilterMeanRemoval(m_pCoreImaging, nLeft, 0, 0, 0);
+			return CoreImagingNative.FilterMeanRemoval(m_pCoreImaging, nLeft, 0, 0, 0);
 		}
 
 		unsafe public bool FilterMeanRemoval(UInt32 nLeft, UInt32 nTop)
 		{
-			return Module1.FilterMeanRemoval(m_pCoreImaging, nLeft, nTop, 0, 0);
+			return CoreImagingNative.FilterMeanRemoval(m_pCoreImaging, nLeft, nTop, 0, 0);
 		}
 
 		unsafe public bool FilterMeanRemoval(UInt32 nLeft, UInt32 nTop, UInt32 nWidth)
 		{
-			return Module1.FilterMeanRemoval(m_pCoreImaging, nLeft, nTop, nWidth, 0);
+			return CoreImagingNative.FilterMeanRemoval(m_pCoreImaging, nLeft, nTop, nWidth, 0);
 		}
 
 		unsafe public bool FilterMeanRemoval(UInt32 nLeft, UInt32 nTop, UInt32 nWidth, UInt32 nHeight)
 		{
-			return Module1.FilterMeanRemoval(m_pCoreImaging, nLeft, nTop, nWidth, nHeight);
+			return CoreImagingNative.FilterMeanRemoval(m_pCoreImaging, nLeft, nTop, nWidth, nHeight);
 		}
         #endregion
         #endregion
@@ -249,32 +249,32 @@ namespace Lorrotor
 		{
 			// The default level is 5. It is a different value from FilterNoise's default level of
 			// 10, even though the parameters share a name.
-			return Module1.FilterMedian(m_pCoreImaging, 5, 0, 0, 0, 0);
+			return CoreImagingNative.FilterMedian(m_pCoreImaging, 5, 0, 0, 0, 0);
 		}
 
 		unsafe public bool FilterMedian(UInt32 nLevel)
 		{
-            return Module1.FilterMedian(m_pCoreImaging, nLevel, 0, 0, 0, 0);
+            return CoreImagingNative.FilterMedian(m_pCoreImaging, nLevel, 0, 0, 0, 0);
 		}
 
 		unsafe public bool FilterMedian(UInt32 nLevel, UInt32 nLeft)
 		{
-            return Module1.FilterMedian(m_pCoreImaging, nLevel, nLeft, 0, 0, 0);
+            return CoreImagingNative.FilterMedian(m_pCoreImaging, nLevel, nLeft, 0, 0, 0);
 		}
 
 		unsafe public bool FilterMedian(UInt32 nLevel, UInt32 nLeft, UInt32 nTop)
 		{
-            return Module1.FilterMedian(m_pCoreImaging, nLevel, nLeft, nTop, 0, 0);
+            return CoreImagingNative.FilterMedian(m_pCoreImaging, nLevel, nLeft, nTop, 0, 0);
 		}
 
 		unsafe public bool FilterMedian(UInt32 nLevel, UInt32 nLeft, UInt32 nTop, UInt32 nWidth)
 		{
-            return Module1.FilterMedian(m_pCoreImaging, nLevel, nLeft, nTop, nWidth, 0);
+            return CoreImagingNative.FilterMedian(m_pCoreImaging, nLevel, nLeft, nTop, nWidth, 0);
 		}
 
 		unsafe public bool FilterMedian(UInt32 nLevel, UInt32 nLeft, UInt32 nTop, UInt32 nWidth, UInt32 nHeight)
 		{
-            return Module1.FilterMedian(m_pCoreImaging, nLevel, nLeft, nTop, nWidth, nHeight);
+            return CoreImagingNative.FilterMedian(m_pCoreImaging, nLevel, nLeft, nTop, nWidth, nHeight);
         }
         #endregion
         #endregion
@@ -285,37 +285,37 @@ namespace Lorrotor
 		{
 			// The defaults are level 10 and bRandom false. Every longer overload keeps false until
 			// the caller supplies it.
-			return Module1.FilterNoise(m_pCoreImaging, 10, false, 0, 0, 0, 0);
+			return CoreImagingNative.FilterNoise(m_pCoreImaging, 10, false, 0, 0, 0, 0);
 		}
 
 		unsafe public bool FilterNoise(UInt32 nLevel)
 		{
-			return Module1.FilterNoise(m_pCoreImaging, nLevel, false, 0, 0, 0, 0);
+			return CoreImagingNative.FilterNoise(m_pCoreImaging, nLevel, false, 0, 0, 0, 0);
 		}
 
 		unsafe public bool FilterNoise(UInt32 nLevel, [MarshalAs(UnmanagedType.I1)] bool bRandom)
 		{
-			return Module1.FilterNoise(m_pCoreImaging, nLevel, bRandom, 0, 0, 0, 0);
+			return CoreImagingNative.FilterNoise(m_pCoreImaging, nLevel, bRandom, 0, 0, 0, 0);
 		}
 
 		unsafe public bool FilterNoise(UInt32 nLevel, [MarshalAs(UnmanagedType.I1)] bool bRandom, UInt32 nLeft)
 		{
-			return Module1.FilterNoise(m_pCoreImaging, nLevel, bRandom, nLeft, 0, 0, 0);
+			return CoreImagingNative.FilterNoise(m_pCoreImaging, nLevel, bRandom, nLeft, 0, 0, 0);
 		}
 
 		unsafe public bool FilterNoise(UInt32 nLevel, [MarshalAs(UnmanagedType.I1)] bool bRandom, UInt32 nLeft, UInt32 nTop)
 		{
-			return Module1.FilterNoise(m_pCoreImaging, nLevel, bRandom, nLeft, nTop, 0, 0);
+			return CoreImagingNative.FilterNoise(m_pCoreImaging, nLevel, bRandom, nLeft, nTop, 0, 0);
 		}
 
 		unsafe public bool FilterNoise(UInt32 nLevel, [MarshalAs(UnmanagedType.I1)] bool bRandom, UInt32 nLeft, UInt32 nTop, UInt32 nWidth)
 		{
-			return Module1.FilterNoise(m_pCoreImaging, nLevel, bRandom, nLeft, nTop, nWidth, 0);
+			return CoreImagingNative.FilterNoise(m_pCoreImaging, nLevel, bRandom, nLeft, nTop, nWidth, 0);
 		}
 
 		unsafe public bool FilterNoise(UInt32 nLevel, [MarshalAs(UnmanagedType.I1)] bool bRandom, UInt32 nLeft, UInt32 nTop, UInt32 nWidth, UInt32 nHeight)
 		{
-			return Module1.FilterNoise(m_pCoreImaging, nLevel, bRandom, nLeft, nTop, nWidth, nHeight);
+			return CoreImagingNative.FilterNoise(m_pCoreImaging, nLevel, bRandom, nLeft, nTop, nWidth, nHeight);
 		}
         #endregion
         #endregion
@@ -331,44 +331,44 @@ namespace Lorrotor
 			// The literal 0 for the offset mode converts to CoreImagingOffset without a cast. That
 			// gives the same mode as passing a LorrotorImagingOffset whose value is 0. The two -1
 			// values are the default background colour and opacity, the same ones FilterLens uses.
-			return Module1.FilterOffset(m_pCoreImaging, nHorizontal, nVertical, 0, -1, -1, 0, 0, 0, 0);
+			return CoreImagingNative.FilterOffset(m_pCoreImaging, nHorizontal, nVertical, 0, -1, -1, 0, 0, 0, 0);
 		}
 
 		unsafe public bool FilterOffset(Int32 nHorizontal, Int32 nVertical, LorrotorImagingOffset nOffset)
 		{
             // This cast assumes LorrotorImagingOffset and CoreImagingOffset share the same
             // underlying numbers. Keep both enums in step.
-            return Module1.FilterOffset(m_pCoreImaging, nHorizontal, nVertical, (CoreImagingOffset)nOffset, -1, -1, 0, 0, 0, 0);
+            return CoreImagingNative.FilterOffset(m_pCoreImaging, nHorizontal, nVertical, (CoreImagingOffset)nOffset, -1, -1, 0, 0, 0, 0);
 		}
 
 		unsafe public bool FilterOffset(Int32 nHorizontal, Int32 nVertical, LorrotorImagingOffset nOffset, Int32 nBackgroundColor)
 		{
-            return Module1.FilterOffset(m_pCoreImaging, nHorizontal, nVertical, (CoreImagingOffset)nOffset, nBackgroundColor, -1, 0, 0, 0, 0);
+            return CoreImagingNative.FilterOffset(m_pCoreImaging, nHorizontal, nVertical, (CoreImagingOffset)nOffset, nBackgroundColor, -1, 0, 0, 0, 0);
 		}
 
 		unsafe public bool FilterOffset(Int32 nHorizontal, Int32 nVertical, LorrotorImagingOffset nOffset, Int32 nBackgroundColor, Int32 nBackgroundOpacity)
 		{
-            return Module1.FilterOffset(m_pCoreImaging, nHorizontal, nVertical, (CoreImagingOffset)nOffset, nBackgroundColor, nBackgroundOpacity, 0, 0, 0, 0);
+            return CoreImagingNative.FilterOffset(m_pCoreImaging, nHorizontal, nVertical, (CoreImagingOffset)nOffset, nBackgroundColor, nBackgroundOpacity, 0, 0, 0, 0);
         }
 
         unsafe public bool FilterOffset(Int32 nHorizontal, Int32 nVertical, LorrotorImagingOffset nOffset, Int32 nBackgroundColor, Int32 nBackgroundOpacity, UInt32 nLeft)
 		{
-			return Module1.FilterOffset(m_pCoreImaging, nHorizontal, nVertical, (CoreImagingOffset)nOffset, nBackgroundColor, nBackgroundOpacity, nLeft, 0, 0, 0);
+			return CoreImagingNative.FilterOffset(m_pCoreImaging, nHorizontal, nVertical, (CoreImagingOffset)nOffset, nBackgroundColor, nBackgroundOpacity, nLeft, 0, 0, 0);
 		}
 
 		unsafe public bool FilterOffset(Int32 nHorizontal, Int32 nVertical, LorrotorImagingOffset nOffset, Int32 nBackgroundColor, Int32 nBackgroundOpacity, UInt32 nLeft, UInt32 nTop)
 		{
-            return Module1.FilterOffset(m_pCoreImaging, nHorizontal, nVertical, (CoreImagingOffset)nOffset, nBackgroundColor, nBackgroundOpacity, nLeft, nTop, 0, 0);
+            return CoreImagingNative.FilterOffset(m_pCoreImaging, nHorizontal, nVertical, (CoreImagingOffset)nOffset, nBackgroundColor, nBackgroundOpacity, nLeft, nTop, 0, 0);
 		}
 
 		unsafe public bool FilterOffset(Int32 nHorizontal, Int32 nVertical, LorrotorImagingOffset nOffset, Int32 nBackgroundColor, Int32 nBackgroundOpacity, UInt32 nLeft, UInt32 nTop, UInt32 nWidth)
 		{
-			return Module1.FilterOffset(m_pCoreImaging,nHorizontal, nVertical, (CoreImagingOffset)nOffset, nBackgroundColor, nBackgroundOpacity, nLeft, nTop, nWidth, 0);
+			return CoreImagingNative.FilterOffset(m_pCoreImaging,nHorizontal, nVertical, (CoreImagingOffset)nOffset, nBackgroundColor, nBackgroundOpacity, nLeft, nTop, nWidth, 0);
 		}
 
 		unsafe public bool FilterOffset(Int32 nHorizontal, Int32 nVertical, LorrotorImagingOffset nOffset, Int32 nBackgroundColor, Int32 nBackgroundOpacity, UInt32 nLeft, UInt32 nTop, UInt32 nWidth, UInt32 nHeight)
 		{
-			return Module1.FilterOffset(m_pCoreImaging, nHorizontal, nVertical, (CoreImagingOffset)nOffset, nBackgroundColor, nBackgroundOpacity, nLeft, nTop, nWidth, nHeight);
+			return CoreImagingNative.FilterOffset(m_pCoreImaging, nHorizontal, nVertical, (CoreImagingOffset)nOffset, nBackgroundColor, nBackgroundOpacity, nLeft, nTop, nWidth, nHeight);
         }
         #endregion
         #endregion
@@ -378,32 +378,32 @@ namespace Lorrotor
         unsafe public bool FilterOilPaint()
 		{
 			// The default radius is 2.
-			return Module1.FilterOilPaint(m_pCoreImaging, 2, 0, 0, 0, 0);
+			return CoreImagingNative.FilterOilPaint(m_pCoreImaging, 2, 0, 0, 0, 0);
 		}
 
 		unsafe public bool FilterOilPaint(UInt32 nRadius)
 		{
-            return Module1.FilterOilPaint(m_pCoreImaging, nRadius, 0, 0, 0, 0);
+            return CoreImagingNative.FilterOilPaint(m_pCoreImaging, nRadius, 0, 0, 0, 0);
         }
 
         unsafe public bool FilterOilPaint(UInt32 nRadius, UInt32 nLeft)
 		{
-            return Module1.FilterOilPaint(m_pCoreImaging, nRadius, nLeft, 0, 0, 0);
+            return CoreImagingNative.FilterOilPaint(m_pCoreImaging, nRadius, nLeft, 0, 0, 0);
 		}
 
 		unsafe public bool FilterOilPaint(UInt32 nRadius, UInt32 nLeft, UInt32 nTop)
 		{
-            return Module1.FilterOilPaint(m_pCoreImaging, nRadius, nLeft, nTop, 0, 0);
+            return CoreImagingNative.FilterOilPaint(m_pCoreImaging, nRadius, nLeft, nTop, 0, 0);
 		}
 
 		unsafe public bool FilterOilPaint(UInt32 nRadius, UInt32 nLeft, UInt32 nTop, UInt32 nWidth)
 		{
-            return Module1.FilterOilPaint(m_pCoreImaging, nRadius, nLeft, nTop, nWidth, 0);
+            return CoreImagingNative.FilterOilPaint(m_pCoreImaging, nRadius, nLeft, nTop, nWidth, 0);
 		}
 
 		unsafe public bool FilterOilPaint(UInt32 nRadius, UInt32 nLeft, UInt32 nTop, UInt32 nWidth, UInt32 nHeight)
 		{
-            return Module1.FilterOilPaint(m_pCoreImaging, nRadius, nLeft, nTop, nWidth, nHeight);
+            return CoreImagingNative.FilterOilPaint(m_pCoreImaging, nRadius, nLeft, nTop, nWidth, nHeight);
         }
         #endregion
         #endregion
@@ -416,32 +416,32 @@ namespace Lorrotor
         /// </summary>
         unsafe public bool FilterPinch(Int32 nPinch)
 		{
-			return Module1.FilterPinch(m_pCoreImaging, nPinch, true, 0, 0, 0, 0);
+			return CoreImagingNative.FilterPinch(m_pCoreImaging, nPinch, true, 0, 0, 0, 0);
 		}
 
 		unsafe public bool FilterPinch(Int32 nPinch, [MarshalAs(UnmanagedType.I1)] bool  bAntiAliasing)
 		{
-			return Module1.FilterPinch(m_pCoreImaging, nPinch, bAntiAliasing, 0, 0, 0, 0);
+			return CoreImagingNative.FilterPinch(m_pCoreImaging, nPinch, bAntiAliasing, 0, 0, 0, 0);
 		}
 
 		unsafe public bool FilterPinch(Int32 nPinch, [MarshalAs(UnmanagedType.I1)] bool  bAntiAliasing, UInt32 nLeft)
 		{
-			return Module1.FilterPinch(m_pCoreImaging, nPinch, bAntiAliasing, nLeft, 0, 0, 0);
+			return CoreImagingNative.FilterPinch(m_pCoreImaging, nPinch, bAntiAliasing, nLeft, 0, 0, 0);
 		}
 
 		unsafe public bool FilterPinch(Int32 nPinch, [MarshalAs(UnmanagedType.I1)] bool  bAntiAliasing, UInt32 nLeft, UInt32 nTop)
 		{
-			return Module1.FilterPinch(m_pCoreImaging, nPinch, bAntiAliasing, nLeft, nTop, 0, 0);
+			return CoreImagingNative.FilterPinch(m_pCoreImaging, nPinch, bAntiAliasing, nLeft, nTop, 0, 0);
 		}
 
 		unsafe public bool FilterPinch(Int32 nPinch, [MarshalAs(UnmanagedType.I1)] bool  bAntiAliasing, UInt32 nLeft, UInt32 nTop, UInt32 nWidth)
 		{
-			return Module1.FilterPinch(m_pCoreImaging, nPinch, bAntiAliasing, nLeft, nTop, nWidth, 0);
+			return CoreImagingNative.FilterPinch(m_pCoreImaging, nPinch, bAntiAliasing, nLeft, nTop, nWidth, 0);
 		}
 
 		unsafe public bool FilterPinch(Int32 nPinch, [MarshalAs(UnmanagedType.I1)] bool  bAntiAliasing, UInt32 nLeft, UInt32 nTop, UInt32 nWidth, UInt32 nHeight)
 		{
-			return Module1.FilterPinch(m_pCoreImaging, nPinch, bAntiAliasing, nLeft, nTop, nWidth, nHeight);
+			return CoreImagingNative.FilterPinch(m_pCoreImaging, nPinch, bAntiAliasing, nLeft, nTop, nWidth, nHeight);
         }
         #endregion
         #endregion
@@ -451,32 +451,32 @@ namespace Lorrotor
         unsafe public bool FilterPixelate(UInt32 nSize)
 		{
 			// Anti-aliasing defaults to true, the same as in FilterPinch and FilterLens.
-			return Module1.FilterPixelate(m_pCoreImaging, nSize, true, 0, 0, 0, 0);
+			return CoreImagingNative.FilterPixelate(m_pCoreImaging, nSize, true, 0, 0, 0, 0);
 		}
 
 		unsafe public bool FilterPixelate(UInt32 nSize, [MarshalAs(UnmanagedType.I1)] bool  bAntiAliasing)
 		{
-			return Module1.FilterPixelate(m_pCoreImaging, nSize, bAntiAliasing, 0, 0, 0, 0);
+			return CoreImagingNative.FilterPixelate(m_pCoreImaging, nSize, bAntiAliasing, 0, 0, 0, 0);
 		}
 
 		unsafe public bool FilterPixelate(UInt32 nSize, [MarshalAs(UnmanagedType.I1)] bool  bAntiAliasing, UInt32 nLeft)
 		{
-			return Module1.FilterPixelate(m_pCoreImaging, nSize, bAntiAliasing, nLeft, 0, 0, 0);
+			return CoreImagingNative.FilterPixelate(m_pCoreImaging, nSize, bAntiAliasing, nLeft, 0, 0, 0);
 		}
 
 		unsafe public bool FilterPixelate(UInt32 nSize, [MarshalAs(UnmanagedType.I1)] bool  bAntiAliasing, UInt32 nLeft, UInt32 nTop)
 		{
-			return Module1.FilterPixelate(m_pCoreImaging, nSize, bAntiAliasing, nLeft, nTop, 0, 0);
+			return CoreImagingNative.FilterPixelate(m_pCoreImaging, nSize, bAntiAliasing, nLeft, nTop, 0, 0);
 		}
 
 		unsafe public bool FilterPixelate(UInt32 nSize, [MarshalAs(UnmanagedType.I1)] bool  bAntiAliasing, UInt32 nLeft, UInt32 nTop, UInt32 nWidth)
 		{
-			return Module1.FilterPixelate(m_pCoreImaging, nSize, bAntiAliasing, nLeft, nTop, nWidth, 0);
+			return CoreImagingNative.FilterPixelate(m_pCoreImaging, nSize, bAntiAliasing, nLeft, nTop, nWidth, 0);
 		}
 
 		unsafe public bool FilterPixelate(UInt32 nSize, [MarshalAs(UnmanagedType.I1)] bool  bAntiAliasing, UInt32 nLeft, UInt32 nTop, UInt32 nWidth, UInt32 nHeight)
 		{
-			return Module1.FilterPixelate(m_pCoreImaging, nSize, bAntiAliasing, nLeft, nTop, nWidth, nHeight);
+			return CoreImagingNative.FilterPixelate(m_pCoreImaging, nSize, bAntiAliasing, nLeft, nTop, nWidth, nHeight);
         }
         #endregion
         #endregion
@@ -488,12 +488,12 @@ namespace Lorrotor
             // The literal 7 is cast straight to CoreImagingChannel, so the default channel is
             // whatever that enum maps 7 to. If the enum's values change, this default changes with
             // it.
-            return Module1.FilterPosterize(m_pCoreImaging, 50, (CoreImagingChannel)7, 0, 0, 0, 0);
+            return CoreImagingNative.FilterPosterize(m_pCoreImaging, 50, (CoreImagingChannel)7, 0, 0, 0, 0);
 		}
 
 		unsafe public bool FilterPosterize(UInt32 nLevel)
 		{
-            return Module1.FilterPosterize(m_pCoreImaging, nLevel, (CoreImagingChannel)7, 0, 0, 0, 0);
+            return CoreImagingNative.FilterPosterize(m_pCoreImaging, nLevel, (CoreImagingChannel)7, 0, 0, 0, 0);
 		}
 
 		/// <summary>
@@ -505,7 +505,7 @@ namespace Lorrotor
             // This cast assumes LorrotorImagingChannel and CoreImagingChannel share the same
             // underlying numbers. Adding or reordering a member in only one of them would silently
             // send a different channel.
-            return Module1.FilterPosterize(m_pCoreImaging, nLevel, (CoreImagingChannel)nChannel, 0, 0, 0, 0);
+            return CoreImagingNative.FilterPosterize(m_pCoreImaging, nLevel, (CoreImagingChannel)nChannel, 0, 0, 0, 0);
 		}
 
 		#endregion

@@ -5,7 +5,7 @@ namespace Lorrotor
     public unsafe partial class LorrotorImaging : IDisposable
     {
         /// <summary>
-        /// Native engine instance that every method here passes to EvnoNo; all state lives on the
+        /// Native engine instance that every method here passes to CoreImagingNative; all state lives on the
         /// native side, and this partial part never assigns or checks it.
         /// </summary>
         unsafe CCoreImaging* m_pCoreImaging;
@@ -16,12 +16,12 @@ namespace Lorrotor
         /// </summary>
         public bool Straighten(float nDegrees)
         {
-            return EvnoNo.Straighten(m_pCoreImaging, nDegrees, -1, -1);
+            return CoreImagingNative.Straighten(m_pCoreImaging, nDegrees, -1, -1);
         }
 
         public bool Straighten(float nDegrees, int nBackgroundColor)
         {
-            return EvnoNo.Straighten(m_pCoreImaging, nDegrees, nBackgroundColor, -1);
+            return CoreImagingNative.Straighten(m_pCoreImaging, nDegrees, nBackgroundColor, -1);
         }
 
         /// <summary>
@@ -30,7 +30,7 @@ namespace Lorrotor
         /// </summary>
         public bool Straighten(float nDegrees, int nBackgroundColor, int nBackgroundOpacity)
         {
-            return EvnoNo.Straighten(m_pCoreImaging, nDegrees, nBackgroundColor, nBackgroundOpacity);
+            return CoreImagingNative.Straighten(m_pCoreImaging, nDegrees, nBackgroundColor, nBackgroundOpacity);
         }
 
         /// <summary>
@@ -39,22 +39,22 @@ namespace Lorrotor
         /// </summary>
         public bool Create(uint nWidth, uint nHeight)
         {
-            return EvnoNo.Create(m_pCoreImaging, nWidth, nHeight, true, -1, -1, CoreImagingFormat.Default);
+            return CoreImagingNative.Create(m_pCoreImaging, nWidth, nHeight, true, -1, -1, CoreImagingFormat.Default);
         }
 
         public bool Create(uint nWidth, uint nHeight, bool bTransparency)
         {
-            return EvnoNo.Create(m_pCoreImaging, nWidth, nHeight, bTransparency, -1, -1, CoreImagingFormat.Default);
+            return CoreImagingNative.Create(m_pCoreImaging, nWidth, nHeight, bTransparency, -1, -1, CoreImagingFormat.Default);
         }
 
         public bool Create(uint nWidth, uint nHeight, bool bTransparency, int nBackgroundColor)
         {
-            return EvnoNo.Create(m_pCoreImaging, nWidth, nHeight, bTransparency, nBackgroundColor, -1, CoreImagingFormat.Default);
+            return CoreImagingNative.Create(m_pCoreImaging, nWidth, nHeight, bTransparency, nBackgroundColor, -1, CoreImagingFormat.Default);
         }
 
         public bool Create(uint nWidth, uint nHeight, bool bTransparency, int nBackgroundColor, int nBackgroundOpacity)
         {
-            return EvnoNo.Create(m_pCoreImaging, nWidth, nHeight, bTransparency, nBackgroundColor, nBackgroundOpacity, CoreImagingFormat.Default);
+            return CoreImagingNative.Create(m_pCoreImaging, nWidth, nHeight, bTransparency, nBackgroundColor, nBackgroundOpacity, CoreImagingFormat.Default);
         }
 
         /// <summary>
@@ -63,15 +63,15 @@ namespace Lorrotor
         /// </summary>
         public bool Create(uint nWidth, uint nHeight, bool bTransparency, int nBackgroundColor, int nBackgroundOpacity, LorrotorImagingFormat nFormat)
         {
-            return EvnoNo.Create(m_pCoreImaging, nWidth, nHeight, bTransparency, nBackgroundColor, nBackgroundOpacity, (CoreImagingFormat)nFormat);
+            return CoreImagingNative.Create(m_pCoreImaging, nWidth, nHeight, bTransparency, nBackgroundColor, nBackgroundOpacity, (CoreImagingFormat)nFormat);
         }
 
         /// <summary>
-        /// Resets the native image through EvnoNo without touching the pointer field.
+        /// Resets the native image through CoreImagingNative without touching the pointer field.
         /// </summary>
         public void Reset()
         {
-            EvnoNo.Reset(m_pCoreImaging);
+            CoreImagingNative.Reset(m_pCoreImaging);
         }
 
         /// <summary>
@@ -79,7 +79,7 @@ namespace Lorrotor
         /// </summary>
         public bool SaveToFile()
         {
-            return EvnoNo.SaveToFile(m_pCoreImaging);
+            return CoreImagingNative.SaveToFile(m_pCoreImaging);
         }
 
         /// <summary>
@@ -88,31 +88,31 @@ namespace Lorrotor
         /// </summary>
         public IntPtr SaveToHBitmap()
         {
-            return EvnoNo.SaveToHBitmap(m_pCoreImaging);
+            return CoreImagingNative.SaveToHBitmap(m_pCoreImaging);
         }
 
         /// <summary>
         /// Each SaveToHBitmap overload adds one region bound (left, top, width, height) and
-        /// forwards only the ones given, leaving the rest to EvnoNo's own overloads.
+        /// forwards only the ones given, leaving the rest to CoreImagingNative's own overloads.
         /// </summary>
         public IntPtr SaveToHBitmap(uint nLeft)
         {
-            return EvnoNo.SaveToHBitmap(m_pCoreImaging, nLeft);
+            return CoreImagingNative.SaveToHBitmap(m_pCoreImaging, nLeft);
         }
 
         public IntPtr SaveToHBitmap(uint nLeft, uint nTop)
         {
-            return EvnoNo.SaveToHBitmap(m_pCoreImaging, nLeft, nTop);
+            return CoreImagingNative.SaveToHBitmap(m_pCoreImaging, nLeft, nTop);
         }
 
         public IntPtr SaveToHBitmap(uint nLeft, uint nTop, uint nWidth)
         {
-            return EvnoNo.SaveToHBitmap(m_pCoreImaging, nLeft, nTop, nWidth);
+            return CoreImagingNative.SaveToHBitmap(m_pCoreImaging, nLeft, nTop, nWidth);
         }
 
         public IntPtr SaveToHBitmap(uint nLeft, uint nTop, uint nWidth, uint nHeight)
         {
-            return EvnoNo.SaveToHBitmap(m_pCoreImaging, nLeft, nTop, nWidth, nHeight);
+            return CoreImagingNative.SaveToHBitmap(m_pCoreImaging, nLeft, nTop, nWidth, nHeight);
         }
 
         /// <summary>
@@ -120,27 +120,27 @@ namespace Lorrotor
         /// </summary>
         public IntPtr SaveToHBitmapPreMultiplied()
         {
-            return EvnoNo.SaveToHBitmapPreMultiplied(m_pCoreImaging);
+            return CoreImagingNative.SaveToHBitmapPreMultiplied(m_pCoreImaging);
         }
 
         public IntPtr SaveToHBitmapPreMultiplied(uint nLeft)
         {
-            return EvnoNo.SaveToHBitmapPreMultiplied(m_pCoreImaging, nLeft);
+            return CoreImagingNative.SaveToHBitmapPreMultiplied(m_pCoreImaging, nLeft);
         }
 
         public IntPtr SaveToHBitmapPreMultiplied(uint nLeft, uint nTop)
         {
-            return EvnoNo.SaveToHBitmapPreMultiplied(m_pCoreImaging, nLeft, nTop);
+            return CoreImagingNative.SaveToHBitmapPreMultiplied(m_pCoreImaging, nLeft, nTop);
         }
 
         public IntPtr SaveToHBitmapPreMultiplied(uint nLeft, uint nTop, uint nWidth)
         {
-            return EvnoNo.SaveToHBitmapPreMultiplied(m_pCoreImaging, nLeft, nTop, nWidth);
+            return CoreImagingNative.SaveToHBitmapPreMultiplied(m_pCoreImaging, nLeft, nTop, nWidth);
         }
 
         public IntPtr SaveToHBitmapPreMultiplied(uint nLeft, uint nTop, uint nWidth, uint nHeight)
         {
-            return EvnoNo.SaveToHBitmapPreMultiplied(m_pCoreImaging, nLeft, nTop, nWidth, nHeight);
+            return CoreImagingNative.SaveToHBitmapPreMultiplied(m_pCoreImaging, nLeft, nTop, nWidth, nHeight);
         }
 
         /// <summary>
@@ -153,7 +153,7 @@ namespace Lorrotor
             {
                 // The constructor copies until a null character, so the native result must be
                 // null-terminated.
-                return new string(EvnoNo.CaptchaPhrase(m_pCoreImaging, 5u));
+                return new string(CoreImagingNative.CaptchaPhrase(m_pCoreImaging, 5u));
             }
         }
 
@@ -161,7 +161,7 @@ namespace Lorrotor
         {
             unsafe
             {
-                return new string(EvnoNo.CaptchaPhrase(m_pCoreImaging, nLength));
+                return new string(CoreImagingNative.CaptchaPhrase(m_pCoreImaging, nLength));
             }
         }
 
@@ -171,7 +171,7 @@ namespace Lorrotor
         /// </summary>
         public bool AdjustBrightness(int nPercentage)
         {
-            return EvnoNo.AdjustBrightness(m_pCoreImaging, nPercentage, CoreImagingChannel.All, 0u, 0u, 0u, 0u);
+            return CoreImagingNative.AdjustBrightness(m_pCoreImaging, nPercentage, CoreImagingChannel.All, 0u, 0u, 0u, 0u);
         }
 
         /// <summary>
@@ -179,27 +179,27 @@ namespace Lorrotor
         /// </summary>
         public bool AdjustBrightness(int nPercentage, LorrotorImagingChannel nChannel)
         {
-            return EvnoNo.AdjustBrightness(m_pCoreImaging, nPercentage, (CoreImagingChannel)nChannel, 0u, 0u, 0u, 0u);
+            return CoreImagingNative.AdjustBrightness(m_pCoreImaging, nPercentage, (CoreImagingChannel)nChannel, 0u, 0u, 0u, 0u);
         }
 
         public bool AdjustBrightness(int nPercentage, LorrotorImagingChannel nChannel, uint nLeft)
         {
-            return EvnoNo.AdjustBrightness(m_pCoreImaging, nPercentage, (CoreImagingChannel)nChannel, nLeft, 0u, 0u, 0u);
+            return CoreImagingNative.AdjustBrightness(m_pCoreImaging, nPercentage, (CoreImagingChannel)nChannel, nLeft, 0u, 0u, 0u);
         }
 
         public bool AdjustBrightness(int nPercentage, LorrotorImagingChannel nChannel, uint nLeft, uint nTop)
         {
-            return EvnoNo.AdjustBrightness(m_pCoreImaging, nPercentage, (CoreImagingChannel)nChannel, nLeft, nTop, 0u, 0u);
+            return CoreImagingNative.AdjustBrightness(m_pCoreImaging, nPercentage, (CoreImagingChannel)nChannel, nLeft, nTop, 0u, 0u);
         }
 
         public bool AdjustBrightness(int nPercentage, LorrotorImagingChannel nChannel, uint nLeft, uint nTop, uint nWidth)
         {
-            return EvnoNo.AdjustBrightness(m_pCoreImaging, nPercentage, (CoreImagingChannel)nChannel, nLeft, nTop, nWidth, 0u);
+            return CoreImagingNative.AdjustBrightness(m_pCoreImaging, nPercentage, (CoreImagingChannel)nChannel, nLeft, nTop, nWidth, 0u);
         }
 
         public bool AdjustBrightness(int nPercentage, LorrotorImagingChannel nChannel, uint nLeft, uint nTop, uint nWidth, uint nHeight)
         {
-            return EvnoNo.AdjustBrightness(m_pCoreImaging, nPercentage, (CoreImagingChannel)nChannel, nLeft, nTop, nWidth, nHeight);
+            return CoreImagingNative.AdjustBrightness(m_pCoreImaging, nPercentage, (CoreImagingChannel)nChannel, nLeft, nTop, nWidth, nHeight);
         }
 
         /// <summary>
@@ -208,7 +208,7 @@ namespace Lorrotor
         /// </summary>
         public bool AdjustColorBalance(int nCyanRed, int nMagentaGreen, int nYellowBlue)
         {
-            return EvnoNo.AdjustColorBalance(m_pCoreImaging, nCyanRed, nMagentaGreen, nYellowBlue, CoreImagingTone.Midtones, true, 0u, 0u, 0u, 0u);
+            return CoreImagingNative.AdjustColorBalance(m_pCoreImaging, nCyanRed, nMagentaGreen, nYellowBlue, CoreImagingTone.Midtones, true, 0u, 0u, 0u, 0u);
         }
 
         /// <summary>
@@ -216,32 +216,32 @@ namespace Lorrotor
         /// </summary>
         public bool AdjustColorBalance(int nCyanRed, int nMagentaGreen, int nYellowBlue, LorrotorImagingTone nTone)
         {
-            return EvnoNo.AdjustColorBalance(m_pCoreImaging, nCyanRed, nMagentaGreen, nYellowBlue, (CoreImagingTone)nTone, true, 0u, 0u, 0u, 0u);
+            return CoreImagingNative.AdjustColorBalance(m_pCoreImaging, nCyanRed, nMagentaGreen, nYellowBlue, (CoreImagingTone)nTone, true, 0u, 0u, 0u, 0u);
         }
 
         public bool AdjustColorBalance(int nCyanRed, int nMagentaGreen, int nYellowBlue, LorrotorImagingTone nTone, bool bPreserveLuminosity)
         {
-            return EvnoNo.AdjustColorBalance(m_pCoreImaging, nCyanRed, nMagentaGreen, nYellowBlue, (CoreImagingTone)nTone, bPreserveLuminosity, 0u, 0u, 0u, 0u);
+            return CoreImagingNative.AdjustColorBalance(m_pCoreImaging, nCyanRed, nMagentaGreen, nYellowBlue, (CoreImagingTone)nTone, bPreserveLuminosity, 0u, 0u, 0u, 0u);
         }
 
         public bool AdjustColorBalance(int nCyanRed, int nMagentaGreen, int nYellowBlue, LorrotorImagingTone nTone, bool bPreserveLuminosity, uint nLeft)
         {
-            return EvnoNo.AdjustColorBalance(m_pCoreImaging, nCyanRed, nMagentaGreen, nYellowBlue, (CoreImagingTone)nTone, bPreserveLuminosity, nLeft, 0u, 0u, 0u);
+            return CoreImagingNative.AdjustColorBalance(m_pCoreImaging, nCyanRed, nMagentaGreen, nYellowBlue, (CoreImagingTone)nTone, bPreserveLuminosity, nLeft, 0u, 0u, 0u);
         }
 
         public bool AdjustColorBalance(int nCyanRed, int nMagentaGreen, int nYellowBlue, LorrotorImagingTone nTone, bool bPreserveLuminosity, uint nLeft, uint nTop)
         {
-            return EvnoNo.AdjustColorBalance(m_pCoreImaging, nCyanRed, nMagentaGreen, nYellowBlue, (CoreImagingTone)nTone, bPreserveLuminosity, nLeft, nTop, 0u, 0u);
+            return CoreImagingNative.AdjustColorBalance(m_pCoreImaging, nCyanRed, nMagentaGreen, nYellowBlue, (CoreImagingTone)nTone, bPreserveLuminosity, nLeft, nTop, 0u, 0u);
         }
 
         public bool AdjustColorBalance(int nCyanRed, int nMagentaGreen, int nYellowBlue, LorrotorImagingTone nTone, bool bPreserveLuminosity, uint nLeft, uint nTop, uint nWidth)
         {
-            return EvnoNo.AdjustColorBalance(m_pCoreImaging, nCyanRed, nMagentaGreen, nYellowBlue, (CoreImagingTone)nTone, bPreserveLuminosity, nLeft, nTop, nWidth, 0u);
+            return CoreImagingNative.AdjustColorBalance(m_pCoreImaging, nCyanRed, nMagentaGreen, nYellowBlue, (CoreImagingTone)nTone, bPreserveLuminosity, nLeft, nTop, nWidth, 0u);
         }
 
         public bool AdjustColorBalance(int nCyanRed, int nMagentaGreen, int nYellowBlue, LorrotorImagingTone nTone, bool bPreserveLuminosity, uint nLeft, uint nTop, uint nWidth, uint nHeight)
         {
-            return EvnoNo.AdjustColorBalance(m_pCoreImaging, nCyanRed, nMagentaGreen, nYellowBlue, (CoreImagingTone)nTone, bPreserveLuminosity, nLeft, nTop, nWidth, nHeight);
+            return CoreImagingNative.AdjustColorBalance(m_pCoreImaging, nCyanRed, nMagentaGreen, nYellowBlue, (CoreImagingTone)nTone, bPreserveLuminosity, nLeft, nTop, nWidth, nHeight);
         }
 
         /// <summary>
@@ -250,32 +250,32 @@ namespace Lorrotor
         /// </summary>
         public bool AdjustColorLevel(uint nMin, uint nMax)
         {
-            return EvnoNo.AdjustColorLevel(m_pCoreImaging, nMin, nMax, CoreImagingChannel.All, 0u, 0u, 0u, 0u);
+            return CoreImagingNative.AdjustColorLevel(m_pCoreImaging, nMin, nMax, CoreImagingChannel.All, 0u, 0u, 0u, 0u);
         }
 
         public bool AdjustColorLevel(uint nMin, uint nMax, LorrotorImagingChannel nChannel)
         {
-            return EvnoNo.AdjustColorLevel(m_pCoreImaging, nMin, nMax, (CoreImagingChannel)nChannel, 0u, 0u, 0u, 0u);
+            return CoreImagingNative.AdjustColorLevel(m_pCoreImaging, nMin, nMax, (CoreImagingChannel)nChannel, 0u, 0u, 0u, 0u);
         }
 
         public bool AdjustColorLevel(uint nMin, uint nMax, LorrotorImagingChannel nChannel, uint nLeft)
         {
-            return EvnoNo.AdjustColorLevel(m_pCoreImaging, nMin, nMax, (CoreImagingChannel)nChannel, nLeft, 0u, 0u, 0u);
+            return CoreImagingNative.AdjustColorLevel(m_pCoreImaging, nMin, nMax, (CoreImagingChannel)nChannel, nLeft, 0u, 0u, 0u);
         }
 
         public bool AdjustColorLevel(uint nMin, uint nMax, LorrotorImagingChannel nChannel, uint nLeft, uint nTop)
         {
-            return EvnoNo.AdjustColorLevel(m_pCoreImaging, nMin, nMax, (CoreImagingChannel)nChannel, nLeft, nTop, 0u, 0u);
+            return CoreImagingNative.AdjustColorLevel(m_pCoreImaging, nMin, nMax, (CoreImagingChannel)nChannel, nLeft, nTop, 0u, 0u);
         }
 
         public bool AdjustColorLevel(uint nMin, uint nMax, LorrotorImagingChannel nChannel, uint nLeft, uint nTop, uint nWidth)
         {
-            return EvnoNo.AdjustColorLevel(m_pCoreImaging, nMin, nMax, (CoreImagingChannel)nChannel, nLeft, nTop, nWidth, 0u);
+            return CoreImagingNative.AdjustColorLevel(m_pCoreImaging, nMin, nMax, (CoreImagingChannel)nChannel, nLeft, nTop, nWidth, 0u);
         }
 
         public bool AdjustColorLevel(uint nMin, uint nMax, LorrotorImagingChannel nChannel, uint nLeft, uint nTop, uint nWidth, uint nHeight)
         {
-            return EvnoNo.AdjustColorLevel(m_pCoreImaging, nMin, nMax, (CoreImagingChannel)nChannel, nLeft, nTop, nWidth, nHeight);
+            return CoreImagingNative.AdjustColorLevel(m_pCoreImaging, nMin, nMax, (CoreImagingChannel)nChannel, nLeft, nTop, nWidth, nHeight);
         }
 
         /// <summary>
@@ -284,32 +284,32 @@ namespace Lorrotor
         /// </summary>
         public bool AdjustContrast(int nPercentage)
         {
-            return EvnoNo.AdjustContrast(m_pCoreImaging, nPercentage, CoreImagingChannel.All, 0u, 0u, 0u, 0u);
+            return CoreImagingNative.AdjustContrast(m_pCoreImaging, nPercentage, CoreImagingChannel.All, 0u, 0u, 0u, 0u);
         }
 
         public bool AdjustContrast(int nPercentage, LorrotorImagingChannel nChannel)
         {
-            return EvnoNo.AdjustContrast(m_pCoreImaging, nPercentage, (CoreImagingChannel)nChannel, 0u, 0u, 0u, 0u);
+            return CoreImagingNative.AdjustContrast(m_pCoreImaging, nPercentage, (CoreImagingChannel)nChannel, 0u, 0u, 0u, 0u);
         }
 
         public bool AdjustContrast(int nPercentage, LorrotorImagingChannel nChannel, uint nLeft)
         {
-            return EvnoNo.AdjustContrast(m_pCoreImaging, nPercentage, (CoreImagingChannel)nChannel, nLeft, 0u, 0u, 0u);
+            return CoreImagingNative.AdjustContrast(m_pCoreImaging, nPercentage, (CoreImagingChannel)nChannel, nLeft, 0u, 0u, 0u);
         }
 
         public bool AdjustContrast(int nPercentage, LorrotorImagingChannel nChannel, uint nLeft, uint nTop)
         {
-            return EvnoNo.AdjustContrast(m_pCoreImaging, nPercentage, (CoreImagingChannel)nChannel, nLeft, nTop, 0u, 0u);
+            return CoreImagingNative.AdjustContrast(m_pCoreImaging, nPercentage, (CoreImagingChannel)nChannel, nLeft, nTop, 0u, 0u);
         }
 
         public bool AdjustContrast(int nPercentage, LorrotorImagingChannel nChannel, uint nLeft, uint nTop, uint nWidth)
         {
-            return EvnoNo.AdjustContrast(m_pCoreImaging, nPercentage, (CoreImagingChannel)nChannel, nLeft, nTop, nWidth, 0u);
+            return CoreImagingNative.AdjustContrast(m_pCoreImaging, nPercentage, (CoreImagingChannel)nChannel, nLeft, nTop, nWidth, 0u);
         }
 
         public bool AdjustContrast(int nPercentage, LorrotorImagingChannel nChannel, uint nLeft, uint nTop, uint nWidth, uint nHeight)
         {
-            return EvnoNo.AdjustContrast(m_pCoreImaging, nPercentage, (CoreImagingChannel)nChannel, nLeft, nTop, nWidth, nHeight);
+            return CoreImagingNative.AdjustContrast(m_pCoreImaging, nPercentage, (CoreImagingChannel)nChannel, nLeft, nTop, nWidth, nHeight);
         }
 
         /// <summary>
@@ -318,32 +318,32 @@ namespace Lorrotor
         /// </summary>
         public bool AdjustGamma(int nPercentage)
         {
-            return EvnoNo.AdjustGamma(m_pCoreImaging, nPercentage, CoreImagingChannel.All, 0u, 0u, 0u, 0u);
+            return CoreImagingNative.AdjustGamma(m_pCoreImaging, nPercentage, CoreImagingChannel.All, 0u, 0u, 0u, 0u);
         }
 
         public bool AdjustGamma(int nPercentage, LorrotorImagingChannel nChannel)
         {
-            return EvnoNo.AdjustGamma(m_pCoreImaging, nPercentage, (CoreImagingChannel)nChannel, 0u, 0u, 0u, 0u);
+            return CoreImagingNative.AdjustGamma(m_pCoreImaging, nPercentage, (CoreImagingChannel)nChannel, 0u, 0u, 0u, 0u);
         }
 
         public bool AdjustGamma(int nPercentage, LorrotorImagingChannel nChannel, uint nLeft)
         {
-            return EvnoNo.AdjustGamma(m_pCoreImaging, nPercentage, (CoreImagingChannel)nChannel, nLeft, 0u, 0u, 0u);
+            return CoreImagingNative.AdjustGamma(m_pCoreImaging, nPercentage, (CoreImagingChannel)nChannel, nLeft, 0u, 0u, 0u);
         }
 
         public bool AdjustGamma(int nPercentage, LorrotorImagingChannel nChannel, uint nLeft, uint nTop)
         {
-            return EvnoNo.AdjustGamma(m_pCoreImaging, nPercentage, (CoreImagingChannel)nChannel, nLeft, nTop, 0u, 0u);
+            return CoreImagingNative.AdjustGamma(m_pCoreImaging, nPercentage, (CoreImagingChannel)nChannel, nLeft, nTop, 0u, 0u);
         }
 
         public bool AdjustGamma(int nPercentage, LorrotorImagingChannel nChannel, uint nLeft, uint nTop, uint nWidth)
         {
-            return EvnoNo.AdjustGamma(m_pCoreImaging, nPercentage, (CoreImagingChannel)nChannel, nLeft, nTop, nWidth, 0u);
+            return CoreImagingNative.AdjustGamma(m_pCoreImaging, nPercentage, (CoreImagingChannel)nChannel, nLeft, nTop, nWidth, 0u);
         }
 
         public bool AdjustGamma(int nPercentage, LorrotorImagingChannel nChannel, uint nLeft, uint nTop, uint nWidth, uint nHeight)
         {
-            return EvnoNo.AdjustGamma(m_pCoreImaging, nPercentage, (CoreImagingChannel)nChannel, nLeft, nTop, nWidth, nHeight);
+            return CoreImagingNative.AdjustGamma(m_pCoreImaging, nPercentage, (CoreImagingChannel)nChannel, nLeft, nTop, nWidth, nHeight);
         }
 
         /// <summary>
@@ -351,27 +351,27 @@ namespace Lorrotor
         /// </summary>
         public bool AdjustHue(int nHue)
         {
-            return EvnoNo.AdjustHue(m_pCoreImaging, nHue, 0u, 0u, 0u, 0u);
+            return CoreImagingNative.AdjustHue(m_pCoreImaging, nHue, 0u, 0u, 0u, 0u);
         }
 
         public bool AdjustHue(int nHue, uint nLeft)
         {
-            return EvnoNo.AdjustHue(m_pCoreImaging, nHue, nLeft, 0u, 0u, 0u);
+            return CoreImagingNative.AdjustHue(m_pCoreImaging, nHue, nLeft, 0u, 0u, 0u);
         }
 
         public bool AdjustHue(int nHue, uint nLeft, uint nTop)
         {
-            return EvnoNo.AdjustHue(m_pCoreImaging, nHue, nLeft, nTop, 0u, 0u);
+            return CoreImagingNative.AdjustHue(m_pCoreImaging, nHue, nLeft, nTop, 0u, 0u);
         }
 
         public bool AdjustHue(int nHue, uint nLeft, uint nTop, uint nWidth)
         {
-            return EvnoNo.AdjustHue(m_pCoreImaging, nHue, nLeft, nTop, nWidth, 0u);
+            return CoreImagingNative.AdjustHue(m_pCoreImaging, nHue, nLeft, nTop, nWidth, 0u);
         }
 
         public bool AdjustHue(int nHue, uint nLeft, uint nTop, uint nWidth, uint nHeight)
         {
-            return EvnoNo.AdjustHue(m_pCoreImaging, nHue, nLeft, nTop, nWidth, nHeight);
+            return CoreImagingNative.AdjustHue(m_pCoreImaging, nHue, nLeft, nTop, nWidth, nHeight);
         }
 
         /// <summary>
@@ -380,7 +380,7 @@ namespace Lorrotor
         /// </summary>
         public bool AdjustHueSaturation(int nHue, int nSaturation)
         {
-            return EvnoNo.AdjustHueSaturation(m_pCoreImaging, nHue, nSaturation, 0, 0u, 0u, 0u, 0u);
+            return CoreImagingNative.AdjustHueSaturation(m_pCoreImaging, nHue, nSaturation, 0, 0u, 0u, 0u, 0u);
         }
 
         /// <summary>
@@ -389,27 +389,27 @@ namespace Lorrotor
         /// </summary>
         public bool AdjustHueSaturation(int nHue, int nSaturation, int nLightness)
         {
-            return EvnoNo.AdjustHueSaturation(m_pCoreImaging, nHue, nSaturation, nLightness, 0u, 0u, 0u, 0u);
+            return CoreImagingNative.AdjustHueSaturation(m_pCoreImaging, nHue, nSaturation, nLightness, 0u, 0u, 0u, 0u);
         }
 
         public bool AdjustHueSaturation(int nHue, int nSaturation, int nLightness, uint nLeft)
         {
-            return EvnoNo.AdjustHueSaturation(m_pCoreImaging, nHue, nSaturation, nLightness, nLeft, 0u, 0u, 0u);
+            return CoreImagingNative.AdjustHueSaturation(m_pCoreImaging, nHue, nSaturation, nLightness, nLeft, 0u, 0u, 0u);
         }
 
         public bool AdjustHueSaturation(int nHue, int nSaturation, int nLightness, uint nLeft, uint nTop)
         {
-            return EvnoNo.AdjustHueSaturation(m_pCoreImaging, nHue, nSaturation, nLightness, nLeft, nTop, 0u, 0u);
+            return CoreImagingNative.AdjustHueSaturation(m_pCoreImaging, nHue, nSaturation, nLightness, nLeft, nTop, 0u, 0u);
         }
 
         public bool AdjustHueSaturation(int nHue, int nSaturation, int nLightness, uint nLeft, uint nTop, uint nWidth)
         {
-            return EvnoNo.AdjustHueSaturation(m_pCoreImaging, nHue, nSaturation, nLightness, nLeft, nTop, nWidth, 0u);
+            return CoreImagingNative.AdjustHueSaturation(m_pCoreImaging, nHue, nSaturation, nLightness, nLeft, nTop, nWidth, 0u);
         }
 
         public bool AdjustHueSaturation(int nHue, int nSaturation, int nLightness, uint nLeft, uint nTop, uint nWidth, uint nHeight)
         {
-            return EvnoNo.AdjustHueSaturation(m_pCoreImaging, nHue, nSaturation, nLightness, nLeft, nTop, nWidth, nHeight);
+            return CoreImagingNative.AdjustHueSaturation(m_pCoreImaging, nHue, nSaturation, nLightness, nLeft, nTop, nWidth, nHeight);
         }
 
         /// <summary>
@@ -417,27 +417,27 @@ namespace Lorrotor
         /// </summary>
         public bool AdjustLightness(int nLightness)
         {
-            return EvnoNo.AdjustLightness(m_pCoreImaging, nLightness, 0u, 0u, 0u, 0u);
+            return CoreImagingNative.AdjustLightness(m_pCoreImaging, nLightness, 0u, 0u, 0u, 0u);
         }
 
         public bool AdjustLightness(int nLightness, uint nLeft)
         {
-            return EvnoNo.AdjustLightness(m_pCoreImaging, nLightness, nLeft, 0u, 0u, 0u);
+            return CoreImagingNative.AdjustLightness(m_pCoreImaging, nLightness, nLeft, 0u, 0u, 0u);
         }
 
         public bool AdjustLightness(int nLightness, uint nLeft, uint nTop)
         {
-            return EvnoNo.AdjustLightness(m_pCoreImaging, nLightness, nLeft, nTop, 0u, 0u);
+            return CoreImagingNative.AdjustLightness(m_pCoreImaging, nLightness, nLeft, nTop, 0u, 0u);
         }
 
         public bool AdjustLightness(int nLightness, uint nLeft, uint nTop, uint nWidth)
         {
-            return EvnoNo.AdjustLightness(m_pCoreImaging, nLightness, nLeft, nTop, nWidth, 0u);
+            return CoreImagingNative.AdjustLightness(m_pCoreImaging, nLightness, nLeft, nTop, nWidth, 0u);
         }
 
         public bool AdjustLightness(int nLightness, uint nLeft, uint nTop, uint nWidth, uint nHeight)
         {
-            return EvnoNo.AdjustLightness(m_pCoreImaging, nLightness, nLeft, nTop, nWidth, nHeight);
+            return CoreImagingNative.AdjustLightness(m_pCoreImaging, nLightness, nLeft, nTop, nWidth, nHeight);
         }
 
         /// <summary>
@@ -446,27 +446,27 @@ namespace Lorrotor
         /// </summary>
         public bool AdjustRGB(int nRed, int nGreen, int nBlue)
         {
-            return EvnoNo.AdjustRGB(m_pCoreImaging, nRed, nGreen, nBlue, 0u, 0u, 0u, 0u);
+            return CoreImagingNative.AdjustRGB(m_pCoreImaging, nRed, nGreen, nBlue, 0u, 0u, 0u, 0u);
         }
 
         public bool AdjustRGB(int nRed, int nGreen, int nBlue, uint nLeft)
         {
-            return EvnoNo.AdjustRGB(m_pCoreImaging, nRed, nGreen, nBlue, nLeft, 0u, 0u, 0u);
+            return CoreImagingNative.AdjustRGB(m_pCoreImaging, nRed, nGreen, nBlue, nLeft, 0u, 0u, 0u);
         }
 
         public bool AdjustRGB(int nRed, int nGreen, int nBlue, uint nLeft, uint nTop)
         {
-            return EvnoNo.AdjustRGB(m_pCoreImaging, nRed, nGreen, nBlue, nLeft, nTop, 0u, 0u);
+            return CoreImagingNative.AdjustRGB(m_pCoreImaging, nRed, nGreen, nBlue, nLeft, nTop, 0u, 0u);
         }
 
         public bool AdjustRGB(int nRed, int nGreen, int nBlue, uint nLeft, uint nTop, uint nWidth)
         {
-            return EvnoNo.AdjustRGB(m_pCoreImaging, nRed, nGreen, nBlue, nLeft, nTop, nWidth, 0u);
+            return CoreImagingNative.AdjustRGB(m_pCoreImaging, nRed, nGreen, nBlue, nLeft, nTop, nWidth, 0u);
         }
 
         public bool AdjustRGB(int nRed, int nGreen, int nBlue, uint nLeft, uint nTop, uint nWidth, uint nHeight)
         {
-            return EvnoNo.AdjustRGB(m_pCoreImaging, nRed, nGreen, nBlue, nLeft, nTop, nWidth, nHeight);
+            return CoreImagingNative.AdjustRGB(m_pCoreImaging, nRed, nGreen, nBlue, nLeft, nTop, nWidth, nHeight);
         }
 
         /// <summary>
@@ -474,27 +474,27 @@ namespace Lorrotor
         /// </summary>
         public bool AdjustSaturation(int nSaturation)
         {
-            return EvnoNo.AdjustSaturation(m_pCoreImaging, nSaturation, 0u, 0u, 0u, 0u);
+            return CoreImagingNative.AdjustSaturation(m_pCoreImaging, nSaturation, 0u, 0u, 0u, 0u);
         }
 
         public bool AdjustSaturation(int nSaturation, uint nLeft)
         {
-            return EvnoNo.AdjustSaturation(m_pCoreImaging, nSaturation, nLeft, 0u, 0u, 0u);
+            return CoreImagingNative.AdjustSaturation(m_pCoreImaging, nSaturation, nLeft, 0u, 0u, 0u);
         }
 
         public bool AdjustSaturation(int nSaturation, uint nLeft, uint nTop)
         {
-            return EvnoNo.AdjustSaturation(m_pCoreImaging, nSaturation, nLeft, nTop, 0u, 0u);
+            return CoreImagingNative.AdjustSaturation(m_pCoreImaging, nSaturation, nLeft, nTop, 0u, 0u);
         }
 
         public bool AdjustSaturation(int nSaturation, uint nLeft, uint nTop, uint nWidth)
         {
-            return EvnoNo.AdjustSaturation(m_pCoreImaging, nSaturation, nLeft, nTop, nWidth, 0u);
+            return CoreImagingNative.AdjustSaturation(m_pCoreImaging, nSaturation, nLeft, nTop, nWidth, 0u);
         }
 
         public bool AdjustSaturation(int nSaturation, uint nLeft, uint nTop, uint nWidth, uint nHeight)
         {
-            return EvnoNo.AdjustSaturation(m_pCoreImaging, nSaturation, nLeft, nTop, nWidth, nHeight);
+            return CoreImagingNative.AdjustSaturation(m_pCoreImaging, nSaturation, nLeft, nTop, nWidth, nHeight);
         }
 
         /// <summary>
@@ -502,7 +502,7 @@ namespace Lorrotor
         /// </summary>
         public uint GetColorFromCMYK(uint nC, uint nM, uint nY, uint nK)
         {
-            return EvnoNo.GetColorFromCMYK(m_pCoreImaging, nC, nM, nY, nK);
+            return CoreImagingNative.GetColorFromCMYK(m_pCoreImaging, nC, nM, nY, nK);
         }
 
         /// <summary>
@@ -510,7 +510,7 @@ namespace Lorrotor
         /// </summary>
         public uint GetColorFromRGB(uint nR, uint nG, uint nB)
         {
-            return EvnoNo.GetColorFromRGB(m_pCoreImaging, nR, nG, nB);
+            return CoreImagingNative.GetColorFromRGB(m_pCoreImaging, nR, nG, nB);
         }
 
         /// <summary>
@@ -519,27 +519,27 @@ namespace Lorrotor
         /// </summary>
         public bool AutoColorEnhance()
         {
-            return EvnoNo.AutoColorEnhance(m_pCoreImaging, 0u, 0u, 0u, 0u);
+            return CoreImagingNative.AutoColorEnhance(m_pCoreImaging, 0u, 0u, 0u, 0u);
         }
 
         public bool AutoColorEnhance(uint nLeft)
         {
-            return EvnoNo.AutoColorEnhance(m_pCoreImaging, nLeft, 0u, 0u, 0u);
+            return CoreImagingNative.AutoColorEnhance(m_pCoreImaging, nLeft, 0u, 0u, 0u);
         }
 
         public bool AutoColorEnhance(uint nLeft, uint nTop)
         {
-            return EvnoNo.AutoColorEnhance(m_pCoreImaging, nLeft, nTop, 0u, 0u);
+            return CoreImagingNative.AutoColorEnhance(m_pCoreImaging, nLeft, nTop, 0u, 0u);
         }
 
         public bool AutoColorEnhance(uint nLeft, uint nTop, uint nWidth)
         {
-            return EvnoNo.AutoColorEnhance(m_pCoreImaging, nLeft, nTop, nWidth, 0u);
+            return CoreImagingNative.AutoColorEnhance(m_pCoreImaging, nLeft, nTop, nWidth, 0u);
         }
 
         public bool AutoColorEnhance(uint nLeft, uint nTop, uint nWidth, uint nHeight)
         {
-            return EvnoNo.AutoColorEnhance(m_pCoreImaging, nLeft, nTop, nWidth, nHeight);
+            return CoreImagingNative.AutoColorEnhance(m_pCoreImaging, nLeft, nTop, nWidth, nHeight);
         }
 
         /// <summary>
@@ -547,17 +547,17 @@ namespace Lorrotor
         /// </summary>
         public bool AutoColorLevel()
         {
-            return EvnoNo.AutoColorLevel(m_pCoreImaging, 0u, 0u, 0u, 0u);
+            return CoreImagingNative.AutoColorLevel(m_pCoreImaging, 0u, 0u, 0u, 0u);
         }
 
         public bool AutoColorLevel(uint nLeft)
         {
-            return EvnoNo.AutoColorLevel(m_pCoreImaging, nLeft, 0u, 0u, 0u);
+            return CoreImagingNative.AutoColorLevel(m_pCoreImaging, nLeft, 0u, 0u, 0u);
         }
 
         public bool AutoColorLevel(uint nLeft, uint nTop)
         {
-            return EvnoNo.AutoColorLevel(m_pCoreImaging, nLeft, nTop, 0u, 0u);
+            return CoreImagingNative.AutoColorLevel(m_pCoreImaging, nLeft, nTop, 0u, 0u);
         }
 
         /// <summary>
@@ -566,7 +566,7 @@ namespace Lorrotor
         /// </summary>
         public bool AutoColorLevel(uint nLeft, uint nTop, uint nWidth)
         {
-            return EvnoNo.AutoColorLevel(m_pCoreImaging, nLeft, nTop, nWidth, 0u);
+            return CoreImagingNative.AutoColorLevel(m_pCoreImaging, nLeft, nTop, nWidth, 0u);
         }
     }
 }

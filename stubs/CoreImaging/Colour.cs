@@ -243,7 +243,7 @@ namespace Lorrotor
         /// <summary>Sets each pixel to the gray of its HSL lightness, (max + min) / 2.</summary>
         internal static bool Desaturate(CCoreImaging* pCoreImaging, uint nLeft, uint nTop, uint nWidth, uint nHeight)
         {
-            return EvnoNo.AdjustSaturation(pCoreImaging, -100, nLeft, nTop, nWidth, nHeight);
+            return CoreImagingNative.AdjustSaturation(pCoreImaging, -100, nLeft, nTop, nWidth, nHeight);
         }
 
         /// <summary>Turns the region black and white by Floyd-Steinberg error diffusion of the luminance.</summary>
@@ -302,10 +302,7 @@ namespace Lorrotor
             var tint = ToHsl(nColor);
             return ForEachPixel(pCoreImaging, nLeft, nTop, nWidth, nHeight, (p, x, y) => FromHsl(A(p), tint.H, tint.S, ToHsl(p).L));
         }
-    }
 
-    internal static unsafe partial class EvnoNo
-    {
         /// <summary>Adds nPercentage percent of the full level to the channels.</summary>
         internal static bool AdjustBrightness(CCoreImaging* pCoreImaging, int nPercentage, CoreImagingChannel nChannel, uint nLeft, uint nTop, uint nWidth, uint nHeight)
         {
@@ -398,11 +395,6 @@ namespace Lorrotor
             uint[] pixels = RegionPixels(e, r);
             var nMean = Colours.ToDictionary(c => c, c => pixels.Average(p => Level(p, c)));
             return Levels(e, r, CoreImagingChannel.Color, (c, v) => v * nMean.Values.Average() / Math.Max(1, nMean[c]));
-        }
-
-        internal static bool AutoColorLevel(CCoreImaging* pCoreImaging, uint nLeft, uint nTop, uint nWidth, uint nHeight)
-        {
-            return CoreImagingNative.AutoColorLevel(pCoreImaging, nLeft, nTop, nWidth, nHeight);
         }
     }
 }

@@ -250,7 +250,7 @@ namespace Lorrotor
     {
         internal static IntPtr LorrotorImaging_SaveToImage(CCoreImaging* pCoreImaging, uint nLeft, uint nTop, uint nWidth, uint nHeight, int nReserved)
         {
-            return EvnoNo.SaveToHBitmap(pCoreImaging, nLeft, nTop, nWidth, nHeight);
+            return CoreImagingNative.SaveToHBitmap(pCoreImaging, nLeft, nTop, nWidth, nHeight);
         }
 
         /// <summary>
@@ -386,10 +386,7 @@ namespace Lorrotor
         internal static char* GetFileWithoutFolderForWeb(CCoreImaging* pCoreImaging) => WideString(pCoreImaging, ForWeb(Path.GetFileName(Engine(pCoreImaging)?.FilePath ?? "")));
 
         private static string ForWeb(string sPath) => (sPath ?? "").Replace('\\', '/').Replace(" ", "%20");
-    }
 
-    internal static unsafe partial class EvnoNo
-    {
         internal static bool Create(CCoreImaging* pCoreImaging, uint nWidth, uint nHeight, bool bTransparency, int nBackgroundColor, int nBackgroundOpacity, CoreImagingFormat nFormat)
         {
             CoreImagingEngine e = Engine(pCoreImaging);

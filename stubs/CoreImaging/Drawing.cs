@@ -367,7 +367,7 @@ namespace Lorrotor
 
         private static bool Imaging_Draw_RoundRect(CCoreImaging* pCoreImaging, int nLeft, int nTop, uint nWidth, uint nHeight, uint nRadius, uint nFillColor, uint nFillOpacity, int nPenColor, int nPenOpacity, CoreImagingPen nPenStyle, int nPenWidth, CoreImagingState bPenAntiAliasing)
         {
-            return Module1.DrawRoundRectangle(pCoreImaging, nLeft, nTop, nWidth, nHeight, nRadius, nFillColor, nFillOpacity, nPenColor, nPenOpacity, nPenStyle, nPenWidth, bPenAntiAliasing);
+            return CoreImagingNative.DrawRoundRectangle(pCoreImaging, nLeft, nTop, nWidth, nHeight, nRadius, nFillColor, nFillOpacity, nPenColor, nPenOpacity, nPenStyle, nPenWidth, bPenAntiAliasing);
         }
 
         private static bool Imaging_Draw_RoundRect_Border(CCoreImaging* pCoreImaging, int nLeft, int nTop, uint nWidth, uint nHeight, uint nRadius, int nPenColor, int nPenOpacity, CoreImagingPen nPenStyle, int nPenWidth, CoreImagingState bPenAntiAliasing)
@@ -455,14 +455,6 @@ namespace Lorrotor
         }
 
         internal static bool DrawBezier(CCoreImaging* pCoreImaging, int nX1, int nY1, int nX2, int nY2, int nX3, int nY3, int nX4, int nY4, int nPenColor, int nPenOpacity, CoreImagingPen nPenStyle, int nPenWidth, CoreImagingState bPenAntiAliasing)
-        {
-            return Module1.Lorrotor_Imaging_DrawBezier(pCoreImaging, nX1, nY1, nX2, nY2, nX3, nY3, nX4, nY4, nPenColor, nPenOpacity, nPenStyle, nPenWidth, bPenAntiAliasing);
-        }
-    }
-
-    internal static unsafe partial class Module1
-    {
-        internal static bool Lorrotor_Imaging_DrawBezier(CCoreImaging* pCoreImaging, int nX1, int nY1, int nX2, int nY2, int nX3, int nY3, int nX4, int nY4, int nPenColor, int nPenOpacity, CoreImagingPen nPenStyle, int nPenWidth, CoreImagingState bPenAntiAliasing)
         {
             return DrawStroke(pCoreImaging, PenBuilder(nPenColor, nPenOpacity, nPenStyle, nPenWidth), bPenAntiAliasing, (e, g, pen) => g.DrawBezier(pen, nX1, nY1, nX2, nY2, nX3, nY3, nX4, nY4));
         }

@@ -12,7 +12,7 @@ namespace Lorrotor
     {
         private static bool CoreImagingFilterTileReflect(CCoreImaging* pCoreImaging, int nAngle, uint nSize, int nCurvature, bool bAlphaBlending, uint nLeft, uint nTop, uint nWidth, uint nHeight)
         {
-            return Module1.FilterTileReflect(pCoreImaging, nAngle, nSize, nCurvature, bAlphaBlending, nLeft, nTop, nWidth, nHeight);
+            return CoreImagingNative.FilterTileReflect(pCoreImaging, nAngle, nSize, nCurvature, bAlphaBlending, nLeft, nTop, nWidth, nHeight);
         }
 
         /// <summary>A screen pattern (Grid, Stripes, Diagonal or Dots): its pixels darkened to half.</summary>
@@ -157,14 +157,6 @@ namespace Lorrotor
             return true;
         }
 
-        internal static bool FilterBlinds(CCoreImaging* pCoreImaging, uint nSize, bool bVertical, bool bInvert, uint nColor, uint nOpacity, bool bAlphaBlending, uint nLeft, uint nTop, uint nWidth, uint nHeight)
-        {
-            return Module1.FilterBlinds(pCoreImaging, nSize, bVertical, bInvert, nColor, nOpacity, bAlphaBlending, nLeft, nTop, nWidth, nHeight);
-        }
-    }
-
-    internal static unsafe partial class Module1
-    {
         /// <summary>
         /// FilterBlinds: every other band of nSize rows (columns when bVertical, the other bands
         /// when bInvert) becomes a slat of nColor at nOpacity, laid over the pixels with bAlphaBlending.

@@ -18,7 +18,7 @@ namespace Lorrotor
         }
     }
 
-    internal static unsafe partial class Module1
+    internal static unsafe partial class CoreImagingNative
     {
         /// <summary>FilterBlurAverage: a box blur of radius nAmount, as two passes.</summary>
         internal static bool FilterBlurAverage(CCoreImaging* pCoreImaging, uint nAmount, uint nLeft, uint nTop, uint nWidth, uint nHeight)
