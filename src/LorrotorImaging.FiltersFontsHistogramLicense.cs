@@ -119,9 +119,9 @@ namespace Lorrotor
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
         public unsafe bool FilterVideo()
         {
-            // With no arguments the video mode is ntscCompact, so this call equals
-            // FilterVideo(LorrotorImagingVideo.ntscCompact).
-            return CoreImagingFilterVideo(m_pCoreImaging, CoreImagingVideo.ntscCompact, 0, 0, 0, 0);
+            // With no arguments the video mode is Grid, so this call equals
+            // FilterVideo(LorrotorImagingVideo.LorrotorImagingVideoGrid).
+            return CoreImagingFilterVideo(m_pCoreImaging, CoreImagingVideo.Grid, 0, 0, 0, 0);
         }
 
 
@@ -338,10 +338,10 @@ namespace Lorrotor
         public unsafe bool SetFont()
         {
             // The -1 values and CoreImagingState.Unchanged are passed through for every font
-            // setting. The first argument is 0 and alignment is fixed to topLeft, so this overload
-            // always sends topLeft rather than keeping the current alignment.
+            // setting. The first argument is 0 and alignment is fixed to Left, so this overload
+            // always sends Left rather than keeping the current alignment.
             return CoreImagingSetFont(m_pCoreImaging, 0, -1, -1, -1, CoreImagingState.Unchanged, CoreImagingState.Unchanged,
-                CoreImagingState.Unchanged, CoreImagingState.Unchanged, CoreImagingState.Unchanged, CoreImagingAlignment.topLeft, -1);
+                CoreImagingState.Unchanged, CoreImagingState.Unchanged, CoreImagingState.Unchanged, CoreImagingAlignment.Left, -1);
         }
 
 

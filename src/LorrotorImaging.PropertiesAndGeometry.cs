@@ -819,33 +819,33 @@ namespace Lorrotor
 			// Omitted color and opacity are -1 and omitted region values are 0, the same split the
 			// other overload sets use. A new overload should keep it so that each shorter form
 			// stays equal to the longest form with the defaults filled in.
-			return EvnoNoear((CCoreImaging*) m_pCoreImaging, -1, -1, 0, 0, 0, 0);
+			return LorrotorImagingClear((CCoreImaging*) m_pCoreImaging, -1, -1, 0, 0, 0, 0);
 		}
 		public unsafe bool Clear(int nBackgroundColor)
 		{
 			// The same rule as for the pen applies: unchecked((int)0xFFFFFFFF) is -1, so that
 			// background color reaches the engine as the no-color default of Clear().
-			return EvnoNoear((CCoreImaging*) m_pCoreImaging, nBackgroundColor, -1, 0, 0, 0, 0);
+			return LorrotorImagingClear((CCoreImaging*) m_pCoreImaging, nBackgroundColor, -1, 0, 0, 0, 0);
 		}
 		public unsafe bool Clear(int nBackgroundColor, int nBackgroundOpacity)
 		{
-			return EvnoNoear((CCoreImaging*) m_pCoreImaging, nBackgroundColor, nBackgroundOpacity, 0, 0, 0, 0);
+			return LorrotorImagingClear((CCoreImaging*) m_pCoreImaging, nBackgroundColor, nBackgroundOpacity, 0, 0, 0, 0);
 		}
 		public unsafe bool Clear(int nBackgroundColor, int nBackgroundOpacity, uint nLeft)
 		{
-			return EvnoNoear((CCoreImaging*) m_pCoreImaging, nBackgroundColor, nBackgroundOpacity, nLeft, 0, 0, 0);
+			return LorrotorImagingClear((CCoreImaging*) m_pCoreImaging, nBackgroundColor, nBackgroundOpacity, nLeft, 0, 0, 0);
 		}
 		public unsafe bool Clear(int nBackgroundColor, int nBackgroundOpacity, uint nLeft, uint nTop)
 		{
-			return EvnoNoear((CCoreImaging*) m_pCoreImaging, nBackgroundColor, nBackgroundOpacity, nLeft, nTop, 0, 0);
+			return LorrotorImagingClear((CCoreImaging*) m_pCoreImaging, nBackgroundColor, nBackgroundOpacity, nLeft, nTop, 0, 0);
 		}
 		public unsafe bool Clear(int nBackgroundColor, int nBackgroundOpacity, uint nLeft, uint nTop, uint nWidth)
 		{
-			return EvnoNoear((CCoreImaging*) m_pCoreImaging, nBackgroundColor, nBackgroundOpacity, nLeft, nTop, nWidth, 0);
+			return LorrotorImagingClear((CCoreImaging*) m_pCoreImaging, nBackgroundColor, nBackgroundOpacity, nLeft, nTop, nWidth, 0);
 		}
 		public unsafe bool Clear(int nBackgroundColor, int nBackgroundOpacity, uint nLeft, uint nTop, uint nWidth, uint nHeight)
 		{
-			return EvnoNoear((CCoreImaging*) m_pCoreImaging, nBackgroundColor, nBackgroundOpacity, nLeft, nTop, nWidth, nHeight);
+			return LorrotorImagingClear((CCoreImaging*) m_pCoreImaging, nBackgroundColor, nBackgroundOpacity, nLeft, nTop, nWidth, nHeight);
 		}
 		/// <summary>
 		/// Crops the image at position X & Y or

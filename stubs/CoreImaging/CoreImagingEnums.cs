@@ -72,14 +72,14 @@ namespace Lorrotor
     public enum CoreImagingAlignment
     {
         Default = 0,
-        topLeft = 1,
+        Left = 1,
         Center = 2,
         Right = 3
     }
 
     public enum CoreImagingVideo
     {
-        ntscCompact = 0,
+        Grid = 0,
         Stripes = 1,
         Diagonal = 2,
         Dots = 3

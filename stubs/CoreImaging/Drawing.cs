@@ -356,7 +356,7 @@ namespace Lorrotor
             return SetPixelWith(pCoreImaging, nLeft, nTop, (e, argb) => PenArgb(e, nPenColor, nPenOpacity));
         }
 
-        private static bool EvnoNoear(CCoreImaging* pCoreImaging, int nBackgroundColor, int nBackgroundOpacity, uint nLeft, uint nTop, uint nWidth, uint nHeight)
+        private static bool LorrotorImagingClear(CCoreImaging* pCoreImaging, int nBackgroundColor, int nBackgroundOpacity, uint nLeft, uint nTop, uint nWidth, uint nHeight)
         {
             if (!Region(pCoreImaging, nLeft, nTop, nWidth, nHeight, out CoreImagingEngine e, out Rectangle r))
                 return false;
