@@ -14,23 +14,21 @@ namespace Lorrotor
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawPieFilled(int nLeft, int nTop, uint nWidth, uint nHeight, int nAngleStart, int nAngleSweep, uint nFillColor)
         {
-            // The cast of nLeft and nTop through uint and back to int changes no bits, so a
-            // negative coordinate reaches the engine as the same negative number: -5 stays -5.
             // Fill opacity defaults to 100 and anti-aliasing defaults to true.
-            return CoreImagingNative.DrawPieFilled(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), nWidth, nHeight, nAngleStart, nAngleSweep, nFillColor, 100U, true);
+            return CoreImagingNative.DrawPieFilled(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nAngleStart, nAngleSweep, nFillColor, 100U, true);
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawPieFilled(int nLeft, int nTop, uint nWidth, uint nHeight, int nAngleStart, int nAngleSweep, uint nFillColor, uint nFillOpacity)
         {
             // This is the same call as the shorter overload, except that the caller's fill opacity
             // replaces the default of 100. Anti-aliasing is still forced on.
-            return CoreImagingNative.DrawPieFilled(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), nWidth, nHeight, nAngleStart, nAngleSweep, nFillColor, nFillOpacity, true);
+            return CoreImagingNative.DrawPieFilled(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nAngleStart, nAngleSweep, nFillColor, nFillOpacity, true);
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawPieFilled(int nLeft, int nTop, uint nWidth, uint nHeight, int nAngleStart, int nAngleSweep, uint nFillColor, uint nFillOpacity, [MarshalAs(UnmanagedType.U1)] bool bAntiAliasing)
         {
             // This is the only pie-fill overload that lets anti-aliasing be turned off.
-            return CoreImagingNative.DrawPieFilled(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), nWidth, nHeight, nAngleStart, nAngleSweep, nFillColor, nFillOpacity, bAntiAliasing);
+            return CoreImagingNative.DrawPieFilled(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nAngleStart, nAngleSweep, nFillColor, nFillOpacity, bAntiAliasing);
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawPieGradient(int nLeft, int nTop, uint nWidth, uint nHeight, int nAngleStart, int nAngleSweep, uint nColorA, uint nColorB)
@@ -38,17 +36,17 @@ namespace Lorrotor
             // Both opacities default to 100, the direction defaults to Vertical, and anti-aliasing
             // defaults to true. The longer overloads replace these defaults one at a time, from
             // left to right, in the order of the engine's parameters.
-            return CoreImagingNative.DrawPieGradient(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), nWidth, nHeight, nAngleStart, nAngleSweep, nColorA, nColorB, 100U, 100U, CoreImagingGradient.Vertical, true);
+            return CoreImagingNative.DrawPieGradient(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nAngleStart, nAngleSweep, nColorA, nColorB, 100U, 100U, CoreImagingGradient.Vertical, true);
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawPieGradient(int nLeft, int nTop, uint nWidth, uint nHeight, int nAngleStart, int nAngleSweep, uint nColorA, uint nColorB, uint nOpacityA)
         {
-            return CoreImagingNative.DrawPieGradient(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), nWidth, nHeight, nAngleStart, nAngleSweep, nColorA, nColorB, nOpacityA, 100U, CoreImagingGradient.Vertical, true);
+            return CoreImagingNative.DrawPieGradient(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nAngleStart, nAngleSweep, nColorA, nColorB, nOpacityA, 100U, CoreImagingGradient.Vertical, true);
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawPieGradient(int nLeft, int nTop, uint nWidth, uint nHeight, int nAngleStart, int nAngleSweep, uint nColorA, uint nColorB, uint nOpacityA, uint nOpacityB)
         {
-            return CoreImagingNative.DrawPieGradient(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), nWidth, nHeight, nAngleStart, nAngleSweep, nColorA, nColorB, nOpacityA, nOpacityB, CoreImagingGradient.Vertical, true);
+            return CoreImagingNative.DrawPieGradient(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nAngleStart, nAngleSweep, nColorA, nColorB, nOpacityA, nOpacityB, CoreImagingGradient.Vertical, true);
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawPieGradient(int nLeft, int nTop, uint nWidth, uint nHeight, int nAngleStart, int nAngleSweep, uint nColorA, uint nColorB, uint nOpacityA, uint nOpacityB, LorrotorImagingGradient nGradient)
@@ -56,12 +54,12 @@ namespace Lorrotor
             // This cast converts the public gradient enum to the engine's enum by its numeric
             // value, not by its name. Both enums must therefore keep the same numbers for each
             // member. An unmatched value passes through the cast unchecked.
-            return CoreImagingNative.DrawPieGradient(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), nWidth, nHeight, nAngleStart, nAngleSweep, nColorA, nColorB, nOpacityA, nOpacityB, (CoreImagingGradient)nGradient, true);
+            return CoreImagingNative.DrawPieGradient(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nAngleStart, nAngleSweep, nColorA, nColorB, nOpacityA, nOpacityB, (CoreImagingGradient)nGradient, true);
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawPieGradient(int nLeft, int nTop, uint nWidth, uint nHeight, int nAngleStart, int nAngleSweep, uint nColorA, uint nColorB, uint nOpacityA, uint nOpacityB, LorrotorImagingGradient nGradient, [MarshalAs(UnmanagedType.U1)] bool bAntiAliasing)
         {
-            return CoreImagingNative.DrawPieGradient(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), nWidth, nHeight, nAngleStart, nAngleSweep, nColorA, nColorB, nOpacityA, nOpacityB, (CoreImagingGradient)nGradient, bAntiAliasing);
+            return CoreImagingNative.DrawPieGradient(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nAngleStart, nAngleSweep, nColorA, nColorB, nOpacityA, nOpacityB, (CoreImagingGradient)nGradient, bAntiAliasing);
         }
         /// <summary>
         /// Both parameters here are uint, unlike the int coordinates of the shape methods, so a
@@ -95,37 +93,37 @@ namespace Lorrotor
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawRectangle(int nLeft, int nTop, uint nWidth, uint nHeight, uint nFillColor)
         {
-            // The (uint) casts on values that are already uint change nothing. The pen arguments
-            // are -1 for colour, opacity and width, Solid for style, and -1 cast to the state enum
-            // for anti-aliasing. That last value need not match any named member of the enum.
-            return CoreImagingNative.DrawRectangle(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, (uint)nFillColor, 100U, -1, -1, CoreImagingPen.Solid, -1, (CoreImagingState)(-1));
+            // The pen arguments are -1 for colour, opacity and width, Solid for style, and -1 cast
+            // to the state enum for anti-aliasing. That last value need not match any named member
+            // of the enum.
+            return CoreImagingNative.DrawRectangle(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nFillColor, 100U, -1, -1, CoreImagingPen.Solid, -1, (CoreImagingState)(-1));
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawRectangle(int nLeft, int nTop, uint nWidth, uint nHeight, uint nFillColor, uint nFillOpacity)
         {
-            return CoreImagingNative.DrawRectangle(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, (uint)nFillColor, (uint)nFillOpacity, -1, -1, CoreImagingPen.Solid, -1, (CoreImagingState)(-1));
+            return CoreImagingNative.DrawRectangle(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nFillColor, nFillOpacity, -1, -1, CoreImagingPen.Solid, -1, (CoreImagingState)(-1));
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawRectangle(int nLeft, int nTop, uint nWidth, uint nHeight, uint nFillColor, uint nFillOpacity, int nPenColor)
         {
-            return CoreImagingNative.DrawRectangle(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, (uint)nFillColor, (uint)nFillOpacity, nPenColor, -1, CoreImagingPen.Solid, -1, (CoreImagingState)(-1));
+            return CoreImagingNative.DrawRectangle(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nFillColor, nFillOpacity, nPenColor, -1, CoreImagingPen.Solid, -1, (CoreImagingState)(-1));
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawRectangle(int nLeft, int nTop, uint nWidth, uint nHeight, uint nFillColor, uint nFillOpacity, int nPenColor, int nPenOpacity)
         {
-            return CoreImagingNative.DrawRectangle(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, (uint)nFillColor, (uint)nFillOpacity, nPenColor, nPenOpacity, CoreImagingPen.Solid, -1, (CoreImagingState)(-1));
+            return CoreImagingNative.DrawRectangle(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nFillColor, nFillOpacity, nPenColor, nPenOpacity, CoreImagingPen.Solid, -1, (CoreImagingState)(-1));
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawRectangle(int nLeft, int nTop, uint nWidth, uint nHeight, uint nFillColor, uint nFillOpacity, int nPenColor, int nPenOpacity, LorrotorImagingPen nPenStyle)
         {
             // The pen style converts to the engine's enum by its numeric value, so the two pen
             // enums must stay numerically aligned.
-            return CoreImagingNative.DrawRectangle(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, (uint)nFillColor, (uint)nFillOpacity, nPenColor, nPenOpacity, (CoreImagingPen)nPenStyle, -1, (CoreImagingState)(-1));
+            return CoreImagingNative.DrawRectangle(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nFillColor, nFillOpacity, nPenColor, nPenOpacity, (CoreImagingPen)nPenStyle, -1, (CoreImagingState)(-1));
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawRectangle(int nLeft, int nTop, uint nWidth, uint nHeight, uint nFillColor, uint nFillOpacity, int nPenColor, int nPenOpacity, LorrotorImagingPen nPenStyle, int nPenWidth)
         {
-            return CoreImagingNative.DrawRectangle(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, (uint)nFillColor, (uint)nFillOpacity, nPenColor, nPenOpacity, (CoreImagingPen)nPenStyle, nPenWidth, (CoreImagingState)(-1));
+            return CoreImagingNative.DrawRectangle(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nFillColor, nFillOpacity, nPenColor, nPenOpacity, (CoreImagingPen)nPenStyle, nPenWidth, (CoreImagingState)(-1));
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawRectangle(int nLeft, int nTop, uint nWidth, uint nHeight, uint nFillColor, uint nFillOpacity, int nPenColor, int nPenOpacity, LorrotorImagingPen nPenStyle, int nPenWidth, LorrotorImagingState bPenAntiAliasing)
@@ -133,7 +131,7 @@ namespace Lorrotor
             // The anti-aliasing argument is a state enum, not a bool, and it converts by value
             // like the pen style. This lets the default placeholder of -1 be passed, which a bool
             // could not carry.
-            return CoreImagingNative.DrawRectangle(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, (uint)nFillColor, (uint)nFillOpacity, nPenColor, nPenOpacity, (CoreImagingPen)nPenStyle, nPenWidth, (CoreImagingState)bPenAntiAliasing);
+            return CoreImagingNative.DrawRectangle(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nFillColor, nFillOpacity, nPenColor, nPenOpacity, (CoreImagingPen)nPenStyle, nPenWidth, (CoreImagingState)bPenAntiAliasing);
         }
         /// <summary>
         /// This draws only the outline. It takes no fill arguments, and its pen placeholders and
@@ -142,32 +140,32 @@ namespace Lorrotor
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawRectangleBorder(int nLeft, int nTop, uint nWidth, uint nHeight)
         {
-            return CoreImagingNative.DrawRectangleBorder(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, -1, -1, CoreImagingPen.Solid, -1, (CoreImagingState)(-1));
+            return CoreImagingNative.DrawRectangleBorder(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, -1, -1, CoreImagingPen.Solid, -1, (CoreImagingState)(-1));
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawRectangleBorder(int nLeft, int nTop, uint nWidth, uint nHeight, int nPenColor)
         {
-            return CoreImagingNative.DrawRectangleBorder(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, nPenColor, -1, CoreImagingPen.Solid, -1, (CoreImagingState)(-1));
+            return CoreImagingNative.DrawRectangleBorder(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nPenColor, -1, CoreImagingPen.Solid, -1, (CoreImagingState)(-1));
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawRectangleBorder(int nLeft, int nTop, uint nWidth, uint nHeight, int nPenColor, int nPenOpacity)
         {
-            return CoreImagingNative.DrawRectangleBorder(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, nPenColor, nPenOpacity, CoreImagingPen.Solid, -1, (CoreImagingState)(-1));
+            return CoreImagingNative.DrawRectangleBorder(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nPenColor, nPenOpacity, CoreImagingPen.Solid, -1, (CoreImagingState)(-1));
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawRectangleBorder(int nLeft, int nTop, uint nWidth, uint nHeight, int nPenColor, int nPenOpacity, LorrotorImagingPen nPenStyle)
         {
-            return CoreImagingNative.DrawRectangleBorder(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, nPenColor, nPenOpacity, (CoreImagingPen)nPenStyle, -1, (CoreImagingState)(-1));
+            return CoreImagingNative.DrawRectangleBorder(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nPenColor, nPenOpacity, (CoreImagingPen)nPenStyle, -1, (CoreImagingState)(-1));
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawRectangleBorder(int nLeft, int nTop, uint nWidth, uint nHeight, int nPenColor, int nPenOpacity, LorrotorImagingPen nPenStyle, int nPenWidth)
         {
-            return CoreImagingNative.DrawRectangleBorder(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, nPenColor, nPenOpacity, (CoreImagingPen)nPenStyle, nPenWidth, (CoreImagingState)(-1));
+            return CoreImagingNative.DrawRectangleBorder(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nPenColor, nPenOpacity, (CoreImagingPen)nPenStyle, nPenWidth, (CoreImagingState)(-1));
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawRectangleBorder(int nLeft, int nTop, uint nWidth, uint nHeight, int nPenColor, int nPenOpacity, LorrotorImagingPen nPenStyle, int nPenWidth, LorrotorImagingState bPenAntiAliasing)
         {
-            return CoreImagingNative.DrawRectangleBorder(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, nPenColor, nPenOpacity, (CoreImagingPen)nPenStyle, nPenWidth, (CoreImagingState)bPenAntiAliasing);
+            return CoreImagingNative.DrawRectangleBorder(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nPenColor, nPenOpacity, (CoreImagingPen)nPenStyle, nPenWidth, (CoreImagingState)bPenAntiAliasing);
         }
         /// <summary>
         /// This overload takes a fill colour and opacity only, with no pen and no anti-aliasing
@@ -176,12 +174,12 @@ namespace Lorrotor
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawRectangleFilled(int nLeft, int nTop, uint nWidth, uint nHeight, uint nFillColor)
         {
-            return CoreImagingNative.DrawRectangleFilled(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, (uint)nFillColor, 100U);
+            return CoreImagingNative.DrawRectangleFilled(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nFillColor, 100U);
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawRectangleFilled(int nLeft, int nTop, uint nWidth, uint nHeight, uint nFillColor, uint nFillOpacity)
         {
-            return CoreImagingNative.DrawRectangleFilled(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, (uint)nFillColor, (uint)nFillOpacity);
+            return CoreImagingNative.DrawRectangleFilled(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nFillColor, nFillOpacity);
         }
         /// <summary>
         /// Unlike the pie gradient, this call passes no anti-aliasing argument, so no overload can
@@ -190,22 +188,22 @@ namespace Lorrotor
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawRectangleGradient(int nLeft, int nTop, uint nWidth, uint nHeight, uint nColorA, uint nColorB)
         {
-            return CoreImagingNative.DrawRectangleGradient(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), nWidth, nHeight, nColorA, nColorB, 100U, 100U, CoreImagingGradient.Vertical);
+            return CoreImagingNative.DrawRectangleGradient(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nColorA, nColorB, 100U, 100U, CoreImagingGradient.Vertical);
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawRectangleGradient(int nLeft, int nTop, uint nWidth, uint nHeight, uint nColorA, uint nColorB, uint nOpacityA)
         {
-            return CoreImagingNative.DrawRectangleGradient(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), nWidth, nHeight, nColorA, nColorB, nOpacityA, 100U, CoreImagingGradient.Vertical);
+            return CoreImagingNative.DrawRectangleGradient(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nColorA, nColorB, nOpacityA, 100U, CoreImagingGradient.Vertical);
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawRectangleGradient(int nLeft, int nTop, uint nWidth, uint nHeight, uint nColorA, uint nColorB, uint nOpacityA, uint nOpacityB)
         {
-            return CoreImagingNative.DrawRectangleGradient(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), nWidth, nHeight, nColorA, nColorB, nOpacityA, nOpacityB, CoreImagingGradient.Vertical);
+            return CoreImagingNative.DrawRectangleGradient(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nColorA, nColorB, nOpacityA, nOpacityB, CoreImagingGradient.Vertical);
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawRectangleGradient(int nLeft, int nTop, uint nWidth, uint nHeight, uint nColorA, uint nColorB, uint nOpacityA, uint nOpacityB, LorrotorImagingGradient nGradient)
         {
-            return CoreImagingNative.DrawRectangleGradient(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), nWidth, nHeight, nColorA, nColorB, nOpacityA, nOpacityB, (CoreImagingGradient)nGradient);
+            return CoreImagingNative.DrawRectangleGradient(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nColorA, nColorB, nOpacityA, nOpacityB, (CoreImagingGradient)nGradient);
         }
         /// <summary>
         /// Coordinates here are uint, so negative positions cannot be passed, unlike in the other
@@ -250,37 +248,37 @@ namespace Lorrotor
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawRhombus(int nLeft, int nTop, uint nWidth, uint nHeight, uint nFillColor)
         {
-            return CoreImagingNative.DrawRhombus(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, (uint)nFillColor, 100U, -1, -1, CoreImagingPen.Solid, -1, (CoreImagingState)(-1));
+            return CoreImagingNative.DrawRhombus(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nFillColor, 100U, -1, -1, CoreImagingPen.Solid, -1, (CoreImagingState)(-1));
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawRhombus(int nLeft, int nTop, uint nWidth, uint nHeight, uint nFillColor, uint nFillOpacity)
         {
-            return CoreImagingNative.DrawRhombus(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, (uint)nFillColor, (uint)nFillOpacity, -1, -1, CoreImagingPen.Solid, -1, (CoreImagingState)(-1));
+            return CoreImagingNative.DrawRhombus(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nFillColor, nFillOpacity, -1, -1, CoreImagingPen.Solid, -1, (CoreImagingState)(-1));
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawRhombus(int nLeft, int nTop, uint nWidth, uint nHeight, uint nFillColor, uint nFillOpacity, int nPenColor)
         {
-            return CoreImagingNative.DrawRhombus(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, (uint)nFillColor, (uint)nFillOpacity, nPenColor, -1, CoreImagingPen.Solid, -1, (CoreImagingState)(-1));
+            return CoreImagingNative.DrawRhombus(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nFillColor, nFillOpacity, nPenColor, -1, CoreImagingPen.Solid, -1, (CoreImagingState)(-1));
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawRhombus(int nLeft, int nTop, uint nWidth, uint nHeight, uint nFillColor, uint nFillOpacity, int nPenColor, int nPenOpacity)
         {
-            return CoreImagingNative.DrawRhombus(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, (uint)nFillColor, (uint)nFillOpacity, nPenColor, nPenOpacity, CoreImagingPen.Solid, -1, (CoreImagingState)(-1));
+            return CoreImagingNative.DrawRhombus(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nFillColor, nFillOpacity, nPenColor, nPenOpacity, CoreImagingPen.Solid, -1, (CoreImagingState)(-1));
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawRhombus(int nLeft, int nTop, uint nWidth, uint nHeight, uint nFillColor, uint nFillOpacity, int nPenColor, int nPenOpacity, LorrotorImagingPen nPenStyle)
         {
-            return CoreImagingNative.DrawRhombus(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, (uint)nFillColor, (uint)nFillOpacity, nPenColor, nPenOpacity, (CoreImagingPen)nPenStyle, -1, (CoreImagingState)(-1));
+            return CoreImagingNative.DrawRhombus(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nFillColor, nFillOpacity, nPenColor, nPenOpacity, (CoreImagingPen)nPenStyle, -1, (CoreImagingState)(-1));
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawRhombus(int nLeft, int nTop, uint nWidth, uint nHeight, uint nFillColor, uint nFillOpacity, int nPenColor, int nPenOpacity, LorrotorImagingPen nPenStyle, int nPenWidth)
         {
-            return CoreImagingNative.DrawRhombus(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, (uint)nFillColor, (uint)nFillOpacity, nPenColor, nPenOpacity, (CoreImagingPen)nPenStyle, nPenWidth, (CoreImagingState)(-1));
+            return CoreImagingNative.DrawRhombus(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nFillColor, nFillOpacity, nPenColor, nPenOpacity, (CoreImagingPen)nPenStyle, nPenWidth, (CoreImagingState)(-1));
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawRhombus(int nLeft, int nTop, uint nWidth, uint nHeight, uint nFillColor, uint nFillOpacity, int nPenColor, int nPenOpacity, LorrotorImagingPen nPenStyle, int nPenWidth, LorrotorImagingState bPenAntiAliasing)
         {
-            return CoreImagingNative.DrawRhombus(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, (uint)nFillColor, (uint)nFillOpacity, nPenColor, nPenOpacity, (CoreImagingPen)nPenStyle, nPenWidth, (CoreImagingState)bPenAntiAliasing);
+            return CoreImagingNative.DrawRhombus(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nFillColor, nFillOpacity, nPenColor, nPenOpacity, (CoreImagingPen)nPenStyle, nPenWidth, (CoreImagingState)bPenAntiAliasing);
         }
         /// <summary>
         /// This outline-only overload uses the same pen placeholders and order as
@@ -289,32 +287,32 @@ namespace Lorrotor
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawRhombusBorder(int nLeft, int nTop, uint nWidth, uint nHeight)
         {
-            return CoreImagingNative.DrawRhombusBorder(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, -1, -1, CoreImagingPen.Solid, -1, (CoreImagingState)(-1));
+            return CoreImagingNative.DrawRhombusBorder(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, -1, -1, CoreImagingPen.Solid, -1, (CoreImagingState)(-1));
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawRhombusBorder(int nLeft, int nTop, uint nWidth, uint nHeight, int nPenColor)
         {
-            return CoreImagingNative.DrawRhombusBorder(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, nPenColor, -1, CoreImagingPen.Solid, -1, (CoreImagingState)(-1));
+            return CoreImagingNative.DrawRhombusBorder(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nPenColor, -1, CoreImagingPen.Solid, -1, (CoreImagingState)(-1));
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawRhombusBorder(int nLeft, int nTop, uint nWidth, uint nHeight, int nPenColor, int nPenOpacity)
         {
-            return CoreImagingNative.DrawRhombusBorder(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, nPenColor, nPenOpacity, CoreImagingPen.Solid, -1, (CoreImagingState)(-1));
+            return CoreImagingNative.DrawRhombusBorder(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nPenColor, nPenOpacity, CoreImagingPen.Solid, -1, (CoreImagingState)(-1));
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawRhombusBorder(int nLeft, int nTop, uint nWidth, uint nHeight, int nPenColor, int nPenOpacity, LorrotorImagingPen nPenStyle)
         {
-            return CoreImagingNative.DrawRhombusBorder(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, nPenColor, nPenOpacity, (CoreImagingPen)nPenStyle, -1, (CoreImagingState)(-1));
+            return CoreImagingNative.DrawRhombusBorder(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nPenColor, nPenOpacity, (CoreImagingPen)nPenStyle, -1, (CoreImagingState)(-1));
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawRhombusBorder(int nLeft, int nTop, uint nWidth, uint nHeight, int nPenColor, int nPenOpacity, LorrotorImagingPen nPenStyle, int nPenWidth)
         {
-            return CoreImagingNative.DrawRhombusBorder(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, nPenColor, nPenOpacity, (CoreImagingPen)nPenStyle, nPenWidth, (CoreImagingState)(-1));
+            return CoreImagingNative.DrawRhombusBorder(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nPenColor, nPenOpacity, (CoreImagingPen)nPenStyle, nPenWidth, (CoreImagingState)(-1));
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawRhombusBorder(int nLeft, int nTop, uint nWidth, uint nHeight, int nPenColor, int nPenOpacity, LorrotorImagingPen nPenStyle, int nPenWidth, LorrotorImagingState bPenAntiAliasing)
         {
-            return CoreImagingNative.DrawRhombusBorder(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, nPenColor, nPenOpacity, (CoreImagingPen)nPenStyle, nPenWidth, (CoreImagingState)bPenAntiAliasing);
+            return CoreImagingNative.DrawRhombusBorder(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nPenColor, nPenOpacity, (CoreImagingPen)nPenStyle, nPenWidth, (CoreImagingState)bPenAntiAliasing);
         }
         /// <summary>
         /// As with DrawPieFilled, anti-aliasing here is a plain bool defaulting to true, not the
@@ -323,17 +321,17 @@ namespace Lorrotor
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawRhombusFilled(int nLeft, int nTop, uint nWidth, uint nHeight, uint nFillColor)
         {
-            return CoreImagingNative.DrawRhombusFilled(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, (uint)nFillColor, 100U, true);
+            return CoreImagingNative.DrawRhombusFilled(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nFillColor, 100U, true);
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawRhombusFilled(int nLeft, int nTop, uint nWidth, uint nHeight, uint nFillColor, uint nFillOpacity)
         {
-            return CoreImagingNative.DrawRhombusFilled(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, (uint)nFillColor, (uint)nFillOpacity, true);
+            return CoreImagingNative.DrawRhombusFilled(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nFillColor, nFillOpacity, true);
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawRhombusFilled(int nLeft, int nTop, uint nWidth, uint nHeight, uint nFillColor, uint nFillOpacity, [MarshalAs(UnmanagedType.U1)] bool bAntiAliasing)
         {
-            return CoreImagingNative.DrawRhombusFilled(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, (uint)nFillColor, (uint)nFillOpacity, bAntiAliasing);
+            return CoreImagingNative.DrawRhombusFilled(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nFillColor, nFillOpacity, bAntiAliasing);
         }
         /// <summary>
         /// Every rhombus gradient overload except the last passes true for anti-aliasing.
@@ -341,27 +339,27 @@ namespace Lorrotor
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawRhombusGradient(int nLeft, int nTop, uint nWidth, uint nHeight, uint nColorA, uint nColorB)
         {
-            return CoreImagingNative.DrawRhombusGradient(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, (uint)nColorA, (uint)nColorB, 100U, 100U, CoreImagingGradient.Vertical, true);
+            return CoreImagingNative.DrawRhombusGradient(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nColorA, nColorB, 100U, 100U, CoreImagingGradient.Vertical, true);
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawRhombusGradient(int nLeft, int nTop, uint nWidth, uint nHeight, uint nColorA, uint nColorB, uint nOpacityA)
         {
-            return CoreImagingNative.DrawRhombusGradient(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, (uint)nColorA, (uint)nColorB, (uint)nOpacityA, 100U, CoreImagingGradient.Vertical, true);
+            return CoreImagingNative.DrawRhombusGradient(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nColorA, nColorB, nOpacityA, 100U, CoreImagingGradient.Vertical, true);
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawRhombusGradient(int nLeft, int nTop, uint nWidth, uint nHeight, uint nColorA, uint nColorB, uint nOpacityA, uint nOpacityB)
         {
-            return CoreImagingNative.DrawRhombusGradient(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, (uint)nColorA, (uint)nColorB, (uint)nOpacityA, (uint)nOpacityB, CoreImagingGradient.Vertical, true);
+            return CoreImagingNative.DrawRhombusGradient(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nColorA, nColorB, nOpacityA, nOpacityB, CoreImagingGradient.Vertical, true);
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawRhombusGradient(int nLeft, int nTop, uint nWidth, uint nHeight, uint nColorA, uint nColorB, uint nOpacityA, uint nOpacityB, LorrotorImagingGradient nGradient)
         {
-            return CoreImagingNative.DrawRhombusGradient(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, (uint)nColorA, (uint)nColorB, (uint)nOpacityA, (uint)nOpacityB, (CoreImagingGradient)nGradient, true);
+            return CoreImagingNative.DrawRhombusGradient(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nColorA, nColorB, nOpacityA, nOpacityB, (CoreImagingGradient)nGradient, true);
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawRhombusGradient(int nLeft, int nTop, uint nWidth, uint nHeight, uint nColorA, uint nColorB, uint nOpacityA, uint nOpacityB, LorrotorImagingGradient nGradient, [MarshalAs(UnmanagedType.U1)] bool bAntiAliasing)
         {
-            return CoreImagingNative.DrawRhombusGradient(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, (uint)nColorA, (uint)nColorB, (uint)nOpacityA, (uint)nOpacityB, (CoreImagingGradient)nGradient, bAntiAliasing);
+            return CoreImagingNative.DrawRhombusGradient(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nColorA, nColorB, nOpacityA, nOpacityB, (CoreImagingGradient)nGradient, bAntiAliasing);
         }
         /// <summary>
         /// nRadius comes between the size and the fill colour. Apart from that one argument, the
@@ -372,22 +370,22 @@ namespace Lorrotor
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawRoundRectangle(int nLeft, int nTop, uint nWidth, uint nHeight, uint nRadius, uint nFillColor)
         {
-            return CoreImagingNative.DrawRoundRectangle(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, (uint)nRadius, (uint)nFillColor, 100U, -1, -1, CoreImagingPen.Solid, -1, (CoreImagingState)(-1));
+            return CoreImagingNative.DrawRoundRectangle(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nRadius, nFillColor, 100U, -1, -1, CoreImagingPen.Solid, -1, (CoreImagingState)(-1));
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawRoundRectangle(int nLeft, int nTop, uint nWidth, uint nHeight, uint nRadius, uint nFillColor, uint nFillOpacity)
         {
-            return CoreImagingNative.DrawRoundRectangle(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, (uint)nRadius, (uint)nFillColor, (uint)nFillOpacity, -1, -1, CoreImagingPen.Solid, -1, (CoreImagingState)(-1));
+            return CoreImagingNative.DrawRoundRectangle(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nRadius, nFillColor, nFillOpacity, -1, -1, CoreImagingPen.Solid, -1, (CoreImagingState)(-1));
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawRoundRectangle(int nLeft, int nTop, uint nWidth, uint nHeight, uint nRadius, uint nFillColor, uint nFillOpacity, int nPenColor)
         {
-            return CoreImagingNative.DrawRoundRectangle(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, (uint)nRadius, (uint)nFillColor, (uint)nFillOpacity, nPenColor, -1, CoreImagingPen.Solid, -1, (CoreImagingState)(-1));
+            return CoreImagingNative.DrawRoundRectangle(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nRadius, nFillColor, nFillOpacity, nPenColor, -1, CoreImagingPen.Solid, -1, (CoreImagingState)(-1));
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public bool DrawRoundRectangle(int nLeft, int nTop, uint nWidth, uint nHeight, uint nRadius, uint nFillColor, uint nFillOpacity, int nPenColor, int nPenOpacity)
         {
-            return CoreImagingNative.DrawRoundRectangle(m_pCoreImaging, (int)((uint)nLeft), (int)((uint)nTop), (uint)nWidth, (uint)nHeight, (uint)nRadius, (uint)nFillColor, (uint)nFillOpacity, nPenColor, nPenOpacity, CoreImagingPen.Solid, -1, (CoreImagingState)(-1));
+            return CoreImagingNative.DrawRoundRectangle(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, nRadius, nFillColor, nFillOpacity, nPenColor, nPenOpacity, CoreImagingPen.Solid, -1, (CoreImagingState)(-1));
         }
     }
 }
