@@ -17,24 +17,12 @@ namespace Lorrotor
 			// again and can change after any operation.
 			get
 			{
-				// m_pCoreImaging is cast to CCoreImaging* on every call. This pointer cast is why
-				// each member is marked unsafe, and the project must allow unsafe code.
-				return LorrotorImagingLicenseValid((CCoreImaging*) m_pCoreImaging);
+				// m_pCoreImaging is a CCoreImaging* pointer. That pointer is why each member is
+				// marked unsafe, and the project must allow unsafe code.
+				return LorrotorImagingLicenseValid(m_pCoreImaging);
 			}
 		}
 		/// <summary>
-		/// Applies a mask to the image
-		/// or
-		/// Applies a mask to the image
-		/// or
-		/// Applies a mask to the image
-		/// or
-		/// Applies a mask to the image
-		/// or
-		/// Applies a mask to the image
-		/// or
-		/// Applies a mask to the image
-		/// or
 		/// Applies a mask to the image
 		/// </summary>
 		public unsafe bool Mask(uint nMaskColor)
@@ -42,33 +30,33 @@ namespace Lorrotor
 			// Opacity is a uint here, so -1 cannot mean "not given" and 100 is sent instead. That
 			// makes Mask(c) the same call as Mask(c, 100). The literal 0 in the mask slot converts
 			// to LorrotorImagingMask without a cast, which C# allows only for the constant zero.
-			return LorrotorImagingMask((CCoreImaging*) m_pCoreImaging, nMaskColor, 100, 0, 0, 0, 0, 0);
+			return LorrotorImagingMask(m_pCoreImaging, nMaskColor, 100, 0, 0, 0, 0, 0);
 		}
 		public unsafe bool Mask(uint nMaskColor, uint nMaskOpacity)
 		{
 			// The mask type and region are zero here, so Mask(c, o) equals Mask(c, o, 0, 0, 0, 0,
 			// 0).
-			return LorrotorImagingMask((CCoreImaging*) m_pCoreImaging, nMaskColor, nMaskOpacity, 0, 0, 0, 0, 0);
+			return LorrotorImagingMask(m_pCoreImaging, nMaskColor, nMaskOpacity, 0, 0, 0, 0, 0);
 		}
 		public unsafe bool Mask(uint nMaskColor, uint nMaskOpacity, LorrotorImagingMask nMask)
 		{
-			return LorrotorImagingMask((CCoreImaging*) m_pCoreImaging, nMaskColor, nMaskOpacity, nMask, 0, 0, 0, 0);
+			return LorrotorImagingMask(m_pCoreImaging, nMaskColor, nMaskOpacity, nMask, 0, 0, 0, 0);
 		}
 		public unsafe bool Mask(uint nMaskColor, uint nMaskOpacity, LorrotorImagingMask nMask, uint nLeft)
 		{
-			return LorrotorImagingMask((CCoreImaging*) m_pCoreImaging, nMaskColor, nMaskOpacity, nMask, nLeft, 0, 0, 0);
+			return LorrotorImagingMask(m_pCoreImaging, nMaskColor, nMaskOpacity, nMask, nLeft, 0, 0, 0);
 		}
 		public unsafe bool Mask(uint nMaskColor, uint nMaskOpacity, LorrotorImagingMask nMask, uint nLeft, uint nTop)
 		{
-			return LorrotorImagingMask((CCoreImaging*) m_pCoreImaging, nMaskColor, nMaskOpacity, nMask, nLeft, nTop, 0, 0);
+			return LorrotorImagingMask(m_pCoreImaging, nMaskColor, nMaskOpacity, nMask, nLeft, nTop, 0, 0);
 		}
 		public unsafe bool Mask(uint nMaskColor, uint nMaskOpacity, LorrotorImagingMask nMask, uint nLeft, uint nTop, uint nWidth)
 		{
-			return LorrotorImagingMask((CCoreImaging*) m_pCoreImaging, nMaskColor, nMaskOpacity, nMask, nLeft, nTop, nWidth, 0);
+			return LorrotorImagingMask(m_pCoreImaging, nMaskColor, nMaskOpacity, nMask, nLeft, nTop, nWidth, 0);
 		}
 		public unsafe bool Mask(uint nMaskColor, uint nMaskOpacity, LorrotorImagingMask nMask, uint nLeft, uint nTop, uint nWidth, uint nHeight)
 		{
-			return LorrotorImagingMask((CCoreImaging*) m_pCoreImaging, nMaskColor, nMaskOpacity, nMask, nLeft, nTop, nWidth, nHeight);
+			return LorrotorImagingMask(m_pCoreImaging, nMaskColor, nMaskOpacity, nMask, nLeft, nTop, nWidth, nHeight);
 		}
 		/// <summary>
 		/// Sets default pen settings or
@@ -84,34 +72,34 @@ namespace Lorrotor
 			// When not given, color and opacity are sent as -1, style as 0, width as -1,
 			// anti-aliasing as LorrotorImagingState.LorrotorImagingStateDefault and cap as 0. The constant 0 converts
 			// to LorrotorImagingPen and LorrotorImagingDash without a cast.
-			return LorrotorImagingSetPen((CCoreImaging*) m_pCoreImaging, -1, -1, 0, -1, LorrotorImagingState.LorrotorImagingStateDefault, 0);
+			return LorrotorImagingSetPen(m_pCoreImaging, -1, -1, 0, -1, LorrotorImagingState.LorrotorImagingStateDefault, 0);
 		}
 		public unsafe bool SetPen(int nPenColor)
 		{
 			// Pen color is an int so that -1 can mean "not given". A color whose bits are
 			// 0xFFFFFFFF becomes unchecked((int)0xFFFFFFFF) == -1, so it reaches the engine
 			// exactly as it does from SetPen() and cannot be told apart from the default.
-			return LorrotorImagingSetPen((CCoreImaging*) m_pCoreImaging, nPenColor, -1, 0, -1, LorrotorImagingState.LorrotorImagingStateDefault, 0);
+			return LorrotorImagingSetPen(m_pCoreImaging, nPenColor, -1, 0, -1, LorrotorImagingState.LorrotorImagingStateDefault, 0);
 		}
 		public unsafe bool SetPen(int nPenColor, int nPenOpacity)
 		{
-			return LorrotorImagingSetPen((CCoreImaging*) m_pCoreImaging, nPenColor, nPenOpacity, 0, -1, LorrotorImagingState.LorrotorImagingStateDefault, 0);
+			return LorrotorImagingSetPen(m_pCoreImaging, nPenColor, nPenOpacity, 0, -1, LorrotorImagingState.LorrotorImagingStateDefault, 0);
 		}
 		public unsafe bool SetPen(int nPenColor, int nPenOpacity, LorrotorImagingPen nPenStyle)
 		{
-			return LorrotorImagingSetPen((CCoreImaging*) m_pCoreImaging, nPenColor, nPenOpacity, nPenStyle, -1, LorrotorImagingState.LorrotorImagingStateDefault, 0);
+			return LorrotorImagingSetPen(m_pCoreImaging, nPenColor, nPenOpacity, nPenStyle, -1, LorrotorImagingState.LorrotorImagingStateDefault, 0);
 		}
 		public unsafe bool SetPen(int nPenColor, int nPenOpacity, LorrotorImagingPen nPenStyle, int nPenWidth)
 		{
-			return LorrotorImagingSetPen((CCoreImaging*) m_pCoreImaging, nPenColor, nPenOpacity, nPenStyle, nPenWidth, LorrotorImagingState.LorrotorImagingStateDefault, 0);
+			return LorrotorImagingSetPen(m_pCoreImaging, nPenColor, nPenOpacity, nPenStyle, nPenWidth, LorrotorImagingState.LorrotorImagingStateDefault, 0);
 		}
 		public unsafe bool SetPen(int nPenColor, int nPenOpacity, LorrotorImagingPen nPenStyle, int nPenWidth, LorrotorImagingState bPenAntiAliasing)
 		{
-			return LorrotorImagingSetPen((CCoreImaging*) m_pCoreImaging, nPenColor, nPenOpacity, nPenStyle, nPenWidth, bPenAntiAliasing, 0);
+			return LorrotorImagingSetPen(m_pCoreImaging, nPenColor, nPenOpacity, nPenStyle, nPenWidth, bPenAntiAliasing, 0);
 		}
 		public unsafe bool SetPen(int nPenColor, int nPenOpacity, LorrotorImagingPen nPenStyle, int nPenWidth, LorrotorImagingState bPenAntiAliasing, LorrotorImagingDash nPenCap)
 		{
-			return LorrotorImagingSetPen((CCoreImaging*) m_pCoreImaging, nPenColor, nPenOpacity, nPenStyle, nPenWidth, bPenAntiAliasing, nPenCap);
+			return LorrotorImagingSetPen(m_pCoreImaging, nPenColor, nPenOpacity, nPenStyle, nPenWidth, bPenAntiAliasing, nPenCap);
 		}
 		/// <summary>
 		/// Gets or Sets the pen anti-aliasing setting
@@ -120,11 +108,11 @@ namespace Lorrotor
 		{
 			get
 			{
-				return LorrotorImagingPenAntiAliasing((CCoreImaging*) m_pCoreImaging);
+				return LorrotorImagingPenAntiAliasing(m_pCoreImaging);
 			}
 			set
 			{
-				LorrotorImagingSetPenAntiAliasing((CCoreImaging*) m_pCoreImaging, value);
+				LorrotorImagingSetPenAntiAliasing(m_pCoreImaging, value);
 			}
 		}
 		/// <summary>
@@ -137,13 +125,13 @@ namespace Lorrotor
 				// An int-to-enum cast does no range check. A value from the engine that
 				// LorrotorImagingDash does not define still comes back, so a switch on this
 				// property needs a default branch.
-				return (LorrotorImagingDash) LorrotorImagingPenCap((CCoreImaging*) m_pCoreImaging);
+				return (LorrotorImagingDash) LorrotorImagingPenCap(m_pCoreImaging);
 			}
 			set
 			{
 				// The setter converts the enum to int and the getter casts the int back, so both
 				// must keep matching the engine's integer codes.
-				LorrotorImagingSetPenCap((CCoreImaging*) m_pCoreImaging, (int) value);
+				LorrotorImagingSetPenCap(m_pCoreImaging, (int) value);
 			}
 		}
 		/// <summary>
@@ -156,11 +144,11 @@ namespace Lorrotor
 				// PenColor is a uint while SetPen takes an int color. A value read here above
 				// int.MaxValue, e.g. 0x80000000 = 2147483648, needs an unchecked cast before it
 				// can be passed back to SetPen.
-				return LorrotorImagingPenColor((CCoreImaging*) m_pCoreImaging);
+				return LorrotorImagingPenColor(m_pCoreImaging);
 			}
 			set
 			{
-				LorrotorImagingSetPenColor((CCoreImaging*) m_pCoreImaging, value);
+				LorrotorImagingSetPenColor(m_pCoreImaging, value);
 			}
 		}
 		/// <summary>
@@ -172,11 +160,11 @@ namespace Lorrotor
 			{
 				// PenOpacity is a uint while SetPen and SetPixel take an int opacity, so a value
 				// read here must be cast to go back through those overloads.
-				return LorrotorImagingPenOpacity((CCoreImaging*) m_pCoreImaging);
+				return LorrotorImagingPenOpacity(m_pCoreImaging);
 			}
 			set
 			{
-				LorrotorImagingSetPenOpacity((CCoreImaging*) m_pCoreImaging, value);
+				LorrotorImagingSetPenOpacity(m_pCoreImaging, value);
 			}
 		}
 		/// <summary>
@@ -186,11 +174,11 @@ namespace Lorrotor
 		{
 			get
 			{
-				return (LorrotorImagingPen) LorrotorImagingPenStyle((CCoreImaging*) m_pCoreImaging);
+				return (LorrotorImagingPen) LorrotorImagingPenStyle(m_pCoreImaging);
 			}
 			set
 			{
-				LorrotorImagingSetPenStyle((CCoreImaging*) m_pCoreImaging, value);
+				LorrotorImagingSetPenStyle(m_pCoreImaging, value);
 			}
 		}
 		/// <summary>
@@ -200,11 +188,11 @@ namespace Lorrotor
 		{
 			get
 			{
-				return LorrotorImagingPenWidth((CCoreImaging*) m_pCoreImaging);
+				return LorrotorImagingPenWidth(m_pCoreImaging);
 			}
 			set
 			{
-				LorrotorImagingSetPenWidth((CCoreImaging*) m_pCoreImaging, value);
+				LorrotorImagingSetPenWidth(m_pCoreImaging, value);
 			}
 		}
 		/// <summary>
@@ -221,7 +209,7 @@ namespace Lorrotor
 		{
 			// Omitted region values are all zero, so GetBase64String() and GetBase64String(0, 0,
 			// 0, 0) make identical calls.
-			IntPtr retPtr = LorrotorImagingGetBase64String((CCoreImaging*) m_pCoreImaging, 0, 0, 0, 0);
+			IntPtr retPtr = LorrotorImagingGetBase64String(m_pCoreImaging, 0, 0, 0, 0);
 			// Marshal.PtrToStringAnsi copies the native characters into a new managed string and
 			// returns null for IntPtr.Zero, so callers must allow a null result. Base64 text is
 			// plain ASCII, so the ANSI code page does not change it.
@@ -229,22 +217,22 @@ namespace Lorrotor
 		}
 		public unsafe string GetBase64String(uint nLeft)
 		{
-			IntPtr retPtr = LorrotorImagingGetBase64String((CCoreImaging*) m_pCoreImaging, nLeft, 0, 0, 0);
+			IntPtr retPtr = LorrotorImagingGetBase64String(m_pCoreImaging, nLeft, 0, 0, 0);
 			return Marshal.PtrToStringAnsi(retPtr);;
 		}
 		public unsafe string GetBase64String(uint nLeft, uint nTop)
 		{
-			IntPtr retPtr = LorrotorImagingGetBase64String((CCoreImaging*) m_pCoreImaging, nLeft, nTop, 0, 0);
+			IntPtr retPtr = LorrotorImagingGetBase64String(m_pCoreImaging, nLeft, nTop, 0, 0);
 			return Marshal.PtrToStringAnsi(retPtr);;
 		}
 		public unsafe string GetBase64String(uint nLeft, uint nTop, uint nWidth)
 		{
-			IntPtr retPtr = LorrotorImagingGetBase64String((CCoreImaging*) m_pCoreImaging, nLeft, nTop, nWidth, 0);
+			IntPtr retPtr = LorrotorImagingGetBase64String(m_pCoreImaging, nLeft, nTop, nWidth, 0);
 			return Marshal.PtrToStringAnsi(retPtr);;
 		}
 		public unsafe string GetBase64String(uint nLeft, uint nTop, uint nWidth, uint nHeight)
 		{
-			IntPtr retPtr = LorrotorImagingGetBase64String((CCoreImaging*) m_pCoreImaging, nLeft, nTop, nWidth, nHeight);
+			IntPtr retPtr = LorrotorImagingGetBase64String(m_pCoreImaging, nLeft, nTop, nWidth, nHeight);
 			return Marshal.PtrToStringAnsi(retPtr);;
 		}
 		/// <summary>
@@ -254,12 +242,12 @@ namespace Lorrotor
 		public unsafe string GetGUID()
 		{
 			// False is sent, so this is the same call as GetGUID(false).
-			IntPtr retPtr = LorrotorImagingGetGUID((CCoreImaging*) m_pCoreImaging, false);
+			IntPtr retPtr = LorrotorImagingGetGUID(m_pCoreImaging, false);
 			return Marshal.PtrToStringAnsi(retPtr);;
 		}
 		public unsafe string GetGUID(bool bSeparators)
 		{
-			IntPtr retPtr = LorrotorImagingGetGUID((CCoreImaging*) m_pCoreImaging, bSeparators);
+			IntPtr retPtr = LorrotorImagingGetGUID(m_pCoreImaging, bSeparators);
 			return Marshal.PtrToStringAnsi(retPtr);;
 		}
 		/// <summary>
@@ -270,12 +258,12 @@ namespace Lorrotor
 		{
 			// Format 0 is sent, so this is the same call as
 			// GetMIMEFromFormat((LorrotorImagingFormat)0).
-			IntPtr retPtr = LorrotorImagingGetMIMEFromFormat((CCoreImaging*) m_pCoreImaging, 0);
+			IntPtr retPtr = LorrotorImagingGetMIMEFromFormat(m_pCoreImaging, 0);
 			return Marshal.PtrToStringAnsi(retPtr);;
 		}
 		public unsafe string GetMIMEFromFormat(LorrotorImagingFormat nFormat)
 		{
-			IntPtr retPtr = LorrotorImagingGetMIMEFromFormat((CCoreImaging*) m_pCoreImaging, nFormat);
+			IntPtr retPtr = LorrotorImagingGetMIMEFromFormat(m_pCoreImaging, nFormat);
 			return Marshal.PtrToStringAnsi(retPtr);;
 		}
 		/// <summary>
@@ -286,25 +274,25 @@ namespace Lorrotor
 		{
 			// Opacity is sent as -1 when not given. nColor is a uint here, while Clear and Expand
 			// take an int background color.
-			LorrotorImagingSetBackgroundColor((CCoreImaging*) m_pCoreImaging, nColor, -1);
+			LorrotorImagingSetBackgroundColor(m_pCoreImaging, nColor, -1);
 		}
 		public unsafe void SetBackgroundColor(uint nColor, int nOpacity)
 		{
-			LorrotorImagingSetBackgroundColor((CCoreImaging*) m_pCoreImaging, nColor, nOpacity);
+			LorrotorImagingSetBackgroundColor(m_pCoreImaging, nColor, nOpacity);
 		}
 		/// <summary>
 		/// Sets the format of the image
 		/// </summary>
 		public unsafe bool SetFormat(LorrotorImagingFormat nFormat)
 		{
-			return LorrotorImagingSetFormat((CCoreImaging*) m_pCoreImaging, nFormat);
+			return LorrotorImagingSetFormat(m_pCoreImaging, nFormat);
 		}
 		/// <summary>
 		/// Sets the default format to be used when saving the image
 		/// </summary>
 		public unsafe bool SetFormatDefault(LorrotorImagingFormat nFormat)
 		{
-			return LorrotorImagingSetFormatDefault((CCoreImaging*) m_pCoreImaging, nFormat);
+			return LorrotorImagingSetFormatDefault(m_pCoreImaging, nFormat);
 		}
 		/// <summary>
 		/// Sets a pixel on the image or
@@ -315,15 +303,15 @@ namespace Lorrotor
 		{
 			// Color and opacity are both -1 when not given, so SetPixel(x, y) equals SetPixel(x,
 			// y, -1, -1).
-			return LorrotorImagingSetPixel((CCoreImaging*) m_pCoreImaging, nLeft, nTop, -1, -1);
+			return LorrotorImagingSetPixel(m_pCoreImaging, nLeft, nTop, -1, -1);
 		}
 		public unsafe bool SetPixel(uint nLeft, uint nTop, int nPenColor)
 		{
-			return LorrotorImagingSetPixel((CCoreImaging*) m_pCoreImaging, nLeft, nTop, nPenColor, -1);
+			return LorrotorImagingSetPixel(m_pCoreImaging, nLeft, nTop, nPenColor, -1);
 		}
 		public unsafe bool SetPixel(uint nLeft, uint nTop, int nPenColor, int nPenOpacity)
 		{
-			return LorrotorImagingSetPixel((CCoreImaging*) m_pCoreImaging, nLeft, nTop, nPenColor, nPenOpacity);
+			return LorrotorImagingSetPixel(m_pCoreImaging, nLeft, nTop, nPenColor, nPenOpacity);
 		}
 		/// <summary>
 		/// Sets the background to be transparent or
@@ -332,11 +320,11 @@ namespace Lorrotor
 		public unsafe bool SetTransparency(bool bTransparency)
 		{
 			// The mask is -1 when not given, so SetTransparency(b) equals SetTransparency(b, -1).
-			return LorrotorImagingSetTransparency((CCoreImaging*) m_pCoreImaging, bTransparency, -1);
+			return LorrotorImagingSetTransparency(m_pCoreImaging, bTransparency, -1);
 		}
 		public unsafe bool SetTransparency(bool bTransparency, int nMask)
 		{
-			return LorrotorImagingSetTransparency((CCoreImaging*) m_pCoreImaging, bTransparency, nMask);
+			return LorrotorImagingSetTransparency(m_pCoreImaging, bTransparency, nMask);
 		}
 		/// <summary>
 		/// Gets the background color (not the same as pixel color) from the image
@@ -345,7 +333,7 @@ namespace Lorrotor
 		{
 			get
 			{
-				return LorrotorImagingBackgroundColor((CCoreImaging*) m_pCoreImaging);
+				return LorrotorImagingBackgroundColor(m_pCoreImaging);
 			}
 		}
 		/// <summary>
@@ -355,7 +343,7 @@ namespace Lorrotor
 		{
 			get
 			{
-				return LorrotorImagingBackgroundOpacity((CCoreImaging*) m_pCoreImaging);
+				return LorrotorImagingBackgroundOpacity(m_pCoreImaging);
 			}
 		}
 		/// <summary>
@@ -365,7 +353,7 @@ namespace Lorrotor
 		{
 			get
 			{
-				return LorrotorImagingBitsPerPixel((CCoreImaging*) m_pCoreImaging);
+				return LorrotorImagingBitsPerPixel(m_pCoreImaging);
 			}
 		}
 		/// <summary>
@@ -375,7 +363,7 @@ namespace Lorrotor
 		{
 			get
 			{
-				return LorrotorImagingBitsPerPixelFromInfo((CCoreImaging*) m_pCoreImaging);
+				return LorrotorImagingBitsPerPixelFromInfo(m_pCoreImaging);
 			}
 		}
 		/// <summary>
@@ -385,7 +373,7 @@ namespace Lorrotor
 		{
 			get
 			{
-				return LorrotorImagingColorCount((CCoreImaging*) m_pCoreImaging);
+				return LorrotorImagingColorCount(m_pCoreImaging);
 			}
 		}
 		/// <summary>
@@ -395,11 +383,11 @@ namespace Lorrotor
 		{
 			get
 			{
-				return LorrotorImagingCursorX((CCoreImaging*) m_pCoreImaging);
+				return LorrotorImagingCursorX(m_pCoreImaging);
 			}
 			set
 			{
-				LorrotorImagingSetCursorX((CCoreImaging*) m_pCoreImaging, value);
+				LorrotorImagingSetCursorX(m_pCoreImaging, value);
 			}
 		}
 		/// <summary>
@@ -410,11 +398,11 @@ namespace Lorrotor
 		{
 			get
 			{
-				return LorrotorImagingCursorY((CCoreImaging*) m_pCoreImaging);
+				return LorrotorImagingCursorY(m_pCoreImaging);
 			}
 			set
 			{
-				LorrotorImagingSetCursorY((CCoreImaging*) m_pCoreImaging, value);
+				LorrotorImagingSetCursorY(m_pCoreImaging, value);
 			}
 		}
 		/// <summary>
@@ -426,7 +414,7 @@ namespace Lorrotor
 			{
 				// The result is cast to the enum with no range check, as with PenCap, so an
 				// undefined code still comes back as a LorrotorImagingFormat value.
-				return (LorrotorImagingFormat) LorrotorImagingFormat((CCoreImaging*) m_pCoreImaging);
+				return (LorrotorImagingFormat) LorrotorImagingFormat(m_pCoreImaging);
 			}
 		}
 		/// <summary>
@@ -436,7 +424,7 @@ namespace Lorrotor
 		{
 			get
 			{
-				IntPtr retPtr = LorrotorImagingFormatAsString((CCoreImaging*) m_pCoreImaging);
+				IntPtr retPtr = LorrotorImagingFormatAsString(m_pCoreImaging);
 				// This returns null rather than an empty string when the engine hands back
 				// IntPtr.Zero.
 				return Marshal.PtrToStringAnsi(retPtr);;
@@ -449,7 +437,7 @@ namespace Lorrotor
 		{
 			get
 			{
-				IntPtr retPtr = LorrotorImagingFormatAsStringFromInfo((CCoreImaging*) m_pCoreImaging);
+				IntPtr retPtr = LorrotorImagingFormatAsStringFromInfo(m_pCoreImaging);
 				return Marshal.PtrToStringAnsi(retPtr);;
 			}
 		}
@@ -460,7 +448,7 @@ namespace Lorrotor
 		{
 			get
 			{
-				return (LorrotorImagingFormat) LorrotorImagingFormatDefault((CCoreImaging*) m_pCoreImaging);
+				return (LorrotorImagingFormat) LorrotorImagingFormatDefault(m_pCoreImaging);
 			}
 		}
 		/// <summary>
@@ -470,7 +458,7 @@ namespace Lorrotor
 		{
 			get
 			{
-				return (LorrotorImagingFormat) LorrotorImagingFormatFromInfo((CCoreImaging*) m_pCoreImaging);
+				return (LorrotorImagingFormat) LorrotorImagingFormatFromInfo(m_pCoreImaging);
 			}
 		}
 		/// <summary>
@@ -480,7 +468,7 @@ namespace Lorrotor
 		{
 			get
 			{
-				return (LorrotorImagingFormat) LorrotorImagingFormatOriginal((CCoreImaging*) m_pCoreImaging);
+				return (LorrotorImagingFormat) LorrotorImagingFormatOriginal(m_pCoreImaging);
 			}
 		}
 		/// <summary>
@@ -490,7 +478,7 @@ namespace Lorrotor
 		{
 			get
 			{
-				IntPtr retPtr = LorrotorImagingFormatOriginalAsString((CCoreImaging*) m_pCoreImaging);
+				IntPtr retPtr = LorrotorImagingFormatOriginalAsString(m_pCoreImaging);
 				// As with FormatAsString, a null pointer from the engine gives null here.
 				return Marshal.PtrToStringAnsi(retPtr);;
 			}
@@ -502,7 +490,7 @@ namespace Lorrotor
 		{
 			get
 			{
-				return LorrotorImagingFrame((CCoreImaging*) m_pCoreImaging);
+				return LorrotorImagingFrame(m_pCoreImaging);
 			}
 		}
 		/// <summary>
@@ -512,7 +500,7 @@ namespace Lorrotor
 		{
 			get
 			{
-				return LorrotorImagingFrames((CCoreImaging*) m_pCoreImaging);
+				return LorrotorImagingFrames(m_pCoreImaging);
 			}
 		}
 		/// <summary>
@@ -522,7 +510,7 @@ namespace Lorrotor
 		{
 			get
 			{
-				return LorrotorImagingFramesFromInfo((CCoreImaging*) m_pCoreImaging);
+				return LorrotorImagingFramesFromInfo(m_pCoreImaging);
 			}
 		}
 		/// <summary>
@@ -532,7 +520,7 @@ namespace Lorrotor
 		{
 			get
 			{
-				return LorrotorImagingHasMultipleFrames((CCoreImaging*) m_pCoreImaging);
+				return LorrotorImagingHasMultipleFrames(m_pCoreImaging);
 			}
 		}
 		/// <summary>
@@ -542,7 +530,7 @@ namespace Lorrotor
 		{
 			get
 			{
-				return LorrotorImagingHasMultipleFramesFromInfo((CCoreImaging*) m_pCoreImaging);
+				return LorrotorImagingHasMultipleFramesFromInfo(m_pCoreImaging);
 			}
 		}
 		/// <summary>
@@ -552,7 +540,7 @@ namespace Lorrotor
 		{
 			get
 			{
-				return LorrotorImagingHeight((CCoreImaging*) m_pCoreImaging);
+				return LorrotorImagingHeight(m_pCoreImaging);
 			}
 		}
 		/// <summary>
@@ -562,7 +550,7 @@ namespace Lorrotor
 		{
 			get
 			{
-				return LorrotorImagingHeightFromInfo((CCoreImaging*) m_pCoreImaging);
+				return LorrotorImagingHeightFromInfo(m_pCoreImaging);
 			}
 		}
 		/// <summary>
@@ -572,7 +560,7 @@ namespace Lorrotor
 		{
 			get
 			{
-				return LorrotorImagingIsAnimated((CCoreImaging*) m_pCoreImaging);
+				return LorrotorImagingIsAnimated(m_pCoreImaging);
 			}
 		}
 		/// <summary>
@@ -582,7 +570,7 @@ namespace Lorrotor
 		{
 			get
 			{
-				return LorrotorImagingIsAnimatedFromInfo((CCoreImaging*) m_pCoreImaging);
+				return LorrotorImagingIsAnimatedFromInfo(m_pCoreImaging);
 			}
 		}
 		/// <summary>
@@ -592,7 +580,7 @@ namespace Lorrotor
 		{
 			get
 			{
-				return LorrotorImagingIsCMYK((CCoreImaging*) m_pCoreImaging);
+				return LorrotorImagingIsCMYK(m_pCoreImaging);
 			}
 		}
 		/// <summary>
@@ -602,7 +590,7 @@ namespace Lorrotor
 		{
 			get
 			{
-				return LorrotorImagingIsCMYKFromInfo((CCoreImaging*) m_pCoreImaging);
+				return LorrotorImagingIsCMYKFromInfo(m_pCoreImaging);
 			}
 		}
 		/// <summary>
@@ -612,7 +600,7 @@ namespace Lorrotor
 		{
 			get
 			{
-				return LorrotorImagingIsConverted((CCoreImaging*) m_pCoreImaging);
+				return LorrotorImagingIsConverted(m_pCoreImaging);
 			}
 		}
 		/// <summary>
@@ -622,7 +610,7 @@ namespace Lorrotor
 		{
 			get
 			{
-				return LorrotorImagingIsJPEG((CCoreImaging*) m_pCoreImaging);
+				return LorrotorImagingIsJPEG(m_pCoreImaging);
 			}
 		}
 		/// <summary>
@@ -632,7 +620,7 @@ namespace Lorrotor
 		{
 			get
 			{
-				return LorrotorImagingIsLoaded((CCoreImaging*) m_pCoreImaging);
+				return LorrotorImagingIsLoaded(m_pCoreImaging);
 			}
 		}
 		/// <summary>
@@ -642,7 +630,7 @@ namespace Lorrotor
 		{
 			get
 			{
-				return LorrotorImagingIsSupported((CCoreImaging*) m_pCoreImaging);
+				return LorrotorImagingIsSupported(m_pCoreImaging);
 			}
 		}
 		/// <summary>
@@ -652,7 +640,7 @@ namespace Lorrotor
 		{
 			get
 			{
-				return LorrotorImagingIsSupportedFromInfo((CCoreImaging*) m_pCoreImaging);
+				return LorrotorImagingIsSupportedFromInfo(m_pCoreImaging);
 			}
 		}
 		/// <summary>
@@ -662,7 +650,7 @@ namespace Lorrotor
 		{
 			get
 			{
-				return LorrotorImagingIsSupportedOriginal((CCoreImaging*) m_pCoreImaging);
+				return LorrotorImagingIsSupportedOriginal(m_pCoreImaging);
 			}
 		}
 		/// <summary>
@@ -672,7 +660,7 @@ namespace Lorrotor
 		{
 			get
 			{
-				return LorrotorImagingIsTransparent((CCoreImaging*) m_pCoreImaging);
+				return LorrotorImagingIsTransparent(m_pCoreImaging);
 			}
 		}
 		/// <summary>
@@ -682,11 +670,11 @@ namespace Lorrotor
 		{
 			get
 			{
-				return LorrotorImagingJPEGProgressive((CCoreImaging*) m_pCoreImaging);
+				return LorrotorImagingJPEGProgressive(m_pCoreImaging);
 			}
 			set
 			{
-				LorrotorImagingSetJPEGProgressive((CCoreImaging*) m_pCoreImaging, value);
+				LorrotorImagingSetJPEGProgressive(m_pCoreImaging, value);
 			}
 		}
 		/// <summary>
@@ -696,11 +684,11 @@ namespace Lorrotor
 		{
 			get
 			{
-				return LorrotorImagingJPEGQuality((CCoreImaging*) m_pCoreImaging);
+				return LorrotorImagingJPEGQuality(m_pCoreImaging);
 			}
 			set
 			{
-				LorrotorImagingSetJPEGQuality((CCoreImaging*) m_pCoreImaging, value);
+				LorrotorImagingSetJPEGQuality(m_pCoreImaging, value);
 			}
 		}
 		/// <summary>
@@ -710,7 +698,7 @@ namespace Lorrotor
 		{
 			get
 			{
-				return LorrotorImagingMegaPixels((CCoreImaging*) m_pCoreImaging);
+				return LorrotorImagingMegaPixels(m_pCoreImaging);
 			}
 		}
 		/// <summary>
@@ -720,7 +708,7 @@ namespace Lorrotor
 		{
 			get
 			{
-				return LorrotorImagingMegaPixelsFromInfo((CCoreImaging*) m_pCoreImaging);
+				return LorrotorImagingMegaPixelsFromInfo(m_pCoreImaging);
 			}
 		}
 		/// <summary>
@@ -730,7 +718,7 @@ namespace Lorrotor
 		{
 			get
 			{
-				IntPtr retPtr = LorrotorImagingMIME((CCoreImaging*) m_pCoreImaging);
+				IntPtr retPtr = LorrotorImagingMIME(m_pCoreImaging);
 				// A null pointer from the engine gives a null MIME string, not an empty one.
 				return Marshal.PtrToStringAnsi(retPtr);;
 			}
@@ -742,7 +730,7 @@ namespace Lorrotor
 		{
 			get
 			{
-				IntPtr retPtr = LorrotorImagingMIMEFromInfo((CCoreImaging*) m_pCoreImaging);
+				IntPtr retPtr = LorrotorImagingMIMEFromInfo(m_pCoreImaging);
 				return Marshal.PtrToStringAnsi(retPtr);;
 			}
 		}
@@ -753,7 +741,7 @@ namespace Lorrotor
 		{
 			get
 			{
-				return LorrotorImagingPixelCount((CCoreImaging*) m_pCoreImaging);
+				return LorrotorImagingPixelCount(m_pCoreImaging);
 			}
 		}
 		/// <summary>
@@ -763,7 +751,7 @@ namespace Lorrotor
 		{
 			get
 			{
-				return LorrotorImagingTransparency((CCoreImaging*) m_pCoreImaging);
+				return LorrotorImagingTransparency(m_pCoreImaging);
 			}
 		}
 		/// <summary>
@@ -773,11 +761,11 @@ namespace Lorrotor
 		{
 			get
 			{
-				return LorrotorImagingWebFilter((CCoreImaging*) m_pCoreImaging);
+				return LorrotorImagingWebFilter(m_pCoreImaging);
 			}
 			set
 			{
-				LorrotorImagingSetWebFilter((CCoreImaging*) m_pCoreImaging, value);
+				LorrotorImagingSetWebFilter(m_pCoreImaging, value);
 			}
 		}
 		/// <summary>
@@ -787,7 +775,7 @@ namespace Lorrotor
 		{
 			get
 			{
-				return LorrotorImagingWidth((CCoreImaging*) m_pCoreImaging);
+				return LorrotorImagingWidth(m_pCoreImaging);
 			}
 		}
 		/// <summary>
@@ -797,7 +785,7 @@ namespace Lorrotor
 		{
 			get
 			{
-				return LorrotorImagingWidthFromInfo((CCoreImaging*) m_pCoreImaging);
+				return LorrotorImagingWidthFromInfo(m_pCoreImaging);
 			}
 		}
 		/// <summary>
@@ -819,33 +807,33 @@ namespace Lorrotor
 			// Omitted color and opacity are -1 and omitted region values are 0, the same split the
 			// other overload sets use. A new overload should keep it so that each shorter form
 			// stays equal to the longest form with the defaults filled in.
-			return LorrotorImagingClear((CCoreImaging*) m_pCoreImaging, -1, -1, 0, 0, 0, 0);
+			return LorrotorImagingClear(m_pCoreImaging, -1, -1, 0, 0, 0, 0);
 		}
 		public unsafe bool Clear(int nBackgroundColor)
 		{
 			// The same rule as for the pen applies: unchecked((int)0xFFFFFFFF) is -1, so that
 			// background color reaches the engine as the no-color default of Clear().
-			return LorrotorImagingClear((CCoreImaging*) m_pCoreImaging, nBackgroundColor, -1, 0, 0, 0, 0);
+			return LorrotorImagingClear(m_pCoreImaging, nBackgroundColor, -1, 0, 0, 0, 0);
 		}
 		public unsafe bool Clear(int nBackgroundColor, int nBackgroundOpacity)
 		{
-			return LorrotorImagingClear((CCoreImaging*) m_pCoreImaging, nBackgroundColor, nBackgroundOpacity, 0, 0, 0, 0);
+			return LorrotorImagingClear(m_pCoreImaging, nBackgroundColor, nBackgroundOpacity, 0, 0, 0, 0);
 		}
 		public unsafe bool Clear(int nBackgroundColor, int nBackgroundOpacity, uint nLeft)
 		{
-			return LorrotorImagingClear((CCoreImaging*) m_pCoreImaging, nBackgroundColor, nBackgroundOpacity, nLeft, 0, 0, 0);
+			return LorrotorImagingClear(m_pCoreImaging, nBackgroundColor, nBackgroundOpacity, nLeft, 0, 0, 0);
 		}
 		public unsafe bool Clear(int nBackgroundColor, int nBackgroundOpacity, uint nLeft, uint nTop)
 		{
-			return LorrotorImagingClear((CCoreImaging*) m_pCoreImaging, nBackgroundColor, nBackgroundOpacity, nLeft, nTop, 0, 0);
+			return LorrotorImagingClear(m_pCoreImaging, nBackgroundColor, nBackgroundOpacity, nLeft, nTop, 0, 0);
 		}
 		public unsafe bool Clear(int nBackgroundColor, int nBackgroundOpacity, uint nLeft, uint nTop, uint nWidth)
 		{
-			return LorrotorImagingClear((CCoreImaging*) m_pCoreImaging, nBackgroundColor, nBackgroundOpacity, nLeft, nTop, nWidth, 0);
+			return LorrotorImagingClear(m_pCoreImaging, nBackgroundColor, nBackgroundOpacity, nLeft, nTop, nWidth, 0);
 		}
 		public unsafe bool Clear(int nBackgroundColor, int nBackgroundOpacity, uint nLeft, uint nTop, uint nWidth, uint nHeight)
 		{
-			return LorrotorImagingClear((CCoreImaging*) m_pCoreImaging, nBackgroundColor, nBackgroundOpacity, nLeft, nTop, nWidth, nHeight);
+			return LorrotorImagingClear(m_pCoreImaging, nBackgroundColor, nBackgroundOpacity, nLeft, nTop, nWidth, nHeight);
 		}
 		/// <summary>
 		/// Crops the image at position X & Y or
@@ -858,15 +846,15 @@ namespace Lorrotor
 			// Width and height are sent as zero when they are not given. Crop(10, 20, 0) sends the
 			// same arguments as Crop(10, 20), so an explicit zero cannot ask for anything
 			// different.
-			return LorrotorImagingCrop((CCoreImaging*) m_pCoreImaging, nLeft, nTop, 0, 0);
+			return LorrotorImagingCrop(m_pCoreImaging, nLeft, nTop, 0, 0);
 		}
 		public unsafe bool Crop(uint nLeft, uint nTop, uint nWidth)
 		{
-			return LorrotorImagingCrop((CCoreImaging*) m_pCoreImaging, nLeft, nTop, nWidth, 0);
+			return LorrotorImagingCrop(m_pCoreImaging, nLeft, nTop, nWidth, 0);
 		}
 		public unsafe bool Crop(uint nLeft, uint nTop, uint nWidth, uint nHeight)
 		{
-			return LorrotorImagingCrop((CCoreImaging*) m_pCoreImaging, nLeft, nTop, nWidth, nHeight);
+			return LorrotorImagingCrop(m_pCoreImaging, nLeft, nTop, nWidth, nHeight);
 		}
 		/// <summary>
 		/// Expands the frame of the image or
@@ -878,19 +866,19 @@ namespace Lorrotor
 		{
 			// When not given, the anchor is the constant 0 (it converts to LorrotorImagingAnchor
 			// without a cast), and color and opacity are -1.
-			return LorrotorImagingExpand((CCoreImaging*) m_pCoreImaging, nWidth, nHeight, 0, -1, -1);
+			return LorrotorImagingExpand(m_pCoreImaging, nWidth, nHeight, 0, -1, -1);
 		}
 		public unsafe bool Expand(uint nWidth, uint nHeight, LorrotorImagingAnchor nAnchor)
 		{
-			return LorrotorImagingExpand((CCoreImaging*) m_pCoreImaging, nWidth, nHeight, nAnchor, -1, -1);
+			return LorrotorImagingExpand(m_pCoreImaging, nWidth, nHeight, nAnchor, -1, -1);
 		}
 		public unsafe bool Expand(uint nWidth, uint nHeight, LorrotorImagingAnchor nAnchor, int nBackgroundColor)
 		{
-			return LorrotorImagingExpand((CCoreImaging*) m_pCoreImaging, nWidth, nHeight, nAnchor, nBackgroundColor, -1);
+			return LorrotorImagingExpand(m_pCoreImaging, nWidth, nHeight, nAnchor, nBackgroundColor, -1);
 		}
 		public unsafe bool Expand(uint nWidth, uint nHeight, LorrotorImagingAnchor nAnchor, int nBackgroundColor, int nBackgroundOpacity)
 		{
-			return LorrotorImagingExpand((CCoreImaging*) m_pCoreImaging, nWidth, nHeight, nAnchor, nBackgroundColor, nBackgroundOpacity);
+			return LorrotorImagingExpand(m_pCoreImaging, nWidth, nHeight, nAnchor, nBackgroundColor, nBackgroundOpacity);
 		}
 		/// <summary>
 		/// Flips the image horizontally or
@@ -905,23 +893,23 @@ namespace Lorrotor
 		public unsafe bool FlipHorizontal()
 		{
 			// With every region value zero, this matches FlipHorizontal(0, 0, 0, 0).
-			return LorrotorImagingFlipHorizontal((CCoreImaging*) m_pCoreImaging, 0, 0, 0, 0);
+			return LorrotorImagingFlipHorizontal(m_pCoreImaging, 0, 0, 0, 0);
 		}
 		public unsafe bool FlipHorizontal(uint nLeft)
 		{
-			return LorrotorImagingFlipHorizontal((CCoreImaging*) m_pCoreImaging, nLeft, 0, 0, 0);
+			return LorrotorImagingFlipHorizontal(m_pCoreImaging, nLeft, 0, 0, 0);
 		}
 		public unsafe bool FlipHorizontal(uint nLeft, uint nTop)
 		{
-			return LorrotorImagingFlipHorizontal((CCoreImaging*) m_pCoreImaging, nLeft, nTop, 0, 0);
+			return LorrotorImagingFlipHorizontal(m_pCoreImaging, nLeft, nTop, 0, 0);
 		}
 		public unsafe bool FlipHorizontal(uint nLeft, uint nTop, uint nWidth)
 		{
-			return LorrotorImagingFlipHorizontal((CCoreImaging*) m_pCoreImaging, nLeft, nTop, nWidth, 0);
+			return LorrotorImagingFlipHorizontal(m_pCoreImaging, nLeft, nTop, nWidth, 0);
 		}
 		public unsafe bool FlipHorizontal(uint nLeft, uint nTop, uint nWidth, uint nHeight)
 		{
-			return LorrotorImagingFlipHorizontal((CCoreImaging*) m_pCoreImaging, nLeft, nTop, nWidth, nHeight);
+			return LorrotorImagingFlipHorizontal(m_pCoreImaging, nLeft, nTop, nWidth, nHeight);
 		}
 		/// <summary>
 		/// Flips the image vertically or
@@ -936,23 +924,23 @@ namespace Lorrotor
 		public unsafe bool FlipVertical()
 		{
 			// With every region value zero, this matches FlipVertical(0, 0, 0, 0).
-			return LorrotorImagingFlipVertical((CCoreImaging*) m_pCoreImaging, 0, 0, 0, 0);
+			return LorrotorImagingFlipVertical(m_pCoreImaging, 0, 0, 0, 0);
 		}
 		public unsafe bool FlipVertical(uint nLeft)
 		{
-			return LorrotorImagingFlipVertical((CCoreImaging*) m_pCoreImaging, nLeft, 0, 0, 0);
+			return LorrotorImagingFlipVertical(m_pCoreImaging, nLeft, 0, 0, 0);
 		}
 		public unsafe bool FlipVertical(uint nLeft, uint nTop)
 		{
-			return LorrotorImagingFlipVertical((CCoreImaging*) m_pCoreImaging, nLeft, nTop, 0, 0);
+			return LorrotorImagingFlipVertical(m_pCoreImaging, nLeft, nTop, 0, 0);
 		}
 		public unsafe bool FlipVertical(uint nLeft, uint nTop, uint nWidth)
 		{
-			return LorrotorImagingFlipVertical((CCoreImaging*) m_pCoreImaging, nLeft, nTop, nWidth, 0);
+			return LorrotorImagingFlipVertical(m_pCoreImaging, nLeft, nTop, nWidth, 0);
 		}
 		public unsafe bool FlipVertical(uint nLeft, uint nTop, uint nWidth, uint nHeight)
 		{
-			return LorrotorImagingFlipVertical((CCoreImaging*) m_pCoreImaging, nLeft, nTop, nWidth, nHeight);
+			return LorrotorImagingFlipVertical(m_pCoreImaging, nLeft, nTop, nWidth, nHeight);
 		}
 		/// <summary>
 		/// Sets the overall image opacity of the image or
@@ -972,31 +960,31 @@ namespace Lorrotor
 		{
 			// Background color and opacity are -1 and the region is all zero when not given, so
 			// Opacity(n) equals Opacity(n, -1, -1, 0, 0, 0, 0).
-			return LorrotorImagingOpacity((CCoreImaging*) m_pCoreImaging, nOpacity, -1, -1, 0, 0, 0, 0);
+			return LorrotorImagingOpacity(m_pCoreImaging, nOpacity, -1, -1, 0, 0, 0, 0);
 		}
 		public unsafe bool Opacity(uint nOpacity, int nBackgroundColor)
 		{
-			return LorrotorImagingOpacity((CCoreImaging*) m_pCoreImaging, nOpacity, nBackgroundColor, -1, 0, 0, 0, 0);
+			return LorrotorImagingOpacity(m_pCoreImaging, nOpacity, nBackgroundColor, -1, 0, 0, 0, 0);
 		}
 		public unsafe bool Opacity(uint nOpacity, int nBackgroundColor, int nBackgroundOpacity)
 		{
-			return LorrotorImagingOpacity((CCoreImaging*) m_pCoreImaging, nOpacity, nBackgroundColor, nBackgroundOpacity, 0, 0, 0, 0);
+			return LorrotorImagingOpacity(m_pCoreImaging, nOpacity, nBackgroundColor, nBackgroundOpacity, 0, 0, 0, 0);
 		}
 		public unsafe bool Opacity(uint nOpacity, int nBackgroundColor, int nBackgroundOpacity, uint nLeft)
 		{
-			return LorrotorImagingOpacity((CCoreImaging*) m_pCoreImaging, nOpacity, nBackgroundColor, nBackgroundOpacity, nLeft, 0, 0, 0);
+			return LorrotorImagingOpacity(m_pCoreImaging, nOpacity, nBackgroundColor, nBackgroundOpacity, nLeft, 0, 0, 0);
 		}
 		public unsafe bool Opacity(uint nOpacity, int nBackgroundColor, int nBackgroundOpacity, uint nLeft, uint nTop)
 		{
-			return LorrotorImagingOpacity((CCoreImaging*) m_pCoreImaging, nOpacity, nBackgroundColor, nBackgroundOpacity, nLeft, nTop, 0, 0);
+			return LorrotorImagingOpacity(m_pCoreImaging, nOpacity, nBackgroundColor, nBackgroundOpacity, nLeft, nTop, 0, 0);
 		}
 		public unsafe bool Opacity(uint nOpacity, int nBackgroundColor, int nBackgroundOpacity, uint nLeft, uint nTop, uint nWidth)
 		{
-			return LorrotorImagingOpacity((CCoreImaging*) m_pCoreImaging, nOpacity, nBackgroundColor, nBackgroundOpacity, nLeft, nTop, nWidth, 0);
+			return LorrotorImagingOpacity(m_pCoreImaging, nOpacity, nBackgroundColor, nBackgroundOpacity, nLeft, nTop, nWidth, 0);
 		}
 		public unsafe bool Opacity(uint nOpacity, int nBackgroundColor, int nBackgroundOpacity, uint nLeft, uint nTop, uint nWidth, uint nHeight)
 		{
-			return LorrotorImagingOpacity((CCoreImaging*) m_pCoreImaging, nOpacity, nBackgroundColor, nBackgroundOpacity, nLeft, nTop, nWidth, nHeight);
+			return LorrotorImagingOpacity(m_pCoreImaging, nOpacity, nBackgroundColor, nBackgroundOpacity, nLeft, nTop, nWidth, nHeight);
 		}
 		/// <summary>
 		/// Resizes the image with NN width and height or
@@ -1008,15 +996,15 @@ namespace Lorrotor
 		{
 			// Both filters are sent as the constant 0 when not given, so Resize(w, h) equals
 			// Resize(w, h, 0, 0).
-			return LorrotorImagingResize((CCoreImaging*) m_pCoreImaging, nWidth, nHeight, 0, 0);
+			return LorrotorImagingResize(m_pCoreImaging, nWidth, nHeight, 0, 0);
 		}
 		public unsafe bool Resize(uint nWidth, uint nHeight, LorrotorImagingResize nResize)
 		{
-			return LorrotorImagingResize((CCoreImaging*) m_pCoreImaging, nWidth, nHeight, nResize, 0);
+			return LorrotorImagingResize(m_pCoreImaging, nWidth, nHeight, nResize, 0);
 		}
 		public unsafe bool Resize(uint nWidth, uint nHeight, LorrotorImagingResize nResize, LorrotorImagingResample nResample)
 		{
-			return LorrotorImagingResize((CCoreImaging*) m_pCoreImaging, nWidth, nHeight, nResize, nResample);
+			return LorrotorImagingResize(m_pCoreImaging, nWidth, nHeight, nResize, nResample);
 		}
 		/// <summary>
 		/// Rotates the image at NN degrees using one of the internal rotation methods or
@@ -1028,15 +1016,15 @@ namespace Lorrotor
 			// The default method is Expand (2), not the enum's zero value, so Rotate(d) equals
 			// Rotate(d, LorrotorImagingRotation.LorrotorImagingRotationExpand). No overload sets
 			// the last argument, so it is always -1.
-			return LorrotorImagingRotate((CCoreImaging*) m_pCoreImaging, nDegrees, LorrotorImagingRotation.LorrotorImagingRotationExpand, -1, -1);
+			return LorrotorImagingRotate(m_pCoreImaging, nDegrees, LorrotorImagingRotation.LorrotorImagingRotationExpand, -1, -1);
 		}
 		public unsafe bool Rotate(float nDegrees, LorrotorImagingRotation nRotation)
 		{
-			return LorrotorImagingRotate((CCoreImaging*) m_pCoreImaging, nDegrees, nRotation, -1, -1);
+			return LorrotorImagingRotate(m_pCoreImaging, nDegrees, nRotation, -1, -1);
 		}
 		public unsafe bool Rotate(float nDegrees, LorrotorImagingRotation nRotation, int nBackgroundColor)
 		{
-			return LorrotorImagingRotate((CCoreImaging*) m_pCoreImaging, nDegrees, nRotation, nBackgroundColor, -1);
+			return LorrotorImagingRotate(m_pCoreImaging, nDegrees, nRotation, nBackgroundColor, -1);
 		}
 	}
 }
