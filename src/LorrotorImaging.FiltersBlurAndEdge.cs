@@ -5,8 +5,6 @@ namespace Lorrotor
 {
     public unsafe partial class LorrotorImaging : IDisposable
     {
-        #region Core
-
         /// <summary>
         /// Alpha blending is on by default here, while the rectangle arguments are all passed as 0.
         /// Each longer overload below replaces the next zero with the caller's value, in the order
@@ -357,8 +355,5 @@ namespace Lorrotor
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public bool FilterFractalTrace(uint nDepth, [MarshalAsAttribute(UnmanagedType.U1)] bool bAntiAliasing, uint nLeft)
         => CoreImagingNative.FilterFractalTrace(m_pCoreImaging, nDepth, bAntiAliasing, nLeft, 0u, 0u, 0u);
-
-        #endregion
-
     }
 }
