@@ -277,27 +277,27 @@ namespace Lorrotor
         /// </summary>
         unsafe public System.Drawing.Image SaveToImage()
         {
-            return ImageFromHbitmap((global::System.IntPtr)NativeMethods.LorrotorImaging_SaveToImage(m_pCoreImaging, 0, 0, 0, 0, 0));
+            return ImageFromHbitmap(NativeMethods.LorrotorImaging_SaveToImage(m_pCoreImaging, 0, 0, 0, 0, 0));
         }
         
         unsafe public System.Drawing.Image SaveToImage(System.UInt32 nLeft)
         {
-            return ImageFromHbitmap((global::System.IntPtr)NativeMethods.LorrotorImaging_SaveToImage(m_pCoreImaging, nLeft, 0, 0, 0, 0));
+            return ImageFromHbitmap(NativeMethods.LorrotorImaging_SaveToImage(m_pCoreImaging, nLeft, 0, 0, 0, 0));
         }
         
         unsafe public System.Drawing.Image SaveToImage(System.UInt32 nLeft, System.UInt32 nTop)
         {
-            return ImageFromHbitmap((global::System.IntPtr)NativeMethods.LorrotorImaging_SaveToImage(m_pCoreImaging, nLeft, nTop, 0, 0, 0));
+            return ImageFromHbitmap(NativeMethods.LorrotorImaging_SaveToImage(m_pCoreImaging, nLeft, nTop, 0, 0, 0));
         }
         
         unsafe public System.Drawing.Image SaveToImage(System.UInt32 nLeft, System.UInt32 nTop, System.UInt32 nWidth)
         {
-            return ImageFromHbitmap((global::System.IntPtr)NativeMethods.LorrotorImaging_SaveToImage(m_pCoreImaging, nLeft, nTop, nWidth, 0, 0));
+            return ImageFromHbitmap(NativeMethods.LorrotorImaging_SaveToImage(m_pCoreImaging, nLeft, nTop, nWidth, 0, 0));
         }
         
         unsafe public System.Drawing.Image SaveToImage(System.UInt32 nLeft, System.UInt32 nTop, System.UInt32 nWidth, System.UInt32 nHeight)
         {
-            return ImageFromHbitmap((global::System.IntPtr)NativeMethods.LorrotorImaging_SaveToImage(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, 0));
+            return ImageFromHbitmap(NativeMethods.LorrotorImaging_SaveToImage(m_pCoreImaging, nLeft, nTop, nWidth, nHeight, 0));
         }
         
         /// <summary>
@@ -308,7 +308,7 @@ namespace Lorrotor
         {
             get
             {
-                return ImageFromHbitmap((global::System.IntPtr)NativeMethods.LorrotorImaging_SaveToImage(m_pCoreImaging, 0, 0, 0, 0, 0));
+                return ImageFromHbitmap(NativeMethods.LorrotorImaging_SaveToImage(m_pCoreImaging, 0, 0, 0, 0, 0));
             }
         }
 
@@ -354,11 +354,11 @@ namespace Lorrotor
         {
             if (disposing)
             {
-                CCoreImaging* m_pCoreImaging = this.m_pCoreImaging;
-                if (m_pCoreImaging != (CCoreImaging*)0)
+                CCoreImaging* pCoreImaging = this.m_pCoreImaging;
+                if (pCoreImaging != (CCoreImaging*)0)
                 {
-                    NativeMethods.CoreImaging_Destroy(m_pCoreImaging);
-                    NativeMethods.deleteNoThrow((void*)m_pCoreImaging);
+                    NativeMethods.CoreImaging_Destroy(pCoreImaging);
+                    NativeMethods.deleteNoThrow((void*)pCoreImaging);
                     // Clearing the field turns a repeated Dispose into a no-op instead of a second
                     // destroy.
                     this.m_pCoreImaging = (CCoreImaging*)0;
